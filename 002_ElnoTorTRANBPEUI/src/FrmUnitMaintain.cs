@@ -10,6 +10,8 @@ using System.Windows.Forms;
 
 namespace ElnoTor.TRAN.BPE.UI
 {
+    using Global = ElnoTor.Global.Global;
+    using Library = Bright.Library;
     public partial class FrmUnitMaintain : Library.UI.BaseForm
     {
         private EnBPE01010 enUnit = new EnBPE01010();

@@ -1,0 +1,33 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Global = ElnoTor.Global.Global;
+
+namespace Main
+{
+    /// <summary>
+    /// 主窗口：菜单中每一项打开一个不由其他窗体打开的窗体
+    /// </summary>
+    public class FrmMain : Form
+    {
+        public FrmMain()
+        {
+            Text = "医院信息系统 —— 操作员：" + Global.gOperID + " " + Global.gOperName;
+            Font = new Font("宋体", 10.5F);
+            Size = new Size(900, 600);
+            WindowState = FormWindowState.Maximized;
+            MenuStrip menu = new MenuStrip();
+
+            ToolStripMenuItem bpe = new ToolStripMenuItem("体检");
+            bpe.DropDownItems.Add("单位信息维护", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmUnitMaintain().Show());
+            menu.Items.Add(bpe);
+
+            ToolStripMenuItem sys = new ToolStripMenuItem("系统");
+            sys.DropDownItems.Add("退出", null, (s, e) => Close());
+            menu.Items.Add(sys);
+
+            MainMenuStrip = menu;
+            Controls.Add(menu);
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Text;
+
+namespace Bright.Library.BO.Pub
+{
+    /// <summary>
+    /// 字符串公共函数
+    /// </summary>
+    public static class BString
+    {
+        //GB2312 一级汉字按拼音排序，各声母首字的区位码
+        private static readonly int[] pyCodes = { 0xB0A1, 0xB0C5, 0xB2C1, 0xB4EE, 0xB6EA, 0xB7A2, 0xB8C1, 0xB9FE, 0xBBF7, 0xBFA6, 0xC0AC, 0xC2E8,
+                                                   0xC4C3, 0xC5B6, 0xC5BE, 0xC6DA, 0xC8BB, 0xC8F6, 0xCBFA, 0xCDDA, 0xCEF4, 0xD1B9, 0xD4D1, 0xD7FA };
+        private const string pyLetters = "ABCDEFGHJKLMNOPQRSTWXYZ";
+
+        /// <summary>
+        /// 取汉字拼音首字母作为输入码；字母、数字原样（字母大写），其他字符略去
+        /// </summary>
+        public static string StrGetChinesePYCode(string str)
+        {
+            if (string.IsNullOrEmpty(str)) return "";
+            Encoding gb = Encoding.GetEncoding(936);
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in str)
+            {
+                if (c < 128)
+                {
+                    if (char.IsLetterOrDigit(c)) sb.Append(char.ToUpper(c));
+                    continue;
+                }
+                byte[] bytes = gb.GetBytes(c.ToString());
+                if (bytes.Length != 2) continue;
+                int code = bytes[0] * 256 + bytes[1];
+                for (int i = 0; i < pyLetters.Length; i++)
+                {
+                    if (code >= pyCodes[i] && code < pyCodes[i + 1])
+                    {
+                        sb.Append(pyLetters[i]);
+                        break;
+                    }
+                }
+            }
+            return sb.ToString();
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Windows.Forms;
+using Bright.Data;
+using Bright.Library.UI.Controls;
+
+namespace Bright.Library.UI
+{
+    /// <summary>
+    /// 窗体基类：提供设计器代码使用的 imageList1 与必填检查 CheckRule
+    /// </summary>
+    public class BaseForm : Form
+    {
+        protected ImageList imageList1;
+
+        public BaseForm()
+        {
+            imageList1 = new ImageList();
+            KeyPreview = true;
+        }
+
+        /// <summary>
+        /// 检查容器内不允许为空(AllowNull=false)的可见输入控件，为空时设置 DBPub 错误并定位到该控件
+        /// </summary>
+        public bool CheckRule(Control container)
+        {
+            foreach (Control c in container.Controls)
+            {
+                BNCBasic input = c as BNCBasic;
+                if (input != null && !input.AllowNull && input.Visible && input.Enabled && string.IsNullOrEmpty(input.Text.Trim()))
+                {
+                    DBPub.SetErr(input.LabelText.Trim().TrimEnd('：', ':') + "不能为空！");
+                    input.Focus();
+                    return false;
+                }
+                if (input == null && c.HasChildren && !CheckRule(c)) return false;
+            }
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// 停靠窗体基类
+    /// </summary>
+    public class BaseFormDocking : BaseForm
+    {
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Tests
+{
+    /// <summary>
+    /// 驱动窗体：取私有控件、点按钮、自动回答弹出的消息框并记下其内容
+    /// </summary>
+    internal static class Ui
+    {
+        /// <summary>
+        /// 执行 action；其间弹出的消息框按 answer 回答，返回各消息框的内容
+        /// </summary>
+        public static List<string> Answer(DialogResult answer, Action action)
+        {
+            List<string> messages = new List<string>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
+                    messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                    f.DialogResult = answer;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static void Click(object form, string button)
+        {
+            Get<ToolStripItem>(form, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        public static T Open<T>(Func<T> create) where T : Form
+        {
+            T form = create();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+}
