@@ -19,6 +19,10 @@ namespace Main
             MenuStrip menu = new MenuStrip();
 
             ToolStripMenuItem bpe = new ToolStripMenuItem("体检");
+            bpe.DropDownItems.Add("科室信息维护", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmOrgMaintain().Show());
+            bpe.DropDownItems.Add("项目信息维护", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmItemMaintain().Show());
+            bpe.DropDownItems.Add("套餐信息维护", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmSetMeal().Show());
+            bpe.DropDownItems.Add("常见建议维护", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmNormalAdvise().Show());
             bpe.DropDownItems.Add("单位信息维护", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmUnitMaintain().Show());
             menu.Items.Add(bpe);
 

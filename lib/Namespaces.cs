@@ -1,4 +1,3 @@
 // 窗体 using 了以下命名空间，但没有用到其中的类型；在此声明，using 才能编译。
 namespace BH.Data { }
 namespace ElnoTor.Data.Connection { }
-namespace ElnoTor.TRAN.BPE.CTL { }

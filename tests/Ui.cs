@@ -38,10 +38,42 @@ namespace Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
         }
 
+        /// <summary>
+        /// 点工具栏按钮或按钮
+        /// </summary>
         public static void Click(object form, string button)
         {
-            Get<ToolStripItem>(form, button).PerformClick();
+            object item = Get<object>(form, button);
+            if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
+            else ((Button)item).PerformClick();
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// 直接调用窗体的事件处理方法（双击列表、点表格行等）
+        /// </summary>
+        public static void Raise(object form, string handler, EventArgs e)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, new object[] { form, e });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// 选中树中编码为 itemID 的节点
+        /// </summary>
+        public static void SelectNode(TreeView tree, string itemID)
+        {
+            tree.SelectedNode = Nodes(tree.Nodes).First(n => ((Bright.Library.UI.Controls.BTreeView.BTreeNode)n).ItemID == itemID);
+            Application.DoEvents();
+        }
+
+        private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                yield return n;
+                foreach (TreeNode c in Nodes(n.Nodes)) yield return c;
+            }
         }
 
         public static T Open<T>(Func<T> create) where T : Form

@@ -1,5 +1,6 @@
 namespace ElnoTor.TRAN.BPE.UI
 {
+    using Library = Bright.Library;
     partial class FrmItemMaintain
     {
         /// <summary>

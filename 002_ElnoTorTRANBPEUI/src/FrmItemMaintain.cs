@@ -7,6 +7,8 @@ using Bright.Library.UI;
 
 namespace ElnoTor.TRAN.BPE.UI
 {
+    using Global = ElnoTor.Global.Global;
+    using Library = Bright.Library;
     public partial class FrmItemMaintain : BaseForm
     {
         private CBPE01040s ItemObj = new CBPE01040s();
@@ -527,7 +529,7 @@ namespace ElnoTor.TRAN.BPE.UI
                 return;
             }
             string strResultID = bDataGridResult.Rows[e.RowIndex].Cells["ResultID"].Value + "";
-            string strKey = bTextItemName.ReturnKey + "_" + strResultID;
+            string strKey = bTextItemID.Text + "_" + strResultID;
             if (ResultObj[strKey] != null)
             {
                 bTextResultID.Text = strResultID;

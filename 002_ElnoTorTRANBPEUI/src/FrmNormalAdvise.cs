@@ -8,6 +8,8 @@ using Bright.Library.BO.Pub;
 
 namespace ElnoTor.TRAN.BPE.UI
 {
+    using Global = ElnoTor.Global.Global;
+    using Library = Bright.Library;
     public partial class FrmNormalAdvise : Bright.Library.UI.BaseForm
     {
 

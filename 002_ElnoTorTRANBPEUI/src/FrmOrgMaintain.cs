@@ -6,10 +6,10 @@ using Bright.Library.BO.Pub;
 using Bright.Library.UI.Controls;
 using Bright.Library.UI.InputHelp;
 using ElnoTor.TRAN.BPE.CTL;
-using Global=ElnoTor.Global.BHGlobal;
 
 namespace ElnoTor.TRAN.BPE.UI
 {
+    using Global = ElnoTor.Global.Global;
     /// <summary>
     /// 科室维护
     /// </summary>

@@ -50,11 +50,28 @@ namespace Bright.Library.BO.Pub.EntityData
             ResultDataSet rs = new ResultDataSet();
             if (!DBPub.DataObj.GetRs("Select * From " + tableName + " Where " + KeyCondition(), ref rs, KeyValues()) || rs.RowCount == 0)
                 return false;
-            foreach (PropertyInfo p in Columns)
-            {
-                if (rs.Table.Columns.Contains(p.Name)) p.SetValue(this, FromDb(rs[0, p.Name], p.PropertyType), null);
-            }
+            LoadRow(rs, 0);
             return true;
+        }
+
+        /// <summary>
+        /// 表名
+        /// </summary>
+        public string TableName
+        {
+            get { return tableName; }
+        }
+
+        /// <summary>
+        /// 从结果集的一行取值：列和显示属性按名称（不区分大小写）对应
+        /// </summary>
+        public void LoadRow(ResultDataSet rs, int row)
+        {
+            foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (p.CanWrite && p.GetIndexParameters().Length == 0 && p.Name != "IsDeleted" && rs.Table.Columns.Contains(p.Name))
+                    p.SetValue(this, FromDb(rs[row, p.Name], p.PropertyType), null);
+            }
         }
 
         /// <summary>

@@ -13,6 +13,27 @@ namespace Bright.Library.BO.Pub
         private const string pyLetters = "ABCDEFGHJKLMNOPQRSTWXYZ";
 
         /// <summary>
+        /// 下一个编号：末尾的数字加 1，位数不少于原来的位数，如 "010009" → "010010"、"9" → "10"
+        /// </summary>
+        public static string StrGetNextID(string id)
+        {
+            return StrGetNextID(id, true);
+        }
+
+        /// <summary>
+        /// 同 StrGetNextID(id)，第二个参数不影响结果
+        /// </summary>
+        public static string StrGetNextID(string id, bool flag)
+        {
+            id = id ?? "";
+            int start = id.Length;
+            while (start > 0 && char.IsDigit(id[start - 1])) start--;
+            string digits = id.Substring(start);
+            long next = (digits.Length == 0 ? 0 : long.Parse(digits)) + 1;
+            return id.Substring(0, start) + next.ToString().PadLeft(digits.Length, '0');
+        }
+
+        /// <summary>
         /// 取汉字拼音首字母作为输入码；字母、数字原样（字母大写），其他字符略去
         /// </summary>
         public static string StrGetChinesePYCode(string str)

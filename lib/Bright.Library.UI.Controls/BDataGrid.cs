@@ -54,10 +54,7 @@ namespace Bright.Library.UI.Controls
                 {
                     string name = string.IsNullOrEmpty(col.DataPropertyName) ? col.Name : col.DataPropertyName;
                     if (!table.Columns.Contains(name)) continue;
-                    object value = dr[name];
-                    if (col is DataGridViewCheckBoxColumn && value != DBNull.Value && !(value is bool))
-                        value = Convert.ToInt32(value) != 0;
-                    Rows[index].Cells[col.Index].Value = value;
+                    Rows[index].Cells[col.Index].Value = dr[name];
                 }
             }
         }
@@ -65,6 +62,21 @@ namespace Bright.Library.UI.Controls
         public void Clear()
         {
             Rows.Clear();
+        }
+
+        /// <summary>
+        /// 勾选列的值不是 bool 时（如 1/0），与 TrueValue（未设时为 1）按文本比较画出勾选状态，值不变
+        /// </summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            DataGridViewCheckBoxColumn col = e.ColumnIndex >= 0 && e.RowIndex >= 0 ? Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn : null;
+            if (e.Handled || col == null || e.Value == null || e.Value is bool || e.Value is CheckState) return;
+            bool isChecked = Convert.ToString(e.Value) == Convert.ToString(col.TrueValue ?? 1);
+            e.PaintBackground(e.CellBounds, true);
+            Rectangle box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+            ControlPaint.DrawCheckBox(e.Graphics, box, isChecked ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+            e.Handled = true;
         }
     }
 }

@@ -76,6 +76,22 @@ namespace Bright.Library.UI.Controls
         {
             if (IsNumText) Value = 0;
             else textBox.Clear();
+            key = "";
+        }
+
+        private string key = "";
+
+        /// <summary>
+        /// 与文本对应的编码（由 SetKey 或帮助选择设置）
+        /// </summary>
+        public string ReturnKey
+        {
+            get { return key; }
+        }
+
+        public string SetKey
+        {
+            set { key = value ?? ""; }
         }
         #endregion
 

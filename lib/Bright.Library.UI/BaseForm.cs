@@ -1,3 +1,5 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 using Bright.Data;
 using Bright.Library.UI.Controls;
@@ -15,6 +17,31 @@ namespace Bright.Library.UI
         {
             imageList1 = new ImageList();
             KeyPreview = true;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            FitButtonText(this);
+            base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// 按钮高度容不下字体时（Mono 下文字会整个不显示）把按钮字体缩小到放得下
+        /// </summary>
+        private static void FitButtonText(Control container)
+        {
+            foreach (Control c in container.Controls)
+            {
+                if (c is Button)
+                {
+                    while (c.Font.Size > 6 && c.Font.Height + 9 > c.Height)
+                        c.Font = new Font(c.Font.FontFamily, c.Font.Size - 0.5F, c.Font.Style);
+                }
+                else if (c.HasChildren)
+                {
+                    FitButtonText(c);
+                }
+            }
         }
 
         /// <summary>
