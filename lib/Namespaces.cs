@@ -2,3 +2,4 @@
 namespace BH.Data { }
 namespace ElnoTor.Data.Connection { }
 namespace ElnoTor.TRAN.BPE.CTL { }
+namespace BH.WinForm.TailPrint { }

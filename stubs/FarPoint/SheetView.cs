@@ -76,8 +76,12 @@ namespace FarPoint.Win.Spread
             Changed();
         }
 
+        /// <summary>
+        /// 合并区域；左上格已在别的合并区域之内时不再合并
+        /// </summary>
         public void AddSpanCell(int row, int column, int rowCount, int columnCount)
         {
+            if (Spans.Exists(s => s.Contains(column, row) && (s.X != column || s.Y != row))) return;
             Spans.RemoveAll(s => s.X == column && s.Y == row);
             Spans.Add(new Rectangle(column, row, columnCount, rowCount));
             Changed();
