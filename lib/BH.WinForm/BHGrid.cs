@@ -36,10 +36,11 @@ namespace BH.WinForm
         private readonly HashSet<Row> totalRows = new HashSet<Row>();
         private readonly HashSet<int> sumColumns = new HashSet<int>();
         /// <summary>
-        /// 上次 FillDataCol 插入的明细行数与合计行，再次填充前先删去
+        /// 上次 FillDataCol 插入的明细行数与合计行，再次填充前先删去；明细后的空行（没有时为 -1）不能编辑
         /// </summary>
         private int filledRows;
         private Row filledTotal;
+        private int spareRow = -1;
 
         #region 属性
         public object BindingObject { get; set; }
@@ -208,6 +209,7 @@ namespace BH.WinForm
             sumColumns.Clear();
             filledRows = 0;
             filledTotal = null;
+            spareRow = -1;
             AutoScrollPosition = Point.Empty;
         }
         #endregion
@@ -290,7 +292,7 @@ namespace BH.WinForm
         /// <summary>
         /// 把结果集填入明细行：明细从编号为 BegRow 的单元格所在行（没有时为第 0 行）开始，
         /// 每条记录插入一个该行的副本，结果集列名与列编号相同（不分大小写）的列填入其值；
-        /// 模板的这一行留在明细之后作为空行。addTotal 为 true 时在表末再加一个合计行。
+        /// 模板的这一行留在明细之后作为空行（不能编辑）。addTotal 为 true 时在表末再加一个合计行。
         /// 再次调用时先删去上次填入的行。
         /// </summary>
         public void FillDataCol(ResultDataSet rs, bool addTotal = false)
@@ -307,6 +309,7 @@ namespace BH.WinForm
             DataTable table = rs.Table;
             int[] map = table.Columns.Cast<DataColumn>().Select(dc => ColumnOf(dc.ColumnName)).ToArray();
             filledRows = table.Rows.Count;
+            spareRow = start + filledRows;
             sheet.InsertRows(start, filledRows, start);
             for (int k = 0; k < filledRows; k++)
                 for (int i = 0; i < map.Length; i++)
@@ -383,7 +386,7 @@ namespace BH.WinForm
         #region 编辑
         protected override bool CanEdit(int row, int column)
         {
-            return !Locked && base.CanEdit(row, column);
+            return !Locked && row != spareRow && base.CanEdit(row, column);
         }
 
         protected override void OnCellEdited(int row, int column, object oldValue)
