@@ -8,6 +8,7 @@ using System.Linq;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmQryCardID : Form
     {
         /// <summary>

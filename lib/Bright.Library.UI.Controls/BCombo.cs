@@ -53,6 +53,9 @@ namespace Bright.Library.UI.Controls
             comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             SetEditor(comboBox);
             comboBox.SelectedIndexChanged += (s, e) => OnSelectedIndexChanged(e);
+            //列表在第一次用到（获得焦点、下拉或按编码选择）时加载
+            comboBox.Enter += (s, e) => EnsureList();
+            comboBox.DropDown += (s, e) => EnsureList();
         }
 
         public event EventHandler SelectedIndexChanged;
@@ -98,11 +101,6 @@ namespace Bright.Library.UI.Controls
             if (!listLoaded) InitList();
         }
 
-        protected override void OnCreateControl()
-        {
-            base.OnCreateControl();
-            EnsureList();
-        }
 
         public int ItemCount
         {
