@@ -1,3 +1,4 @@
+using System;
 using System.Text;
 
 namespace Bright.Library.BO.Pub
@@ -31,6 +32,23 @@ namespace Bright.Library.BO.Pub
             string digits = id.Substring(start);
             long next = (digits.Length == 0 ? 0 : long.Parse(digits)) + 1;
             return id.Substring(0, start) + next.ToString().PadLeft(digits.Length, '0');
+        }
+
+        /// <summary>
+        /// 按出生日期算到 now 的年龄：满一岁为“N岁”，不满一岁为“N月”，不满一月为“N天”
+        /// </summary>
+        public static string StrGetAgeFromBirthday(DateTime now, DateTime birthday)
+        {
+            int months = (now.Year - birthday.Year) * 12 + now.Month - birthday.Month - (now.Day < birthday.Day ? 1 : 0);
+            if (months >= 12) return months / 12 + "岁";
+            if (months >= 1) return months + "月";
+            return Math.Max(0, (now.Date - birthday.Date).Days) + "天";
+        }
+
+        public static string StrGetAgeFromBirthday(DateTime now, string birthday)
+        {
+            DateTime birth;
+            return DateTime.TryParse(birthday, out birth) ? StrGetAgeFromBirthday(now, birth) : "";
         }
 
         /// <summary>
