@@ -6,7 +6,7 @@
 set -e
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 DATA=${HIS_DB_DIR:-$ROOT/.db}
-PORT=13306
+PORT=${HIS_DB_PORT:-13306}
 SOCK=$DATA/mysqld.sock
 SQL="mariadb --no-defaults --socket=$SOCK -uroot"
 

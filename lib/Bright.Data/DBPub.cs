@@ -55,8 +55,11 @@ namespace Bright.Data
             {
                 if (dataObj == null)
                 {
-                    string connStr = ConfigurationManager.ConnectionStrings["HIS"].ConnectionString;
-                    dataObj = new DBObject(new MySqlConnection(connStr), EnumDBType.MySQL, "Select Now(6)");
+                    MySqlConnectionStringBuilder connStr = new MySqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["HIS"].ConnectionString);
+                    //环境变量 HIS_DB_PORT 可把数据库换到另一端口（与 db/start.sh 一致）
+                    string port = Environment.GetEnvironmentVariable("HIS_DB_PORT");
+                    if (!string.IsNullOrEmpty(port)) connStr.Port = uint.Parse(port);
+                    dataObj = new DBObject(new MySqlConnection(connStr.ConnectionString), EnumDBType.MySQL, "Select Now(6)");
                 }
                 return dataObj;
             }
