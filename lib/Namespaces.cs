@@ -2,3 +2,5 @@
 namespace BH.Data { }
 namespace ElnoTor.Data.Connection { }
 namespace BH.WinForm.TailPrint { }
+namespace ElnoTor.BurdenPort.HospCardRet { }
+namespace ElnoTor.TRAN.BFD.ENT { }

@@ -3,17 +3,11 @@ using System.Windows.Forms;
 using Bright.Library.UI.Controls;
 using ElnoTor.TRAN.BPE.UI;
 using Xunit;
-using Global = ElnoTor.Global.Global;
 
 namespace Tests
 {
-    public class BpeMaintenanceTests
+    public class BpeMaintenanceTests : FormTest
     {
-        public BpeMaintenanceTests()
-        {
-            Global.gOperID = "0001";
-        }
-
         [Fact]
         public void OrgMaintainStagesSavesAndDeletesExamDepartments()
         {

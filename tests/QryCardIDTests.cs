@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class QryCardIDTests
+    public class QryCardIDTests : FormTest
     {
         [Fact]
         public void PatientFoundByNamePrefixReturnsTickedCard()

@@ -24,7 +24,9 @@ namespace Tests
                 {
                     if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
                     messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                    f.DialogResult = answer;
+                    // 点与 answer 相同的按钮，没有时点第一个按钮（如“确定/取消”框答“是”时点“确定”）
+                    List<Button> buttons = f.Controls.OfType<Button>().ToList();
+                    (buttons.FirstOrDefault(b => b.DialogResult == answer) ?? buttons.First()).PerformClick();
                 }
             };
             timer.Start();
@@ -33,9 +35,31 @@ namespace Tests
             return messages;
         }
 
+        /// <summary>
+        /// 执行 action；其间弹出的 T 对话框交给 handle 操作（handle 负责关闭它）
+        /// </summary>
+        public static void Dialog<T>(Action<T> handle, Action action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                timer.Stop();
+                handle(f);
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         public static T Get<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+            for (Type t = owner.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(owner);
+            }
         }
 
         /// <summary>

@@ -5,6 +5,8 @@ using ElnoTor.TRAN.BPE.CTL;
 
 namespace ElnoTor.TRAN.BPE.UI
 {
+    using Global = ElnoTor.Global.Global;
+    using Library = Bright.Library;
     public partial class FrmPrice : Library.UI.BaseForm
     {
         /// <summary>

@@ -19,6 +19,7 @@ using ElnoTor.TRAN.BPI.ENT;
 
 namespace ElnoTor.TRAN.BPE.UI
 {
+    using Global = ElnoTor.Global.Global;
     /// <summary>
     /// 体检登记
     /// </summary>
@@ -646,9 +647,8 @@ namespace ElnoTor.TRAN.BPE.UI
                             this.TxtReportPersonNum.Text = string.IsNullOrEmpty(ds["REPORTNUM"] + "") ? "0" : ds["REPORTNUM"] + "";
                             if (int.Parse(TxtAllPersonNum.Text) <= int.Parse(TxtReportPersonNum.Text))
                             {
-                                // This prompt is compared with Yes, while the other two identical
-                                // prompts compare with OK.
-                                if (Bright.Windows.Forms.MsgBox.Show("登记人数已经超过预约人数,是否继续?") != DialogResult.Yes)
+                                // Asked and answered like the other two identical prompts.
+                                if (Bright.Windows.Forms.MsgBox.Show("登记人数已经超过预约人数,是否继续?", MessageBoxIcon.Question) != DialogResult.OK)
                                 {
                                     ClearPatiUI();
                                     ClearPhy();
@@ -682,7 +682,7 @@ namespace ElnoTor.TRAN.BPE.UI
                     }
 
                     //预约流水号
-                    this.bTextResID.Text = ResID;
+                    this.bTextResID.Text = ResID = f.ReturnResID;
 
                     #region  体检值处理
                     bComboPhyTypeID.SetCboListIndex(RegisterObj.PhyTypeID, true);

@@ -12,6 +12,7 @@ using ElnoTor.Global;
 
 namespace ElnoTor.TRAN.BPE.UI
 {
+    using Global = ElnoTor.Global.Global;
     /// <summary>
     /// 体检预约
     /// </summary>

@@ -15,6 +15,7 @@ namespace Bright.Library.BO.Pub.EntityData
     {
         private static readonly Dictionary<Type, PropertyInfo[]> columnCache = new Dictionary<Type, PropertyInfo[]>();
         private static readonly Dictionary<string, DataColumnCollection> schemaCache = new Dictionary<string, DataColumnCollection>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, object> loaded = new Dictionary<string, object>();
         private readonly string tableName;
         private readonly string[] keyNames;
 
@@ -31,6 +32,11 @@ namespace Bright.Library.BO.Pub.EntityData
         public bool IsDeleted { get; set; }
 
         /// <summary>
+        /// 尚未从数据库读入、也未保存过
+        /// </summary>
+        public bool IsNew { get; private set; }
+
+        /// <summary>
         /// 清空所有列的值
         /// </summary>
         public virtual void Clear()
@@ -40,6 +46,8 @@ namespace Bright.Library.BO.Pub.EntityData
                 p.SetValue(this, p.PropertyType == typeof(string) ? "" : Activator.CreateInstance(p.PropertyType), null);
             }
             IsDeleted = false;
+            IsNew = true;
+            loaded.Clear();
         }
 
         /// <summary>
@@ -69,9 +77,17 @@ namespace Bright.Library.BO.Pub.EntityData
         {
             foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
-                if (p.CanWrite && p.GetIndexParameters().Length == 0 && p.Name != "IsDeleted" && rs.Table.Columns.Contains(p.Name))
+                if (p.CanWrite && p.GetIndexParameters().Length == 0 && p.Name != "IsDeleted" && p.Name != "IsNew" && rs.Table.Columns.Contains(p.Name))
                     p.SetValue(this, FromDb(rs[row, p.Name], p.PropertyType), null);
             }
+            IsNew = false;
+            Snapshot();
+        }
+
+        private void Snapshot()
+        {
+            loaded.Clear();
+            foreach (PropertyInfo p in Columns) loaded[p.Name] = p.GetValue(this, null);
         }
 
         /// <summary>
@@ -92,7 +108,9 @@ namespace Bright.Library.BO.Pub.EntityData
             string sql;
             if (Convert.ToInt32(count) > 0)
             {
-                List<PropertyInfo> sets = cols.Where(p => !IsKey(p.Name)).ToList();
+                //已读入的行只写改过的列，同一行由另一对象改过的列不被旧值覆盖
+                List<PropertyInfo> sets = cols.Where(p => !IsKey(p.Name) &&
+                    !(loaded.ContainsKey(p.Name) && Equals(loaded[p.Name], p.GetValue(this, null)))).ToList();
                 if (sets.Count == 0) return true;
                 sql = "Update " + tableName + " Set " +
                       string.Join(",", sets.Select(p => p.Name + "=@p" + cols.IndexOf(p))) +
@@ -103,7 +121,10 @@ namespace Bright.Library.BO.Pub.EntityData
                 sql = "Insert Into " + tableName + "(" + string.Join(",", cols.Select(p => p.Name)) + ") Values(" +
                       string.Join(",", cols.Select((p, i) => "@p" + i)) + ")";
             }
-            return db.Exec(sql, values.ToArray());
+            if (!db.Exec(sql, values.ToArray())) return false;
+            IsNew = false;
+            Snapshot();
+            return true;
         }
 
         #region 列与取值转换

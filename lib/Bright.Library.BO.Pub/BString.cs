@@ -35,6 +35,14 @@ namespace Bright.Library.BO.Pub
         }
 
         /// <summary>
+        /// 转为字符串，null 为空串
+        /// </summary>
+        public static string ToStr(string value)
+        {
+            return value ?? "";
+        }
+
+        /// <summary>
         /// 按出生日期算到 now 的年龄：满一岁为“N岁”，不满一岁为“N月”，不满一月为“N天”
         /// </summary>
         public static string StrGetAgeFromBirthday(DateTime now, DateTime birthday)

@@ -81,11 +81,12 @@ namespace Bright.Library.UI.Controls
         }
 
         /// <summary>
-        /// 加载下拉列表（追加到已有项之后）
+        /// 重新加载下拉列表：ListItems 中的项，再加 ListSQL 查出的项
         /// </summary>
         public void InitList()
         {
             listLoaded = true;
+            comboBox.Items.Clear();
             foreach (eListItem item in listItems) comboBox.Items.Add(item);
             if (string.IsNullOrEmpty(ListSQL)) return;
             ResultDataSet rs = new ResultDataSet();

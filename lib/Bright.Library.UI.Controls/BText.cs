@@ -118,7 +118,7 @@ namespace Bright.Library.UI.Controls
             }
         }
 
-        public object DecimalValue
+        public decimal DecimalValue
         {
             get
             {

@@ -98,6 +98,14 @@ namespace ElnoTor.Global
         }
 
         /// <summary>
+        /// 本工作站配置值，没有该配置时为空串
+        /// </summary>
+        public static string GetBenchConfigValue(string key)
+        {
+            return BentchConfigs.GetValue(key) ?? "";
+        }
+
+        /// <summary>
         /// 系统是否已正式启用（配置 SystemIsReady）
         /// </summary>
         public static bool SystemIsReady
