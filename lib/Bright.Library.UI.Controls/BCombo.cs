@@ -108,11 +108,12 @@ namespace Bright.Library.UI.Controls
         }
 
         /// <summary>
-        /// 清除所有下拉项
+        /// 清除所有下拉项（连同 ListItems）
         /// </summary>
         public void ClearAll()
         {
             comboBox.Items.Clear();
+            listItems.Clear();
             listLoaded = true;
         }
         #endregion

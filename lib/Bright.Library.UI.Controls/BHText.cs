@@ -8,6 +8,7 @@ namespace Bright.Library.UI.Controls
     /// <summary>
     /// 带输入帮助的文本框：回车（或 ShowHelp）按 HelpSQL 查询，选中后文本为 DataBindingsValue 列，
     /// ReturnKey 为 DataBindingsID 列，并触发 SingleHelpRet。用户键入时编码清空。
+    /// 回车先交给 KeyDown 的处理方法（可先改写文本，或设 Handled 自己处理），未处理时再查询帮助。
     /// </summary>
     public class BHText : BText
     {
@@ -61,16 +62,16 @@ namespace Bright.Library.UI.Controls
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && !ReadOnly && !string.IsNullOrEmpty(HelpSQL))
-            {
-                ShowHelp();
-                e.Handled = true;
-            }
-            else if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)
             {
                 SetKey = "";
             }
             base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Enter && !e.Handled && !ReadOnly && !string.IsNullOrEmpty(HelpSQL))
+            {
+                ShowHelp();
+                e.Handled = true;
+            }
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
