@@ -18,6 +18,13 @@ namespace Main
             WindowState = FormWindowState.Maximized;
             MenuStrip menu = new MenuStrip();
 
+            ToolStripMenuItem bow = new ToolStripMenuItem("门诊");
+            bow.DropDownItems.Add("门诊挂号", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmOutVisit().ShowReg("FALSE"));
+            bow.DropDownItems.Add("急诊挂号", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmOutVisit().ShowReg("TRUE"));
+            bow.DropDownItems.Add("门诊退号", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmUnOutVisit().Show());
+            bow.DropDownItems.Add("票据查询及打印", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmInVoiceManage().ShowFrom("10"));
+            menu.Items.Add(bow);
+
             ToolStripMenuItem bpe = new ToolStripMenuItem("体检");
             bpe.DropDownItems.Add("科室信息维护", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmOrgMaintain().Show());
             bpe.DropDownItems.Add("项目信息维护", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmItemMaintain().Show());

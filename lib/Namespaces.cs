@@ -2,3 +2,5 @@
 namespace BH.Data { }
 namespace ElnoTor.Data.Connection { }
 namespace BH.WinForm.TailPrint { }
+namespace ElnoTor.TRAN.BOC.CTL { }
+namespace ElnoTor.TRAN.BOW.CTR { }

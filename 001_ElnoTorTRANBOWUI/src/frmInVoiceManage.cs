@@ -10,6 +10,7 @@ using ElnoTor.TRAN.BOW.ENT;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class frmInVoiceManage : BaseForm
     {
 

@@ -3,6 +3,7 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Library = Bright.Library;
     partial class frmOutVisit
     {
         /// <summary> 

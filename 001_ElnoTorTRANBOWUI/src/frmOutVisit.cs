@@ -9,7 +9,7 @@ using Bright.Library.UI.Controls;
 using Bright.Library.UI.InputHelp;
 using Bright.Library.BO.Pub;
 using Bright.Library.BO;
-using Bright.Data.DBPub;
+using static Bright.Data.DBPub;
 using ElnoTor.TRAN.BOW.CTL;
 using ElnoTor.TRAN.BOW.ENT;
 using ElnoTor.TRAN.BPI.CTL;
@@ -27,6 +27,7 @@ using ElnoTor.Global;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class frmOutVisit : Bright.Library.UI.BaseForm
     {
         #region 成员

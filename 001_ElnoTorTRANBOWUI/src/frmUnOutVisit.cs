@@ -21,6 +21,7 @@ using ElnoTor.TRAN.BHD.ENT;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     /// <summary>
     /// 门诊退号窗口
     /// </summary>
