@@ -117,7 +117,7 @@ namespace ElnoTor.TRAN.BOW.UI
             patiID = "";
             OutSerialnumber = "";
             SettleID = "";
-            isEmergency = false;
+            //isEmergency = false;
             BurdenSettleID = "";
             datatime = "";
             txtCardID.Clear();
