@@ -14,7 +14,7 @@ namespace ElnoTor.TRAN.BHD.CTL
         /// </summary>
         public string SelectDataString()
         {
-            return "Select 1 ChooseableFlag,A.ItemID,B.ItemName,A.Quantity QUANTITY,C.SalesPrice Price From BHD03070 A " +
+            return "Select 1 ChooseableFlag,A.ItemID,B.ItemName,Trim(Trailing '.' From Trim(Trailing '0' From A.Quantity)) QUANTITY,C.SalesPrice Price From BHD03070 A " +
                    "Inner Join BHD04010 B On B.ItemID=A.ItemID Left Join BHD04012 C On C.ItemID=A.ItemID " +
                    "Where A.ResourceTypeID='" + Quote(RESOURCETYPEID) + "' And A.ResourceID='" + Quote(RESOURCEID) +
                    "' And A.DateTypeID='" + Quote(DATETYPEID) + "' Order By A.ItemID";
