@@ -168,3 +168,11 @@ INSERT INTO SYSCONFIG (BENCHID, CFGKEY, CFGVALUE, CFGVALUEEXP) VALUES
  ('', 'IsCanOutBill', 'TRUE', 'TRUE 时在院病人不能门诊挂号'),
  ('', 'CardLen', '8', '就诊卡号长度'),
  ('01', 'HospID', '0000', '市人民医院');
+
+-- 诊断
+INSERT INTO BHD07010 (ICD, ICDNAME, ICDTYPE, INPUTSTR, INFECTFLAG) VALUES
+ ('J06.900', '急性上呼吸道感染', '1000', 'JXSHXDGR', 0), ('J20.900', '急性支气管炎', '1000', 'JXZQGY', 0),
+ ('I10.x00', '高血压', '1000', 'GXY', 0), ('K29.700', '胃炎', '1000', 'WY', 0);
+INSERT INTO BHD07011 (ICD, ICDALIAS, INPUTSTR) VALUES
+ ('J06.900', '急性上呼吸道感染', 'JXSHXDGR'), ('J06.900', '上感', 'SG'), ('J20.900', '急性支气管炎', 'JXZQGY'),
+ ('I10.x00', '高血压', 'GXY'), ('K29.700', '胃炎', 'WY');
