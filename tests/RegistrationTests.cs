@@ -28,11 +28,20 @@ namespace Tests
 
         #region 驱动挂号窗口
         /// <summary>
-        /// 在帮助框中按回车：先经窗体的 KeyDown 处理，再查询帮助（结果只有一行时直接选中）
+        /// 在帮助框中键入 text（键入使编码清空）后按回车
         /// </summary>
         private static void Enter(BHText box, string text)
         {
             box.Text = text;
+            box.SetKey = "";
+            Press(box);
+        }
+
+        /// <summary>
+        /// 在帮助框中按回车：先经窗体的 KeyDown 处理，再查询帮助（结果只有一行时直接选中）
+        /// </summary>
+        private static void Press(BHText box)
+        {
             box.Focus();
             typeof(BHText).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
             Application.DoEvents();
@@ -112,11 +121,22 @@ namespace Tests
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnOK")));
             string first = Db.Value("Select SerialNumber From BOW01010 Where PatiID='P000000001' Order By SerialNumber Desc Limit 1");
             string second = Register(form, "00000002", "普通", "WK");
-            string third = Register(form, "3", "专家", "NK", "LH");
+            string count = Db.Value("Select Count(*) From BOW01010");
+            //专家号：选好门诊诊断后在诊断框再按回车即存盘
+            Enter(Ui.Get<BHText>(form, "txtCardID"), "3");
+            Enter(Ui.Get<BHText>(form, "txtDisType"), "专家");
+            Enter(Ui.Get<BHText>(form, "txtOrg"), "NK");
+            Enter(Ui.Get<BHText>(form, "txtDoctor"), "LH");
+            BHText diag = Ui.Get<BHText>(form, "txtOutVisitDiag");
+            Enter(diag, "GXY");
+            Assert.Equal("I10.x00", diag.ReturnKey);
+            Assert.Equal(count, Db.Value("Select Count(*) From BOW01010"));
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Press(diag)));
+            string third = Db.Value("Select SerialNumber From BOW01010 Order By SerialNumber Desc Limit 1");
 
             Assert.Equal("P000000001|00000001|01|01|0010|0101||00|0001|" + Shift, Visit(first, "PatiID,CardID,PatiCateID,PatiPayTypeID,RsrcTypeID,DiagOrgID,DoctorEmpID,OutStatusID,EmpID,DateTypeID"));
             Assert.Equal("P000000002|02|02|0010|0102|00", Visit(second, "PatiID,PatiCateID,PatiPayTypeID,RsrcTypeID,DiagOrgID,OutStatusID"));
-            Assert.Equal("P000000003|0020|0101|1001|00", Visit(third, "PatiID,RsrcTypeID,DiagOrgID,DoctorEmpID,OutStatusID"));
+            Assert.Equal("P000000003|0020|0101|1001|00|I10.x00", Visit(third, "PatiID,RsrcTypeID,DiagOrgID,DoctorEmpID,OutStatusID,DiagID_Visit"));
             Assert.Equal(Today, Db.Value("Select Date_Format(RValidDate1,'%Y-%m-%d') From BOW01010 Where SerialNumber=@p0", first));
             Assert.Equal(new[] { nk + 1, wk + 1, lh + 1 }, new[] { Used(Today, Shift, "0010", "0101"), Used(Today, Shift, "0010", "0102"), Used(Today, Shift, "0020", "1001") });
 
@@ -282,6 +302,24 @@ namespace Tests
             Assert.Equal(count, Db.Value("Select Count(*) From BOW01010"));
             Assert.Equal(invoice, Global.GetNextInvoiceID("0001", "0100"));
             form.Close();
+        }
+
+        [Fact]
+        public void InHospitalPatientIsRefused()
+        {
+            DBPub.DataObj.Exec("Insert Into BPI01080(PatiID,HospID,InHospFlag) Values('P000000003','0000',1) On Duplicate Key Update InHospFlag=1");
+            frmOutVisit form = OpenReg("FALSE");
+            try
+            {
+                Assert.Equal(new[] { "该病人已经在院，不可以在门诊就诊！" }, Ui.Answer(DialogResult.OK, () => Enter(Ui.Get<BHText>(form, "txtCardID"), "3")));
+                Assert.Equal("", Ui.Get<BText>(form, "txtName").Text);
+                Assert.Equal("", Ui.Get<BHText>(form, "txtCardID").ReturnKey);
+            }
+            finally
+            {
+                DBPub.DataObj.Exec("Update BPI01080 Set InHospFlag=0 Where PatiID='P000000003'");
+                form.Close();
+            }
         }
 
         [Fact]
