@@ -4,3 +4,5 @@ namespace ElnoTor.Data.Connection { }
 namespace BH.WinForm.TailPrint { }
 namespace ElnoTor.BurdenPort.HospCardRet { }
 namespace ElnoTor.TRAN.BFD.ENT { }
+namespace ElnoTor.TRAN.BOC.CTL { }
+namespace ElnoTor.TRAN.BOW.CTR { }
