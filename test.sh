@@ -5,6 +5,8 @@ ROOT=$(cd "$(dirname "$0")" && pwd)
 cd "$ROOT"
 db/start.sh --fresh
 dotnet build tests/Tests.csproj -nologo -v q
-RUNNER=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)
+# 运行器放在测试程序目录里运行，程序目录（Application.StartupPath）才是 Main.exe 所在目录
+OUT=tests/bin/Debug/net48
+cp -u "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/* "$OUT"/
 export MONO_IOMAP=all
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$RUNNER" tests/bin/Debug/net48/Tests.dll -noshadow -parallel none "$@"
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$OUT/xunit.console.exe" "$OUT/Tests.dll" -noshadow -parallel none "$@"

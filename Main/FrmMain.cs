@@ -28,6 +28,8 @@ namespace Main
             ToolStripMenuItem bpe = new ToolStripMenuItem("体检");
             bpe.DropDownItems.Add("体检预约", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmTJAppointMent().Show());
             bpe.DropDownItems.Add("体检登记", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmRegister().Show());
+            bpe.DropDownItems.Add("数据录入", null, (s, e) => new ElnoTor.TRAN.BPE.UI.frmTechnicianInPut().Show());
+            bpe.DropDownItems.Add("体检数据录入", null, (s, e) => new ElnoTor.TRAN.BPE.UI.frmNewTechnicianInPut().Show());
             bpe.DropDownItems.Add("科室信息维护", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmOrgMaintain().Show());
             bpe.DropDownItems.Add("项目信息维护", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmItemMaintain().Show());
             bpe.DropDownItems.Add("套餐信息维护", null, (s, e) => new ElnoTor.TRAN.BPE.UI.FrmSetMeal().Show());

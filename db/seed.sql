@@ -192,3 +192,13 @@ INSERT INTO BHD07010 (ICD, ICDNAME, ICDTYPE, INPUTSTR, INFECTFLAG) VALUES
 INSERT INTO BHD07011 (ICD, ICDALIAS, INPUTSTR) VALUES
  ('J06.900', '急性上呼吸道感染', 'JXSHXDGR'), ('J06.900', '上感', 'SG'), ('J20.900', '急性支气管炎', 'JXZQGY'),
  ('I10.x00', '高血压', 'GXY'), ('K29.700', '胃炎', 'WY');
+
+-- 070311 其他体检记录类型（CTR0 为记录页模板）
+INSERT INTO BHD01010 (CODETYPEID, CODEID, CODENAME, INPUTSTR, UPCODE, LEAF, CTR0) VALUES
+ ('070311', '01', '其他检查', 'QTJC', '', 0, NULL),
+ ('070311', '0101', '体检报告页', 'TJBGY', '01', 1, 'C:\\Program Files\\ElnoTor\\Template\\Tran\\BPE\\体检报告.xml');
+
+-- 常见建议
+INSERT INTO BPE01070 (ADVISEID, ORGID, ADVISENAME, INPUTSTR, ISDISEASE, ISNORMALDISE, ADVISENOTE) VALUES
+ ('00001', '0201', '贫血', 'PX', 1, 1, '血红蛋白偏低，建议多食富含铁的食物，一月后复查血常规。'),
+ ('00002', '0101', '心动过速', 'XDGS', 1, 0, '心率偏快，建议心内科进一步检查。');

@@ -83,6 +83,15 @@ namespace Tests
         }
 
         /// <summary>
+        /// 模板表格第 row 行被单击：调用窗体的单击处理方法
+        /// </summary>
+        public static void GridClick(object form, string handler, int row)
+        {
+            object e = Activator.CreateInstance(typeof(FarPoint.Win.Spread.CellClickEventArgs), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { row }, null);
+            Raise(form, handler, (EventArgs)e);
+        }
+
+        /// <summary>
         /// 选中树中编码为 itemID 的节点
         /// </summary>
         public static void SelectNode(TreeView tree, string itemID)

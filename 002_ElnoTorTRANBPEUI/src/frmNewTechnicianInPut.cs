@@ -14,6 +14,7 @@ using FarPoint.Win.Spread;
 
 
 namespace ElnoTor.TRAN.BPE.UI {
+    using Global = ElnoTor.Global.Global;
     public partial class frmNewTechnicianInPut : BaseFormDocking {
 
         private string PersonTemp = Global.AppPath + @"\Template\Tran\BPE\PersonList.xml";

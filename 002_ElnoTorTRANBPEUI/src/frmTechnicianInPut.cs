@@ -17,6 +17,7 @@ using Bright.Library.UI;
 using ElnoTor.Data.Connection;
 namespace ElnoTor.TRAN.BPE.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class frmTechnicianInPut : BaseFormDocking
     {
 

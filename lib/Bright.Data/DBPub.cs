@@ -1,4 +1,5 @@
 using System;
+using ElnoTor.Data.Connection;
 using System.Configuration;
 using MySqlConnector;
 
@@ -15,7 +16,8 @@ namespace Bright.Data
         SQLServer2000,
         SQLServer2005,
         Sybase,
-        MySQL
+        MySQL,
+        PostgreSQL
     }
 
     /// <summary>
@@ -46,10 +48,10 @@ namespace Bright.Data
     /// </summary>
     public static class DBPub
     {
-        private static DBObject dataObj;
+        private static ClsData dataObj;
         private static readonly PubErrInfo pubErr = new PubErrInfo();
 
-        public static DBObject DataObj
+        public static ClsData DataObj
         {
             get
             {
@@ -59,7 +61,7 @@ namespace Bright.Data
                     //环境变量 HIS_DB_PORT 可把数据库换到另一端口（与 db/start.sh 一致）
                     string port = Environment.GetEnvironmentVariable("HIS_DB_PORT");
                     if (!string.IsNullOrEmpty(port)) connStr.Port = uint.Parse(port);
-                    dataObj = new DBObject(new MySqlConnection(connStr.ConnectionString), EnumDBType.MySQL, "Select Now(6)");
+                    dataObj = new ClsData(new MySqlConnection(connStr.ConnectionString), EnumDBType.MySQL, "Select Now(6)");
                 }
                 return dataObj;
             }

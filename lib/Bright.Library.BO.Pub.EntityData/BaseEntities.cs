@@ -54,6 +54,14 @@ namespace Bright.Library.BO.Pub.EntityData
             return item;
         }
 
+        /// <summary>
+        /// 按序号为键加入一个新实体
+        /// </summary>
+        public T Add()
+        {
+            return Add(items.Count.ToString());
+        }
+
         public void Clear()
         {
             keys.Clear();

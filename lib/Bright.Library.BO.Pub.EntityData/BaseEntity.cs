@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using Bright.Data;
+using ElnoTor.Data.Connection;
 
 namespace Bright.Library.BO.Pub.EntityData
 {
@@ -43,7 +44,7 @@ namespace Bright.Library.BO.Pub.EntityData
         {
             foreach (PropertyInfo p in Columns)
             {
-                p.SetValue(this, p.PropertyType == typeof(string) ? "" : Activator.CreateInstance(p.PropertyType), null);
+                p.SetValue(this, DefaultOf(p.PropertyType), null);
             }
             IsDeleted = false;
             IsNew = true;
@@ -95,7 +96,7 @@ namespace Bright.Library.BO.Pub.EntityData
         /// </summary>
         public virtual bool Save()
         {
-            DBObject db = DBPub.DataObj;
+            ClsData db = DBPub.DataObj;
             if (IsDeleted)
                 return db.Exec("Delete From " + tableName + " Where " + KeyCondition(), KeyValues());
 
@@ -172,10 +173,19 @@ namespace Bright.Library.BO.Pub.EntityData
             return keyNames.Select(k => GetType().GetProperty(k).GetValue(this, null)).ToArray();
         }
 
+        /// <summary>
+        /// 空值：字符串为空串，数值为 0，二进制为 null
+        /// </summary>
+        private static object DefaultOf(Type type)
+        {
+            if (type == typeof(string)) return "";
+            return type.IsValueType ? Activator.CreateInstance(type) : null;
+        }
+
         private static object FromDb(object value, Type type)
         {
             if (value == null || value == DBNull.Value)
-                return type == typeof(string) ? "" : Activator.CreateInstance(type);
+                return DefaultOf(type);
             if (type == typeof(string))
                 return value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss") : value.ToString();
             if (type == typeof(bool)) return Convert.ToInt32(value) != 0;

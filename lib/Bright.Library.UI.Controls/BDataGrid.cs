@@ -36,11 +36,11 @@ namespace Bright.Library.UI.Controls
             FillDataFromSQL(FillDataSQL);
         }
 
-        public void FillDataFromSQL(string sql)
+        public void FillDataFromSQL(string sql, params object[] values)
         {
             Rows.Clear();
             ResultDataSet rs = new ResultDataSet();
-            if (string.IsNullOrEmpty(sql) || !DBPub.DataObj.GetRs(sql, ref rs)) return;
+            if (string.IsNullOrEmpty(sql) || !DBPub.DataObj.GetRs(sql, ref rs, values)) return;
             DataTable table = rs.Table;
             if (ColumnCount == 0)
             {

@@ -55,7 +55,12 @@ namespace Bright.Library.UI.Controls
         public override string Text
         {
             get { return picker.Value.ToString(dateFormat.Trim()); }
-            set { picker.Value = DateTime.Parse(value); }
+            set
+            {
+                //空或不是日期的文本不改变日期
+                DateTime d;
+                if (DateTime.TryParse(value, out d)) picker.Value = d;
+            }
         }
 
         public bool ReadOnly

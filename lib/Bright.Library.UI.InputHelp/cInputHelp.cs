@@ -1,4 +1,5 @@
 using System;
+using ElnoTor.Data.Connection;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -30,7 +31,7 @@ namespace Bright.Library.UI.InputHelp
 
         public event HelpSingleInputEventHandle SingleHelpRet;
 
-        private DBObject dataObj;
+        private ClsData dataObj;
 
         public string SQLSel { get; set; }
         public string CondValue { get; set; }
@@ -43,7 +44,7 @@ namespace Bright.Library.UI.InputHelp
         /// </summary>
         public Control Owner { get; set; }
 
-        public void Init(DBObject db)
+        public void Init(ClsData db)
         {
             dataObj = db;
         }

@@ -1,4 +1,5 @@
 using Bright.Data;
+using ElnoTor.Data.Connection;
 using ElnoTor.TRAN.BOW.CTL;
 using SysGlobal = ElnoTor.Global.Global;
 
@@ -41,7 +42,7 @@ namespace ElnoTor.BurdenPort
             string operID = SysGlobal.gOperID;
             if (dt.patiInfo.InvoiceID != Global.getOutInvNow(invType, operID))
                 return Err("发票号 " + dt.patiInfo.InvoiceID + " 不是当前可用的发票号！");
-            DBObject db = DBPub.DataObj;
+            ClsData db = DBPub.DataObj;
             string now = SysGlobal.GetServerDateTime("yyyy-MM-dd HH:mm:ss");
             if (!db.Exec("Insert Into BOW01020(SettleID,SerialNumber,EmpID,SettleDate,SettleAmount,PatiAmount) Values(@p0,@p1,@p2,@p3,@p4,@p5)",
                          dt.patiInfo.SettleID, dt.patiInfo.SerialNumber, operID, now, dt.SettleInfo.TotAmount, dt.SettleInfo.RcvAmount))

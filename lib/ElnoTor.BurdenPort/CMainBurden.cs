@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using BH.WinForm;
 using Bright.Data;
+using ElnoTor.Data.Connection;
 using SysGlobal = ElnoTor.Global.Global;
 
 namespace ElnoTor.BurdenPort
@@ -21,7 +22,7 @@ namespace ElnoTor.BurdenPort
         /// </summary>
         private static bool PrepareItems(ref Global.strDaten dt)
         {
-            DBObject db = DBPub.DataObj;
+            ClsData db = DBPub.DataObj;
             object payType = db.GetSingleValue("Select Ctr0 From BHD01010 Where CodeTypeID='000007' And CodeID=@p0", dt.patiInfo.PatiTypeID);
             if (payType == null || payType == DBNull.Value) return Err("病人身份不正确！");
             dt.patiInfo.PayTypeID = payType.ToString();

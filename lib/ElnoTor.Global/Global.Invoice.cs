@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Bright.Data;
+using ElnoTor.Data.Connection;
 using Bright.Library.BO.Pub;
 
 namespace ElnoTor.Global
@@ -25,7 +26,7 @@ namespace ElnoTor.Global
         /// </summary>
         public static bool UseInvoiceID(string operID, string invTypeID, string invoiceID)
         {
-            DBObject db = DBPub.DataObj;
+            ClsData db = DBPub.DataObj;
             if (!db.Exec("Update BHD05010 Set CurNo=@p3 Where EmpID=@p0 And InvType=@p1 And CurNo=@p2 And CurNo<=EndNo",
                          operID, invTypeID, invoiceID, BString.StrGetNextID(invoiceID)))
                 return false;

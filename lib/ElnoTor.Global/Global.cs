@@ -1,4 +1,5 @@
 using System;
+using ElnoTor.Data.Connection;
 using System.IO;
 using System.Windows.Forms;
 using Bright.Data;
@@ -98,7 +99,7 @@ namespace ElnoTor.Global
         /// </summary>
         public static string GetNewNumber(int numType, bool withDate)
         {
-            DBObject db = DBPub.DataObj;
+            ClsData db = DBPub.DataObj;
             if (!db.Exec("Insert Into SYSNUMBER(NUMTYPE,CURVALUE) Values(@p0,LAST_INSERT_ID(1)) " +
                          "On Duplicate Key Update CURVALUE=LAST_INSERT_ID(CURVALUE+1)", numType))
                 return "";

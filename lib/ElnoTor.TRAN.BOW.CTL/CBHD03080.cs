@@ -1,4 +1,5 @@
 using Bright.Data;
+using ElnoTor.Data.Connection;
 
 namespace ElnoTor.TRAN.BOW.CTL
 {
@@ -33,7 +34,7 @@ namespace ElnoTor.TRAN.BOW.CTL
 
         private bool Change(string set, string condition, string err)
         {
-            DBObject db = DBPub.DataObj;
+            ClsData db = DBPub.DataObj;
             if (!db.Exec("Update BHD03080 Set " + set + " Where CurDate=@p0 And DateTypeID=@p1 And ResourceTypeID=@p2 And ResourceID=@p3 And " + condition,
                          CURDATE, DATETYPEID, RESOURCETYPEID, RESOURCEID))
                 return false;

@@ -2,13 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using Bright.Data;
 
-namespace Bright.Data
+namespace ElnoTor.Data.Connection
 {
     /// <summary>
-    /// 数据对象：一个数据库连接上的查询、执行与命名事务
+    /// 数据对象：一个数据库连接上的查询、执行与命名事务（系统库 DBPub.DataObj，检验库见 BrightConnection）
     /// </summary>
-    public class DBObject
+    public class ClsData
     {
         private readonly DbConnection conn;
         private readonly string serverTimeSQL;
@@ -16,7 +17,7 @@ namespace Bright.Data
         //已开启的命名事务，第一个为真正的事务，其余为保存点
         private readonly List<string> transNames = new List<string>();
 
-        public DBObject(DbConnection connection, EnumDBType dbType, string serverTimeSQL)
+        public ClsData(DbConnection connection, EnumDBType dbType, string serverTimeSQL)
         {
             conn = connection;
             DBType = dbType;
