@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # 启动本系统自己的 MariaDB：数据目录 .db/（可用 HIS_DB_DIR 改），只监听 127.0.0.1:13306，
 # 表名不区分大小写，宽松 sql_mode，utf8mb4。库 his 不存在时建库并装入 schema.sql 与 seed.sql。
-# 同时启动检验系统（LIS）的替身：PostgreSQL，数据目录 .db/lis，127.0.0.1:15432（HIS_LIS_PORT 可改），库 lisdb（lis.sql）。
+# 同时启动检验系统（LIS）的替身：PostgreSQL，数据目录 /tmp/his-lis-端口，127.0.0.1:15432（HIS_LIS_PORT 可改），库 lisdb（lis.sql）。
 # 用法：db/start.sh          启动（已在运行则不动）
 #       db/start.sh --fresh  删除库 his 与 lisdb 后重新装入（测试用）
 set -e
@@ -40,7 +40,8 @@ fi
 
 # ---- 检验系统替身：PostgreSQL（root 运行时以 postgres 用户运行服务）----
 LIS_PORT=${HIS_LIS_PORT:-15432}
-LIS_DATA=$DATA/lis
+# 数据目录放在 /tmp 下：root 运行时服务以 postgres 用户运行，须能进入该目录
+LIS_DATA=${HIS_LIS_DIR:-/tmp/his-lis-$LIS_PORT}
 PGBIN=$(ls -d /usr/lib/postgresql/*/bin | tail -1)
 AS=""
 if [ "$(id -u)" = 0 ]; then AS="runuser -u postgres --"; fi
