@@ -23,6 +23,8 @@ namespace Main
             bow.DropDownItems.Add("急诊挂号", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmOutVisit().ShowReg("TRUE"));
             bow.DropDownItems.Add("门诊退号", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmUnOutVisit().Show());
             bow.DropDownItems.Add("票据查询及打印", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmInVoiceManage().ShowFrom("10"));
+            bow.DropDownItems.Add("出诊安排", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmWorkArrange().Show());
+            bow.DropDownItems.Add("收费明细修改", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmUpdateBOW04041().Show());
             menu.Items.Add(bow);
 
             ToolStripMenuItem bpe = new ToolStripMenuItem("体检");

@@ -6,3 +6,5 @@ namespace ElnoTor.TRAN.BFD.ENT { }
 namespace ElnoTor.TRAN.BOC.CTL { }
 namespace ElnoTor.TRAN.BOW.CTR { }
 namespace Bright.Data.DBOper { }
+namespace Bright.Data.SqlResCtr { }
+namespace ElnoTor.Control { }

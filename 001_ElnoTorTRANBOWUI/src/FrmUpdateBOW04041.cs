@@ -4,7 +4,7 @@ using Bright.Library.UI;
 using Bright.Library.UI.Controls;
 using Bright.Library.UI.InputHelp;
 using Bright.Data;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 namespace ElnoTor.TRAN.BOW.UI
 {
     public partial class FrmUpdateBOW04041 : BaseForm

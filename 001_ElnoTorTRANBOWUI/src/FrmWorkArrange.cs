@@ -1,7 +1,7 @@
 using System;
 using Bright.Library.UI;
 using ElnoTor.Control;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 using Bright.Data.SqlResCtr;
 using System.Windows.Forms;
 using Bright.Library.UI.Controls;

@@ -25,6 +25,8 @@ namespace Bright.Library.UI.Controls
         public Color BLinearColor1 { get; set; }
         public Color BLinearColor2 { get; set; }
         public bool ShowRowIndex { get; set; }
+        public DataSet dataSet { get; set; }
+        public string ErrMessage { get; set; }
 
         /// <summary>
         /// FillDataFromSQL 使用的查询语句

@@ -42,7 +42,7 @@ namespace ElnoTor.TRAN.BPE.CTR
             btnCancel.Text = "取消";
             btnCancel.SetBounds(550, 6, 80, 28);
             btnCancel.DialogResult = DialogResult.Cancel;
-            bottom.Controls.AddRange(new Control[] { btnOK, btnCancel });
+            bottom.Controls.AddRange(new System.Windows.Forms.Control[] { btnOK, btnCancel });
             Controls.Add(rTxtAllNote);
             Controls.Add(new Label { Text = "总检结论：", Dock = DockStyle.Top, Height = 22 });
             Controls.Add(grid);

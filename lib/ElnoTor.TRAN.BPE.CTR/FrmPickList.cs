@@ -31,7 +31,7 @@ namespace ElnoTor.TRAN.BPE.CTR
             btnQry.Text = "查询";
             btnQry.SetBounds(316, 4, 70, 28);
             btnQry.Click += (s, e) => Query();
-            top.Controls.AddRange(new Control[] { txtFilter, btnQry });
+            top.Controls.AddRange(new System.Windows.Forms.Control[] { txtFilter, btnQry });
             Panel bottom = new Panel { Dock = DockStyle.Bottom, Height = 40 };
             btnOK.Text = "确定";
             btnOK.SetBounds(380, 6, 80, 28);
@@ -39,7 +39,7 @@ namespace ElnoTor.TRAN.BPE.CTR
             btnCancel.Text = "取消";
             btnCancel.SetBounds(470, 6, 80, 28);
             btnCancel.DialogResult = DialogResult.Cancel;
-            bottom.Controls.AddRange(new Control[] { btnOK, btnCancel });
+            bottom.Controls.AddRange(new System.Windows.Forms.Control[] { btnOK, btnCancel });
             grid.Dock = DockStyle.Fill;
             grid.AllowUserToAddRows = false;
             grid.RowHeadersVisible = false;
