@@ -43,6 +43,7 @@ namespace ElnoTor.TRAN.BPE.CTR
             grid.Dock = DockStyle.Fill;
             grid.AllowUserToAddRows = false;
             grid.RowHeadersVisible = false;
+            grid.BackgroundColor = Color.White;
             grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) Choose(); };
             Controls.Add(grid);
