@@ -32,15 +32,44 @@ namespace Bright.Library.BO.Pub.EntityData
         }
 
         /// <summary>
-        /// 按键取实体，没有时为 null
+        /// 按键取实体，没有时为 null（不带键加入的实体按 KeyOf 取键）
         /// </summary>
         public T this[string key]
         {
             get
             {
-                int i = keys.IndexOf(key);
+                int i = IndexOf(key);
                 return i < 0 ? null : items[i];
             }
+        }
+
+        private int IndexOf(string key)
+        {
+            int i = keys.IndexOf(key);
+            for (int j = 0; i < 0 && j < items.Count; j++)
+            {
+                if (keys[j] == null && KeyOf(items[j]) == key) i = j;
+            }
+            return i;
+        }
+
+        /// <summary>
+        /// 不带键加入一个新实体，之后按序号取或按 KeyOf 的键取
+        /// </summary>
+        public T Add()
+        {
+            return Add(null);
+        }
+
+        /// <summary>
+        /// 从集合中移去键为 key 的实体（不删除数据库中的行）
+        /// </summary>
+        public void Remove(string key)
+        {
+            int i = IndexOf(key);
+            if (i < 0) return;
+            keys.RemoveAt(i);
+            items.RemoveAt(i);
         }
 
         /// <summary>

@@ -32,9 +32,9 @@ namespace Bright.Library.BO.Pub.EntityData
         public bool IsDeleted { get; set; }
 
         /// <summary>
-        /// 尚未从数据库读入、也未保存过
+        /// 尚未从数据库读入、也未保存过（新开一张单据时调用者也可把它置为 true）
         /// </summary>
-        public bool IsNew { get; private set; }
+        public bool IsNew { get; set; }
 
         /// <summary>
         /// 清空所有列的值

@@ -60,6 +60,35 @@ namespace Bright.Library.BO.Pub
         }
 
         /// <summary>
+        /// 整数写成汉字数字，如 3 → "三"、10 → "十"、15 → "十五"、23 → "二十三"、105 → "一百零五"
+        /// </summary>
+        public static string StrConvToChina(int number)
+        {
+            const string digits = "零一二三四五六七八九";
+            if (number < 0) return "负" + StrConvToChina(-number);
+            if (number < 10) return digits[number].ToString();
+            if (number < 20) return "十" + (number % 10 == 0 ? "" : digits[number % 10].ToString());
+            string[] units = { "", "十", "百", "千" };
+            StringBuilder sb = new StringBuilder();
+            string text = number.ToString();
+            bool zero = false;
+            for (int i = 0; i < text.Length; i++)
+            {
+                int d = text[i] - '0';
+                int unit = text.Length - 1 - i;
+                if (d == 0)
+                {
+                    zero = true;
+                    continue;
+                }
+                if (zero) sb.Append('零');
+                zero = false;
+                sb.Append(digits[d]).Append(unit < 4 ? units[unit] : unit == 4 ? "万" : "");
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>
         /// 取汉字拼音首字母作为输入码；字母、数字原样（字母大写），其他字符略去
         /// </summary>
         public static string StrGetChinesePYCode(string str)

@@ -65,6 +65,24 @@ namespace Bright.Library.UI.Controls
         }
 
         /// <summary>
+        /// 把第 row 行标为已删除（灰色删除线显示，行仍在表中，可取消）
+        /// </summary>
+        public void SetDeleteFlag(int row)
+        {
+            Rows[row].DefaultCellStyle.ForeColor = Color.Gray;
+            Rows[row].DefaultCellStyle.Font = new Font(Font, FontStyle.Strikeout);
+        }
+
+        /// <summary>
+        /// 取消第 row 行的删除标记
+        /// </summary>
+        public void SetDeleteCancle(int row)
+        {
+            Rows[row].DefaultCellStyle.ForeColor = Color.Empty;
+            Rows[row].DefaultCellStyle.Font = null;
+        }
+
+        /// <summary>
         /// 勾选列的值不是 bool 时（如 1/0），与 TrueValue（未设时为 1）按文本比较画出勾选状态，值不变
         /// </summary>
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)

@@ -8,7 +8,8 @@ namespace Bright.Library.UI.Controls
     /// <summary>
     /// 带输入帮助的文本框：回车（或 ShowHelp）按 HelpSQL 查询，选中后文本为 DataBindingsValue 列，
     /// ReturnKey 为 DataBindingsID 列，并触发 SingleHelpRet。用户键入时编码清空。
-    /// 回车先交给 KeyDown 的处理方法（可先改写文本，或设 Handled 自己处理）；未处理、控件仍可编辑且文本还没有编码时再查询帮助。
+    /// 回车先交给 KeyDown 的处理方法（可先改写文本，或设 Handled 自己处理）；未处理、控件仍可编辑且文本还没有编码时再查询帮助
+    /// （有 HelpSQL，或 HelpBefor 中设置 HelpSQL）。
     /// </summary>
     public class BHText : BText
     {
@@ -67,7 +68,7 @@ namespace Bright.Library.UI.Controls
                 SetKey = "";
             }
             base.OnKeyDown(e);
-            if (e.KeyCode == Keys.Enter && !e.Handled && Enabled && !ReadOnly && ReturnKey == "" && !string.IsNullOrEmpty(HelpSQL))
+            if (e.KeyCode == Keys.Enter && !e.Handled && Enabled && !ReadOnly && ReturnKey == "" && (!string.IsNullOrEmpty(HelpSQL) || HelpBefor != null))
             {
                 ShowHelp();
                 e.Handled = true;

@@ -36,6 +36,14 @@ namespace Bright.Library.UI.Controls
             c.TextChanged += (s, e) => OnTextChanged(e);
         }
 
+        /// <summary>
+        /// 标签控件（派生控件用来响应点击标签）
+        /// </summary>
+        protected Label LabelControl
+        {
+            get { return label; }
+        }
+
         #region 公共属性
         public string LabelText
         {

@@ -92,6 +92,14 @@ namespace ElnoTor.BurdenPort
             decimal price = getTotAmount(itemID);
             return price - YBCenter.GetFundAmount(payTypeID, itemID, price);
         }
+
+        /// <summary>
+        /// 付款类型 payTypeID 的病人对项目 itemID 金额 amount 的自付部分：金额减去医保中心答复的基金支付部分
+        /// </summary>
+        public static decimal getRcvAmount(string payTypeID, string itemID, decimal amount)
+        {
+            return amount - YBCenter.GetFundAmount(payTypeID, itemID, amount);
+        }
         #endregion
 
         #region 发票号与挂号序号

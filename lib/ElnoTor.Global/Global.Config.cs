@@ -66,6 +66,14 @@ namespace ElnoTor.Global
         {
             get { return GetValue("Org_Loc") ?? ""; }
         }
+
+        /// <summary>
+        /// 本地科室名称
+        /// </summary>
+        public string Org_LocName
+        {
+            get { return Global.GetOrgName(Org_Loc); }
+        }
     }
 
     public static partial class Global

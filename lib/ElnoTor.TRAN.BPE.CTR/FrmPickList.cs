@@ -7,6 +7,7 @@ using Bright.Library.UI.Controls;
 
 namespace ElnoTor.TRAN.BPE.CTR
 {
+    using Control = System.Windows.Forms.Control;
     /// <summary>
     /// 选择对话框：按输入的条件查询列表（SQL 中 @p0 为“条件%”），双击或“确定”选中当前行
     /// </summary>
