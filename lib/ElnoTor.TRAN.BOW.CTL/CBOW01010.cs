@@ -1,3 +1,4 @@
+using Bright.Data;
 using ElnoTor.TRAN.BOW.ENT;
 
 namespace ElnoTor.TRAN.BOW.CTL
@@ -7,5 +8,12 @@ namespace ElnoTor.TRAN.BOW.CTL
     /// </summary>
     public class CBOW01010 : EnBOW01010
     {
+        /// <summary>
+        /// 最近一次保存失败的原因
+        /// </summary>
+        public string ErrDes
+        {
+            get { return DBPub.PubErr.Message; }
+        }
     }
 }
