@@ -23,6 +23,10 @@ namespace Main
             bow.DropDownItems.Add("急诊挂号", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmOutVisit().ShowReg("TRUE"));
             bow.DropDownItems.Add("门诊退号", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmUnOutVisit().Show());
             bow.DropDownItems.Add("票据查询及打印", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmInVoiceManage().ShowFrom("10"));
+            bow.DropDownItems.Add(new ToolStripSeparator());
+            bow.DropDownItems.Add("门诊医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("1"));
+            bow.DropDownItems.Add("专家医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("2"));
+            bow.DropDownItems.Add("诊间医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("3"));
             menu.Items.Add(bow);
 
             ToolStripMenuItem bpe = new ToolStripMenuItem("体检");

@@ -15,6 +15,7 @@ using ElnoTor.TRAN.BPI.CTL;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmAddVisitNum : BaseFormDocking
     {
         public FrmAddVisitNum()

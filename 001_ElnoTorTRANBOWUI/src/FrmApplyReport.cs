@@ -7,6 +7,8 @@ using ElnoTor.TRAN.BOW.CTL;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
+    using Library = Bright.Library;
     public partial class FrmApplyReport : Library.UI.BaseForm
     {
         #region 属性

@@ -7,6 +7,7 @@ using ElnoTor.BurdenPort;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmOutOrdDrug : Bright.Library.UI.BaseForm
     {
         public event EventHandler SaveCBOW02011Ret;

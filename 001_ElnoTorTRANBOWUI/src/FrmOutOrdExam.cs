@@ -11,6 +11,7 @@ using Bright.Library.UI.InputHelp;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmOutOrdExam : BaseForm
     {
         #region  属性  和字段
@@ -69,7 +70,7 @@ namespace ElnoTor.TRAN.BOW.UI
             }
             else
             {
-                NewOrderBefore();
+                FillItem_ExamDataGrid(); NewOrderBefore();
                 ShowUIText();
             }
             // A group ID on the order means its lines came from a group, so the group code is

@@ -8,6 +8,8 @@ using Bright.Library.BO.Pub;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
+    using Library = Bright.Library;
     /// <summary>
     /// 门诊录入 医嘱打印
     /// </summary>

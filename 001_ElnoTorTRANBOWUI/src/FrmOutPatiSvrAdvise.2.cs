@@ -33,10 +33,11 @@ using ElnoTor.TRAN.BPI.ENT;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     /// <summary>
     /// 门诊医生开立医嘱
     /// </summary>
-    public partial class FrmOutPatiSvrAdvise : BaseForm
+    public partial class FrmOutPatiSvrAdvise : Bright.Library.UI.BaseForm
     {
         #region 调用病历相关属性方法
 

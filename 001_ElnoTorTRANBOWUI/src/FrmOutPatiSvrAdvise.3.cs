@@ -28,6 +28,7 @@ using ElnoTor.TRAN.BHD.CTL;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmOutPatiSvrAdvise : Bright.Library.UI.BaseForm
     {
         private void LoadOrder(int RowIndex)
@@ -627,16 +628,6 @@ namespace ElnoTor.TRAN.BOW.UI
                 return false  ;
             }
 
-        }
-
-        /// <summary>
-        /// 转义SQL字符串中的单引号
-        /// </summary>
-        private static string SqlQuote(string value)
-        {
-            // A null value becomes the empty string. Single quotes are doubled so the value can
-            // sit inside an SQL string literal.
-            return (value ?? "").Replace("'", "''");
         }
     }
 }

@@ -12,6 +12,7 @@ using Bright.Library.UI.Controls;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     /// <summary>
     /// 门诊医生工作站－－医嘱录入窗体
     /// </summary>
@@ -25,15 +26,15 @@ namespace ElnoTor.TRAN.BOW.UI
         {
             string strSqlAM = "";
             string strSqlPM = "";
-            string strCurTime = ElnoTor.Global.GetServerDateTime("yyyy-MM-dd");
+            string strCurTime = ElnoTor.Global.Global.GetServerDateTime("yyyy-MM-dd");
 
             ResultDataSet RsRetAM = new ResultDataSet();
             ResultDataSet RsRetPM = new ResultDataSet();
 
             //根据当前登录时间返回就诊午别
-            string DateTypeID = ElnoTor.Global.GetDateTypeID(Convert.ToDateTime(ElnoTor.Global.GetServerDateTime("yyyy-MM-dd HH:mm:ss")));
+            string DateTypeID = ElnoTor.Global.Global.GetDateTypeID(Convert.ToDateTime(ElnoTor.Global.Global.GetServerDateTime("yyyy-MM-dd HH:mm:ss")));
             //上午/起开始-午休 
-            strSqlAM = "Select BHD03080.ResourceTypeID,BHD01010.CodeName from BHD03080  Inner Join BHD01010 On BHD03080.ResourceTypeID =BHD01010.CodeID And BHD01010.CodeTypeID='000113' where ResourceID='" + EscapeSqlText(ElnoTor.Global.gOperID) + "' And CurDate='" + EscapeSqlText(strCurTime) + "'  And DateTypeID='" + EscapeSqlText(DateTypeID) + "' And BHD03080.ResourceTypeID Like '0020%' ";
+            strSqlAM = "Select BHD03080.ResourceTypeID,BHD01010.CodeName from BHD03080  Inner Join BHD01010 On BHD03080.ResourceTypeID =BHD01010.CodeID And BHD01010.CodeTypeID='000113' where ResourceID='" + EscapeSqlText(ElnoTor.Global.Global.gOperID) + "' And CurDate='" + EscapeSqlText(strCurTime) + "'  And DateTypeID='" + EscapeSqlText(DateTypeID) + "' And BHD03080.ResourceTypeID Like '0020%' ";
 
             // The morning table BHD03080 is checked first and wins. The afternoon table is
             // consulted only when no morning row exists for this doctor, date and session type.
@@ -53,7 +54,7 @@ namespace ElnoTor.TRAN.BOW.UI
             }
 
             //上午/午休开始-半夜
-            strSqlPM = " Select BHD03090 .ResourceTypeID,BHD01010.CodeName from BHD03090   Inner Join BHD01010 On BHD03090.ResourceTypeID =BHD01010.CodeID And BHD01010.CodeTypeID='000113' where ResourceID='" + EscapeSqlText(ElnoTor.Global.gOperID) + "' And CurDate='" + EscapeSqlText(strCurTime) + "'  And DateTypeID='" + EscapeSqlText(DateTypeID) + "' And BHD03090.ResourceTypeID Like '0020%'  And Note is null ";
+            strSqlPM = " Select BHD03090 .ResourceTypeID,BHD01010.CodeName from BHD03090   Inner Join BHD01010 On BHD03090.ResourceTypeID =BHD01010.CodeID And BHD01010.CodeTypeID='000113' where ResourceID='" + EscapeSqlText(ElnoTor.Global.Global.gOperID) + "' And CurDate='" + EscapeSqlText(strCurTime) + "'  And DateTypeID='" + EscapeSqlText(DateTypeID) + "' And BHD03090.ResourceTypeID Like '0020%'  And Note is null ";
 
             if (DBPub.DataObj.GetRs(strSqlPM, ref RsRetPM) && RsRetPM.RowCount > 0)
             {
@@ -476,8 +477,8 @@ namespace ElnoTor.TRAN.BOW.UI
                         return false;
                     }
                     //---医用材料 药房品种目录如果没有医用材料--则不能走库存系统
-                    string cateTypeID = ElnoTor.Global.GetCateTypeID(TransMainObj.TransItemObj[i].ITEMID);
-                    string cateID = ElnoTor.Global.GetCateID(TransMainObj.TransItemObj[i].ITEMID);
+                    string cateTypeID = ElnoTor.Global.Global.GetCateTypeID(TransMainObj.TransItemObj[i].ITEMID);
+                    string cateID = ElnoTor.Global.Global.GetCateID(TransMainObj.TransItemObj[i].ITEMID);
                     string pherMateComma = "";
                     if (cateTypeID.Equals("1100") && (Global.SysConfigs["PharmacyMaterialCateID"] != null))//医用材料
                     {

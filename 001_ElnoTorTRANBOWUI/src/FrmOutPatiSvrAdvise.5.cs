@@ -17,7 +17,7 @@ using Bright.Library.UI;
 using Bright.Library.UI.Controls;
 using Bright.Library.UI.InputHelp;
 using BH.Data;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 using ElnoTor.Log;
 using ElnoTor.TRAN.BHD.CTL;
 using ElnoTor.TRAN.BIW.UI;
@@ -26,6 +26,8 @@ using ElnoTor.Login;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
+    using Library = Bright.Library;
     /// <summary>
     /// FrmOutPatiSvrAdvise 的摘要说明。
     /// </summary>
@@ -56,7 +58,7 @@ namespace ElnoTor.TRAN.BOW.UI
                 if (strstatus.Equals("07"))
                 {
                     string strSql = "Select BOW01010.DoctorEmpID,BHD03030.EmpName From BOW01010  Inner Join BHD03030  On BOW01010.DoctorEmpID= BHD03030.EmpID Where  SerialNumber='" + strSerialNumber.Replace("'", "''") + "'";
-                    Bright.Data.ResultDataSet rs = new Data.ResultDataSet();
+                    Bright.Data.ResultDataSet rs = new ResultDataSet();
                     if (Bright.Data.DBPub.DataObj.GetRs(strSql, ref rs))
                     {
                         if (rs.RowCount > 0)

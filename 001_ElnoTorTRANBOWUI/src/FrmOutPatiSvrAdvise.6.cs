@@ -22,6 +22,7 @@ using ElnoTor.BurdenPort.CTL;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmOutPatiSvrAdvise : BaseForm
     {
         private void bhTxtDiagNameQuey_SingleHelpRet(object sender, SingleSelectRetEventArgs e)

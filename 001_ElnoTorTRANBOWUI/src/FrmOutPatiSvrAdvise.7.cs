@@ -18,13 +18,14 @@ using ElnoTor.BurdenPort;
 using ElnoTor.BurdenPort.ENT;
 using ElnoTor.BurdenPort.CTL;
 using Bright.Data;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 using ElnoTor.TRAN.BOC.CTL;
 using ElnoTor.Log;
 using System.Linq;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     /// <summary>
     /// 门诊医生工作站
     /// </summary>
@@ -664,6 +665,7 @@ namespace ElnoTor.TRAN.BOW.UI
             // first. For any other database type HelpSQL keeps its previous value.
             switch (DBPub.DataObj.DBType)
             {
+                case EnumDBType.MySQL:
                 case EnumDBType.Sybase:
                     bhTxtDiagName.HelpSQL = @"select ICD,ICDName ,Length(INPUTSTR) Len from BHD07010 " +
                         " where BHD07010.ICDType in ( " + condition + ") and (Inputstr like '##%%' or  ICDName like '##%' Or WBInputStr like '##%')" +

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmOutPatiSvrAdvise : BaseForm
     {
         #region 接诊病人

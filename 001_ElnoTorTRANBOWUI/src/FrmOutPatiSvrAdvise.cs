@@ -24,7 +24,7 @@ using ElnoTor.TRAN.BHD.UI;
 using ElnoTor.Control.Doctor;
 using Bright.BH.UI.ctr.DataList;
 using Bright.BH.UI.ctr.DataTreeView;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 using Bright.Library.UI.Controls.GridView;
 using ElnoTor.TRAN.BPI.CTL;
 using ElnoTor.TRAN.BPI.ENT;
@@ -33,6 +33,7 @@ using ElnoTor.Control.PayTypeCtr;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmOutPatiSvrAdvise : BaseForm
     {
         #region 类成员
@@ -166,7 +167,6 @@ namespace ElnoTor.TRAN.BOW.UI
         #endregion
 
         #region 控件
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripBtnRefresh;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;

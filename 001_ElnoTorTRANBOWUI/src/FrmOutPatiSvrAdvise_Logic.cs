@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;
-using Bright.Library.UI.Controls.BTreeView;
+using static Bright.Library.UI.Controls.BTreeView;
 using FarPoint.Win.Spread;
 using Bright.Library.UI.FarPoint;
 using Bright.Data;
@@ -16,6 +16,7 @@ using ElnoTor.BurdenPort.CTL.ComtrolInputHelp;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmOutPatiSvrAdvise : BaseForm
     {
         /// <summary>

@@ -11,6 +11,8 @@ using ElnoTor.BurdenPort;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
+    using Library = Bright.Library;
     public partial class FrmPatiVist_Query : Bright.Library.UI.BaseFormDocking
     {
         public string CardID;
