@@ -15,14 +15,14 @@ namespace Tests
             Main.FrmMain main = Ui.Open(() => new Main.FrmMain());
             foreach (ToolStripMenuItem top in main.MainMenuStrip.Items)
             {
-                foreach (ToolStripItem item in top.DropDownItems.Cast<ToolStripItem>().Where(i => i.Text != "退出"))
+                foreach (ToolStripMenuItem item in top.DropDownItems.OfType<ToolStripMenuItem>().Where(i => i.Text != "退出"))
                 {
                     int before = Application.OpenForms.Count;
-                    Ui.Answer(DialogResult.OK, () => item.PerformClick());
+                    var messages = Ui.Answer(DialogResult.OK, () => item.PerformClick());
                     Application.DoEvents();
-                    Form opened = Application.OpenForms.Cast<Form>().LastOrDefault();
-                    Assert.True(Application.OpenForms.Count > before, item.Text);
-                    opened.Close();
+                    // 窗体打开，或者以窗体自己的提示拒绝本操作员（如非专家打开专家工作台）
+                    Assert.True(Application.OpenForms.Count > before || messages.Count > 0, item.Text);
+                    if (Application.OpenForms.Count > before) Application.OpenForms.Cast<Form>().Last().Close();
                 }
             }
             main.Close();
