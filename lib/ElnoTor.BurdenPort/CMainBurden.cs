@@ -11,7 +11,7 @@ namespace ElnoTor.BurdenPort
     /// <summary>
     /// 结算：每种业务按 DataPrepare（检查、补全）→ Calc（算金额）→ Commit（写结算与发票）的顺序处理同一个
     /// Global.strDaten，取消为 Commit…_Cancel，PrintBill 打印票据。各步在调用者开启的事务中写库，不自行提交；
-    /// 失败时返回 false，原因在 DBPub.PubErr。门诊挂号（业务 10）见 CMainBurden.OutVisit.cs，
+    /// 失败时返回 false，原因在 DBPub.PubErr。门诊挂号（业务 10）见 CMainBurden.OutVisit.cs，门诊收费（业务 11）见 CMainBurden.OutSettle.cs，
     /// 其他业务按同样方式另写一个分部文件，并在 PrintBill 中加一个业务类型。
     /// </summary>
     public partial class CMainBurden
@@ -73,7 +73,7 @@ namespace ElnoTor.BurdenPort
 
         #region 打印票据
         /// <summary>
-        /// 打印结算 settleID 的票据：medicoTypeID 为业务类型（"10" 门诊挂号）；roleValue 为 0 时打印该结算的全部票据，
+        /// 打印结算 settleID 的票据：medicoTypeID 为业务类型（"10" 门诊挂号，"11" 门诊收费）；roleValue 为 0 时打印该结算的全部票据，
         /// 否则只打印序号为 roleValue 的那张。没有票据或不支持该业务类型时返回 false
         /// </summary>
         public bool PrintBill(string settleID, string medicoTypeID, int roleValue)
@@ -82,6 +82,8 @@ namespace ElnoTor.BurdenPort
             {
                 case "10":
                     return PrintOutVisitBill(settleID, roleValue);
+                case "11":
+                    return PrintOutSettleBill(settleID, roleValue);
             }
             return Err("不能打印业务类型为 " + medicoTypeID + " 的票据！");
         }

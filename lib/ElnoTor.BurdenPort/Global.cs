@@ -29,6 +29,9 @@ namespace ElnoTor.BurdenPort
             public string DisID;           //诊断
             public string InvoiceID;       //发票号
             public string SettleID;        //结算号
+            public string HospID;          //医院
+            public bool IsOut;             //门诊
+            public string PatiID;          //病人：就诊的病人，由门诊收费的 DataPrepare 填写
         }
 
         /// <summary>
@@ -38,6 +41,8 @@ namespace ElnoTor.BurdenPort
         {
             public decimal TotAmount;      //费用合计
             public decimal RcvAmount;      //病人应付（其余由医保基金支付）
+            public string BurdenTranID;    //医保交易号（BOW04060）
+            public string RetID;           //医保中心返回的交易号，由 Commit 填写
         }
 
         /// <summary>
@@ -60,6 +65,26 @@ namespace ElnoTor.BurdenPort
             public decimal Price;          //单价，由 Calc 填写
             public decimal TotAmount;      //金额，由 Calc 填写
             public decimal RcvAmount;      //病人应付，由 Calc 填写
+            public string OrdID;           //医嘱号，手工记帐的项目为空
+            public int OrdRowNo;           //医嘱项目序号，手工记帐的项目为 -1
+            public string UnitName;        //包装单位
+            public decimal UnitQuantity;   //包装数量
+            public decimal Factor;         //每包装含基本单位数
+            public decimal PriceFactor;    //价格系数
+            public string OrgID_Diag;      //开单科室
+            public string OrgID_Loc;       //病人所在科室
+            public string OrgID_Exec;      //执行科室
+            public string OrgID_Chg;       //收费科室
+            public string EmpID_Doct;      //医师
+            public string DosageUnit;      //剂量单位
+            public decimal DosageQuantity; //总剂量
+            public string FreqID;          //频次
+            public int FreqQuantity;       //频次数量
+            public decimal PerDosageQuantity; //每次剂量
+            public int PerQuantity;        //每次数量
+            public string UsageID;         //用法
+            public string DictOrdID;       //组套
+            public string BillID;          //记帐单号：已记帐的项目为其记帐单，其余由门诊收费的 Save 填写
         }
 
         /// <summary>
