@@ -41,6 +41,11 @@ namespace BH.WinForm
         private int filledRows;
         private Row filledTotal;
         private int spareRow = -1;
+        /// <summary>
+        /// 录入表格（模板 addrow="1"）的列与录入行：末行编辑后有了内容，就在表末按录入行再加一行；不是录入表格时为 null
+        /// </summary>
+        private List<XElement> addRowCols;
+        private XElement addRowTemplate;
 
         #region 属性
         public object BindingObject { get; set; }
@@ -124,34 +129,43 @@ namespace BH.WinForm
                 if ((string)cols[c].Attribute("sum") == "1") sumColumns.Add(c);
             }
             for (int r = 0; r < rows.Count; r++)
-            {
-                Row row = sheet.Rows.Get(r);
-                row.Height = (float?)rows[r].Attribute("height") ?? 22;
-                if ((string)rows[r].Attribute("total") == "1")
-                    MakeTotalRow(r);
-                else
-                    for (int c = 0; c < cols.Count; c++)
-                        SetupCell(sheet.Cells.Get(r, c), cols[c]);
-                int next = 0;
-                foreach (XElement x in rows[r].Elements("c"))
-                {
-                    int c = (int?)x.Attribute("at") ?? next;
-                    Cell cell = sheet.Cells.Get(r, c);
-                    SetupCell(cell, x);
-                    cell.Tag = (string)x.Attribute("id");
-                    if (x.Attribute("text") != null) SetValue(cell, (string)x.Attribute("text"));
-                    if (!list && cell.Tag != null) cell.Locked = false;
-                    if ((string)x.Attribute("locked") == "1") cell.Locked = true;
-                    if (x.Attribute("size") != null || x.Attribute("bold") != null)
-                        cell.Font = new Font(Font.FontFamily, (float?)x.Attribute("size") ?? Font.Size, (string)x.Attribute("bold") == "1" ? FontStyle.Bold : FontStyle.Regular);
-                    string border = (string)x.Attribute("border") ?? "";
-                    cell.BorderSides = (border.Contains("L") ? 1 : 0) | (border.Contains("T") ? 2 : 0) | (border.Contains("R") ? 4 : 0) | (border.Contains("B") ? 8 : 0);
-                    int colSpan = (int?)x.Attribute("cols") ?? 1, rowSpan = (int?)x.Attribute("rows") ?? 1;
-                    if (colSpan > 1 || rowSpan > 1) sheet.AddSpanCell(r, c, rowSpan, colSpan);
-                    next = c + colSpan;
-                }
-            }
+                SetupRow(r, cols, rows[r], list);
+            addRowCols = (string)root.Attribute("addrow") == "1" ? cols : null;
+            addRowTemplate = addRowCols == null ? null : rows.Last();
             RecalculateAll();
+        }
+
+        /// <summary>
+        /// 按模板的行 rowElement 设置第 r 行：行高、各列的单元格类型、行中各单元格（编号、文字、锁定、字体、边线、合并）
+        /// </summary>
+        private void SetupRow(int r, List<XElement> cols, XElement rowElement, bool list)
+        {
+            SheetView sheet = ActiveSheet;
+            Row row = sheet.Rows.Get(r);
+            row.Height = (float?)rowElement.Attribute("height") ?? 22;
+            if ((string)rowElement.Attribute("total") == "1")
+                MakeTotalRow(r);
+            else
+                for (int c = 0; c < cols.Count; c++)
+                    SetupCell(sheet.Cells.Get(r, c), cols[c]);
+            int next = 0;
+            foreach (XElement x in rowElement.Elements("c"))
+            {
+                int c = (int?)x.Attribute("at") ?? next;
+                Cell cell = sheet.Cells.Get(r, c);
+                SetupCell(cell, x);
+                cell.Tag = (string)x.Attribute("id");
+                if (x.Attribute("text") != null) SetValue(cell, (string)x.Attribute("text"));
+                if (!list && cell.Tag != null) cell.Locked = false;
+                if ((string)x.Attribute("locked") == "1") cell.Locked = true;
+                if (x.Attribute("size") != null || x.Attribute("bold") != null)
+                    cell.Font = new Font(Font.FontFamily, (float?)x.Attribute("size") ?? Font.Size, (string)x.Attribute("bold") == "1" ? FontStyle.Bold : FontStyle.Regular);
+                string border = (string)x.Attribute("border") ?? "";
+                cell.BorderSides = (border.Contains("L") ? 1 : 0) | (border.Contains("T") ? 2 : 0) | (border.Contains("R") ? 4 : 0) | (border.Contains("B") ? 8 : 0);
+                int colSpan = (int?)x.Attribute("cols") ?? 1, rowSpan = (int?)x.Attribute("rows") ?? 1;
+                if (colSpan > 1 || rowSpan > 1) sheet.AddSpanCell(r, c, rowSpan, colSpan);
+                next = c + colSpan;
+            }
         }
 
         /// <summary>
@@ -210,6 +224,7 @@ namespace BH.WinForm
             filledRows = 0;
             filledTotal = null;
             spareRow = -1;
+            addRowTemplate = null;
             AutoScrollPosition = Point.Empty;
         }
         #endregion
@@ -391,10 +406,18 @@ namespace BH.WinForm
 
         protected override void OnCellEdited(int row, int column, object oldValue)
         {
-            if (BH_AfterEditCell == null) return;
-            CustEditAndChangeEventArgs e = new CustEditAndChangeEventArgs(new CellAddr(row, column, ActiveSheet.Columns.Get(column).Tag ?? "",
-                                                                                       ActiveSheet.Cells.Get(row, column).Value, oldValue));
-            BH_AfterEditCell(this, ref e);
+            if (BH_AfterEditCell != null)
+            {
+                CustEditAndChangeEventArgs e = new CustEditAndChangeEventArgs(new CellAddr(row, column, ActiveSheet.Columns.Get(column).Tag ?? "",
+                                                                                           ActiveSheet.Cells.Get(row, column).Value, oldValue));
+                BH_AfterEditCell(this, ref e);
+            }
+            if (addRowTemplate != null && row == MaxRows - 1 && Convert.ToString(ActiveSheet.Cells.Get(row, column).Value) != "")
+            {
+                MaxRows++;
+                SetupRow(MaxRows - 1, addRowCols, addRowTemplate, true);
+                Invalidate();
+            }
         }
         #endregion
     }
