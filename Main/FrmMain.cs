@@ -26,6 +26,10 @@ namespace Main
             bow.DropDownItems.Add("出诊安排", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmWorkArrange().Show());
             bow.DropDownItems.Add("收费明细修改", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmUpdateBOW04041().Show());
             bow.DropDownItems.Add(new ToolStripSeparator());
+            bow.DropDownItems.Add("门诊结算", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmOutPatientSettle().Show());
+            bow.DropDownItems.Add("门诊记帐", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmOutBillItem().Show());
+            bow.DropDownItems.Add("收费票据查询及打印", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmInVoiceManage().ShowFrom("11"));
+            bow.DropDownItems.Add(new ToolStripSeparator());
             bow.DropDownItems.Add("门诊医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("1"));
             bow.DropDownItems.Add("专家医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("2"));
             bow.DropDownItems.Add("诊间医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("3"));

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;
@@ -16,6 +17,7 @@ using ElnoTor.Control.Doctor;
 
 namespace ElnoTor.TRAN.BOW.UI
 { 
+    using Global = ElnoTor.Global.Global;
     public partial class frmOutBillItem : BaseForm
     {
         #region 设置变量
@@ -23,6 +25,10 @@ namespace ElnoTor.TRAN.BOW.UI
         /// 当前编辑行
         /// </summary>
         int currRow = 0;
+        /// <summary>
+        /// 记帐的就诊流水号（导航选中的病人今天的一次就诊）
+        /// </summary>
+        string serialNumber = "";
         #endregion
 
         /// <summary>
@@ -51,9 +57,33 @@ namespace ElnoTor.TRAN.BOW.UI
         }
         private void tsBtnSave_Click(object sender, EventArgs e)
         {
+            this.Save();
         }
         private void tsBtnSettle_Click(object sender, System.EventArgs e)
         {
+            // 表格中的项目先记帐；记帐没有成功（项目仍在表格中）时不结算
+            if (!BHGridItem.Cell("ItemID", 0).Text.Equals(""))
+                this.Save();
+            if (!BHGridItem.Cell("ItemID", 0).Text.Equals(""))
+                return;
+            // 结算该就诊已记帐未结算的项目（不给项目），开操作员当前的门诊收费发票
+            ElnoTor.BurdenPort.CMainBurden mainBurObj = new ElnoTor.BurdenPort.CMainBurden();
+            ElnoTor.BurdenPort.Global.strDaten dt = new ElnoTor.BurdenPort.Global.strDaten();
+            dt.patiInfo.SerialNumber = serialNumber;
+            dt.patiInfo.PatiTypeID = bcmbPatiCateID.ReturnKey;
+            dt.patiInfo.SettleID = Global.gOperID + "_" + Global.GetServerDateTime("yyyyMMddHHmmssfffff");
+            dt.patiInfo.InvoiceID = ElnoTor.BurdenPort.Global.getOutInvNow("0300", Global.gOperID);
+            dt.SettleInfo.BurdenTranID = dt.patiInfo.SettleID;
+            DBPub.DataObj.BeginTrans("BillSettle");
+            if (!(mainBurObj.DataPrepareForPati_Out_Settle(ref dt) && mainBurObj.CalcForPati_Out_Settle(ref dt) && mainBurObj.CommitForPati_Out_Settle(ref dt)
+                  && mainBurObj.SaveForPati_Out_Settle(ref dt) && mainBurObj.SaveOutRecInvoice(dt.patiInfo.SettleID) && DBPub.DataObj.CommitTrans("BillSettle")))
+            {
+                DBPub.DataObj.RollBack("BillSettle");
+                Global.MsgInfo("结算失败！" + DBPub.PubErr.Message, Global.EnumMsgType.FailResult);
+                return;
+            }
+            mainBurObj.PrintBill(dt.patiInfo.SettleID, "11", 0);
+            this.Clear();
         }
         #endregion
         #region 自定义方法
@@ -196,6 +226,7 @@ namespace ElnoTor.TRAN.BOW.UI
             btxtOrgID_Diag.Clear();
             btxtEmpID_Doct.Clear();
             btxtTimesQuantity.Clear();
+            serialNumber = "";
 
             // Reloading the template resets the grid rows and any per-cell combo or empty cell
             // types set by the fill methods.
@@ -206,6 +237,51 @@ namespace ElnoTor.TRAN.BOW.UI
         /// </summary>
         public void Save()
         {
+            if (serialNumber.Equals(""))
+            {
+                Global.MsgInfo("请选择病人！", Global.EnumMsgType.FailResult);
+                bNavigator1.Focus();
+                return;
+            }
+            if (!CheckRule(this))
+            {
+                Global.MsgInfo(DBPub.PubErr.Message, Global.EnumMsgType.FailResult);
+                return;
+            }
+            // 每个有项目的行一项：包装数量 × 换算系数为基本单位数量（隐藏列见 UCBillItem.SetBillCols）
+            List<ElnoTor.BurdenPort.Global.strItemInfo> items = new List<ElnoTor.BurdenPort.Global.strItemInfo>();
+            for (int i = 0; i < BHGridItem.MaxRows; i++)
+            {
+                if (BHGridItem.Cell("ItemID", i).Text.Equals(""))
+                    continue;
+                ElnoTor.TRAN.BOW.CTR.UCBillItem.SetBillCols(BHGridItem, i);
+                ElnoTor.BurdenPort.Global.strItemInfo item = new ElnoTor.BurdenPort.Global.strItemInfo();
+                item.OrdID = "";
+                item.OrdRowNo = -1;
+                item.ItemID = BHGridItem.Cell("ItemID", i).Text;
+                item.UnitName = BHGridItem.Cell("UNITNAME", i).Text;
+                item.UnitQuantity = decimal.Parse(BHGridItem.Cell("Quantity", i).Text);
+                item.Factor = decimal.Parse(BHGridItem.Cell("Factor", i).Text);
+                item.Quanty = item.UnitQuantity * item.Factor;
+                item.OrgID_Diag = btxtOrgID_Diag.ReturnKey;
+                item.OrgID_Chg = btxtOrgID_Diag.ReturnKey;
+                item.OrgID_Loc = btxtOrgID_Loc.ReturnKey;
+                item.OrgID_Exec = BHGridItem.Cell("OrgID_Exec", i).Text;
+                item.EmpID_Doct = btxtEmpID_Doct.ReturnKey;
+                items.Add(item);
+            }
+            ElnoTor.BurdenPort.Global.strDaten dt = new ElnoTor.BurdenPort.Global.strDaten();
+            dt.patiInfo.SerialNumber = serialNumber;
+            dt.patiInfo.PatiTypeID = bcmbPatiCateID.ReturnKey;
+            dt.itemInfo = items.ToArray();
+            DBPub.DataObj.BeginTrans("SaveBill");
+            if (!new ElnoTor.BurdenPort.CMainBurden().SaveForPati_Out_Bill(ref dt) || !DBPub.DataObj.CommitTrans("SaveBill"))
+            {
+                DBPub.DataObj.RollBack("SaveBill");
+                Global.MsgInfo("记帐失败！" + DBPub.PubErr.Message, Global.EnumMsgType.FailResult);
+                return;
+            }
+            BHGridItem.ReLoadTemplateFile();
         }
         private void BHGridItem_ComboSelChange(object sender, EditorNotifyEventArgs e)
         {
@@ -317,6 +393,17 @@ namespace ElnoTor.TRAN.BOW.UI
         #region 病人信息导航栏
         private void bNavigator1_NavigationBack(object sender, SingleSelectRetEventArgs e)
         {
+            // 导航的一行是病人今天的一次就诊：就诊科室与医生作为开立科室、医生的缺省值
+            serialNumber = e.RetRow["SerialNumber"].ToString();
+            btxtPatiName.Text = e.RetRow["PatiName"].ToString();
+            btxtSex.Text = e.RetRow["SexName"].ToString();
+            btxtAge.Text = Bright.Library.BO.Pub.BString.StrGetAgeFromBirthday(Global.GetServerDateTime(), DateTime.Parse(e.RetRow["BirthDate"].ToString()));
+            btxtAccount.Value = Global.GetPatiAccount(e.RetRow["PatiID"].ToString(), Global.EnumAccountTypeID.MPatiAccount);
+            bcmbPatiCateID.SetCboListIndex(e.RetRow["PatiCateID"].ToString(), true);
+            btxtOrgID_Loc.Text = btxtOrgID_Diag.Text = e.RetRow["OrgName"].ToString();
+            btxtOrgID_Loc.SetKey = btxtOrgID_Diag.SetKey = e.RetRow["DiagOrgID"].ToString();
+            btxtEmpID_Doct.Text = e.RetRow["DoctorName"].ToString();
+            btxtEmpID_Doct.SetKey = e.RetRow["DoctorEmpID"].ToString();
         }
         #endregion
     }

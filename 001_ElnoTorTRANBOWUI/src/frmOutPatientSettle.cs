@@ -12,6 +12,7 @@ using ElnoTor.TRAN.BOW.CTL;
 using BH.WinForm;
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     /// <summary>
     /// 门诊结算系统
     /// </summary>
@@ -790,11 +791,11 @@ namespace ElnoTor.TRAN.BOW.UI
                     }
                     return;
                 case Keys.A:
-                    if (e.Control)
+                    if (e.Control && IsSettleTran)
                         this.tsBtnBackAll_Click(this, new EventArgs());
                     return;
                 case Keys.N:
-                    if (e.Control)
+                    if (e.Control && IsSettleTran)
                         this.tsBtnBackNone_Click(this, new EventArgs());
                     return;
                 case Keys.Q:
