@@ -774,7 +774,7 @@ namespace ElnoTor.TRAN.BOW.UI
 
         private void frmOutPatientSettle_KeyDown(object sender, KeyEventArgs e)
         {
-            // Ctrl+R settle mode, Ctrl+B refund mode, Ctrl+A/Ctrl+N select all/none, Alt+Q exit,
+            // Ctrl+R settle mode, Ctrl+B refund mode, Ctrl+A/Ctrl+N select all/none (settle mode), Alt+Q exit,
             // F2 save, F6 clear.
             switch (e.KeyCode)
             {
