@@ -29,3 +29,7 @@ namespace ElnoTor.Log { }
 namespace ElnoTor.Login { }
 namespace ElnoTor.BurdenPort.ENT { }
 namespace ElnoTor.BurdenPort.CTL.ComtrolInputHelp { }
+namespace Bright.His.Log { }
+namespace Bright.Library.UI.Controls.InputInfo { }
+namespace Bright.Library.UI.Controls.Keyboard { }
+namespace ElnoTor.Global.BO { }

@@ -82,6 +82,41 @@ namespace Bright.Library.UI.Controls
         {
             Rows[row].DefaultCellStyle.ForeColor = Color.Empty;
             Rows[row].DefaultCellStyle.Font = null;
+            InvalidateRow(row);
+        }
+
+        /// <summary>
+        /// 第 row 行是否标为已删除
+        /// </summary>
+        public bool GetRowDeleteFlag(int row)
+        {
+            Font font = Rows[row].DefaultCellStyle.Font;
+            return font != null && font.Strikeout;
+        }
+
+        /// <summary>
+        /// 按列名取列
+        /// </summary>
+        public DataGridViewColumn this[string columnName]
+        {
+            get { return Columns[columnName]; }
+        }
+
+        /// <summary>
+        /// 按行号取行
+        /// </summary>
+        public DataGridViewRow this[int rowIndex]
+        {
+            get { return Rows[rowIndex]; }
+        }
+
+        /// <summary>
+        /// 点了勾选框立即结束编辑，值随即提交并引发 CellValueChanged（Mono 中勾选框不引发 CurrentCellDirtyStateChanged，离开该格才提交）
+        /// </summary>
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellContentClick(e);
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) EndEdit();
         }
 
         /// <summary>

@@ -93,6 +93,15 @@ namespace Bright.Library.UI.Controls
             MakeNav(navIndex < navItems.Count ? navIndex : 0);
         }
 
+        /// <summary>
+        /// 显示时标签为当前导航的标签（设计器中写的标签只是占位）
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            NavIndex = navIndex;
+        }
+
         private void NextNav()
         {
             if (navItems.Count > 1) MakeNav((navIndex + 1) % navItems.Count);

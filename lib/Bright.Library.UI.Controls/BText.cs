@@ -118,6 +118,15 @@ namespace Bright.Library.UI.Controls
             }
         }
 
+        /// <summary>
+        /// 文本；数字框空时为 "0"
+        /// </summary>
+        public override string Text
+        {
+            get { return IsNumText && textBox.Text.Trim() == "" ? "0" : base.Text; }
+            set { base.Text = value; }
+        }
+
         public decimal DecimalValue
         {
             get

@@ -94,13 +94,13 @@ namespace ElnoTor.Global
         }
 
         /// <summary>
-        /// 本工作站配置（SYSCONFIG 中 BENCHID 为 App.config 的 BenchID 的行）
+        /// 本工作站配置（SYSCONFIG 中 BENCHID 为 App.config 的 BenchID 的行；环境变量 HIS_BENCH_ID 可换成另一个工作站）
         /// </summary>
         public static BentchConfigCollection BentchConfigs
         {
             get
             {
-                if (bentchConfigs == null) bentchConfigs = new BentchConfigCollection(ConfigurationManager.AppSettings["BenchID"] ?? "");
+                if (bentchConfigs == null) bentchConfigs = new BentchConfigCollection(Environment.GetEnvironmentVariable("HIS_BENCH_ID") ?? ConfigurationManager.AppSettings["BenchID"] ?? "");
                 return bentchConfigs;
             }
         }
