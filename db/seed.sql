@@ -399,3 +399,43 @@ SELECT ITEMID, '0000', PACKAGEUNIT, 1 FROM BHD04012 WHERE ITEMID LIKE '13%' OR I
 INSERT INTO SYSCONFIG (BENCHID, CFGKEY, CFGVALUE, CFGVALUEEXP) VALUES
  ('', 'OutRefundWhole', 'False', 'True 时部分执行的收费发票不能退费；False 时只退未执行的部分'),
  ('', 'CanUnSettleDay', '1', '收费发票可以退费的天数（发票日期不早于今天零点减该天数）');
+
+-- ===== 门诊执行：药房发药、退药，医技执行 =====
+
+-- 发药窗口（科室类型 0404，上级为药房）：EXTRAID 为窗口所在工作站的地址，db/start.sh 装入时把本机的地址写给西药房一号窗口
+INSERT INTO BHD03010 (ORGID, ORGNAME, INPUTSTR, UPID, LEAF, ORGTYPEID, ORGRECEIPTFLAG, ONLINEFLAG, USEDID, EXTRAID) VALUES
+ ('040101', '西药房一号窗口', 'XYFYHCK', '0401', 1, '0404', 0, 1, '12', ''),
+ ('040102', '西药房二号窗口', 'XYFEHCK', '0401', 1, '0404', 0, 1, '12', '');
+
+-- 药师（配药人在发药时另行登录）
+INSERT INTO BHD03030 (EMPID, EMPNAME, EMPTYPEID, INPUTSTR, PASSWORD, STOPFLAG) VALUES
+ ('3001', '孙立', '04', 'SL', '1', 0), ('3002', '钱芳', '04', 'QF', '1', 0);
+
+-- 医技设备：检验设备（BHD03053）与检查设备（BHD03054），按所属科室
+INSERT INTO BHD03053 (LISEQUIPID, LISEQUIPDES, ORGID_BELONG) VALUES
+ ('L0201', '血细胞分析仪', '0201');
+INSERT INTO BHD03054 (RISEQUIPID, RISEQUIPDES, ORGID_BELONG) VALUES
+ ('R0201', 'DR 数字摄影机', '0202'),
+ ('R0202', 'CT 机', '0202');
+
+-- 070100 退原因（01 开头的叶子为退药、医技取消的原因）
+INSERT INTO BHD01010 (CODETYPEID, CODEID, CODENAME, INPUTSTR, UPCODE, LEAF) VALUES
+ ('070100', '01', '退药原因', 'TYYY', '', 0),
+ ('070100', '0101', '患者拒绝用药', 'HZJJYY', '01', 1),
+ ('070100', '0102', '医生修改处方', 'YSXGCF', '01', 1),
+ ('070100', '0103', '药品不良反应', 'YPBLFY', '01', 1),
+ ('070100', '0104', '其他原因', 'QTYY', '01', 1);
+
+-- 执行用到的系统配置；工作站 02 为西药房发药窗口，03 为放射科（HIS_BENCH_ID 换工作站）
+INSERT INTO SYSCONFIG (BENCHID, CFGKEY, CFGVALUE, CFGVALUEEXP) VALUES
+ ('', 'ExecOverall', 'FALSE', 'TRUE 时整张处方执行，不能修改执行数量，退时共用一个退原因'),
+ ('', 'OutDrugMergePrt', 'FALSE', 'TRUE 时一个医生的处方合并打印'),
+ ('', 'DefaultDrugWindowIP', '', '特殊药品打印窗口的地址（逗号分隔），这些工作站取第一个窗口'),
+ ('', 'MedicalExecMustFaciStatus', '1', '医技执行须选设备：1 必须，2 未选时询问，0 不必'),
+ ('', 'SysHospName', '通用版', '医院版本（通用版、盱眙）'),
+ ('02', 'HospID', '0000', '市人民医院'),
+ ('02', 'Org_Loc', '0401', '本工作站所在科室：西药房'),
+ ('02', 'OutReceiveExecOrgIDs', '0401', '可接受的库存地点（执行科室），逗号分隔'),
+ ('03', 'HospID', '0000', '市人民医院'),
+ ('03', 'Org_Loc', '0202', '本工作站所在科室：放射科'),
+ ('03', 'OutReceiveExecOrgIDs', '0202', '可接受的库存地点（执行科室），逗号分隔');

@@ -36,6 +36,10 @@ if ! $SQL -e "USE his" 2>/dev/null; then
            GRANT ALL ON his.* TO 'his'@'127.0.0.1'; GRANT ALL ON his.* TO 'his'@'localhost';"
   $SQL --default-character-set=utf8mb4 his < "$ROOT/db/schema.sql"
   $SQL --default-character-set=utf8mb4 his < "$ROOT/db/seed.sql"
+  # 本机作西药房一号窗口：写入本机地址（与程序的 Global.GetLocalIP 一样取本机的第一个 IPv4 地址）
+  LOCAL_IP=$(hostname -I 2>/dev/null | tr ' ' '\n' | grep -m1 -E '^[0-9]+(\.[0-9]+){3}$' || true)
+  [ -n "$LOCAL_IP" ] || LOCAL_IP=$(getent ahostsv4 "$(hostname)" | awk 'NR==1{print $1}')
+  $SQL his -e "UPDATE BHD03010 SET EXTRAID='$LOCAL_IP' WHERE ORGID='040101'"
 fi
 
 # ---- 检验系统替身：PostgreSQL（root 运行时以 postgres 用户运行服务）----
