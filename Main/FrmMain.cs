@@ -30,6 +30,9 @@ namespace Main
             bow.DropDownItems.Add("门诊记帐", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmOutBillItem().Show());
             bow.DropDownItems.Add("收费票据查询及打印", null, (s, e) => new ElnoTor.TRAN.BOW.UI.frmInVoiceManage().ShowFrom("11"));
             bow.DropDownItems.Add(new ToolStripSeparator());
+            bow.DropDownItems.Add("药房发药", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutExec().ShowForm("1"));
+            bow.DropDownItems.Add("医技执行", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutExec().ShowForm("2"));
+            bow.DropDownItems.Add(new ToolStripSeparator());
             bow.DropDownItems.Add("门诊医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("1"));
             bow.DropDownItems.Add("专家医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("2"));
             bow.DropDownItems.Add("诊间医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("3"));

@@ -28,10 +28,11 @@ using ElnoTor.TRAN.BIW.UI;
 
 using ElnoTor.TRAN.BPI.ENT;
 using FarPoint.Win.Spread.WorkArea;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmOutExec : BaseForm
     {
         #region 变量与属性
@@ -788,6 +789,8 @@ namespace ElnoTor.TRAN.BOW.UI
             {
                 //配药发药人设置
                 ShowApp1();
+                //取消配药人登录时窗体已关闭
+                if (this.IsDisposed) return;
             }
 
 

@@ -6,7 +6,7 @@ using Bright.Library.UI.Controls;
 using Bright.Library.UI;
 using Bright.Library.UI.Base;
 using Bright.Library.UI.InputHelp;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 using Bright.Data;
 
 using ElnoTor.BurdenPort;
@@ -23,6 +23,7 @@ using ElnoTor.BurdenPort.CTL;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmOutExec : Bright.Library.UI.BaseForm
     {
         /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 using Bright.Data;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;
@@ -15,6 +15,7 @@ using ElnoTor.Log;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmOutExec : BaseForm
     {
         #region "类型"
@@ -215,11 +216,12 @@ namespace ElnoTor.TRAN.BOW.UI
                 tOrdRowNos = "";
 
             String tExecDate = ""; //执行日期
-            // SQLC keeps milliseconds in the execution time and OleDB does not. Any other database
-            // type leaves the date empty.
+            // SQLC keeps milliseconds in the execution time; OleDB and MySQL do not. Any other
+            // database type leaves the date empty.
             switch (DBPub.DataObj.DBType)
             {
                 case EnumDBType.OleDB:
+                case EnumDBType.MySQL:
                     tExecDate = Global.GetServerDateTime("yyyy-MM-dd HH:mm:ss");
                     break;
                 case EnumDBType.SQLC:
@@ -594,10 +596,12 @@ namespace ElnoTor.TRAN.BOW.UI
                                 objCBOW02030s[numOrder].UNITNAME = Convert.ToString(bGridOrdItemCanc["UnitName4", i1].Value);
                                 objCBOW02030s[numOrder].FACTOR = Convert.ToDecimal(bGridOrdItemCanc["Factor4", i1].Value);
                                 objCBOW02030s[numOrder].NOTE = "";
-                                // The reason box is checked row by row, so a blank box fails at
-                                // the first row with a quantity, after earlier entities are
-                                // already built but before anything is saved.
-                                if (string.IsNullOrEmpty((bCboRefundReason_All).Text.Trim()))
+                                // The reason used below (the row's own one on a drug window not
+                                // in overall mode, otherwise the shared box) is checked row by
+                                // row, so a blank reason fails at the first row with a quantity,
+                                // after earlier entities are already built but before anything is
+                                // saved.
+                                if (string.IsNullOrEmpty((enumDrugOrMedi == EnumExecType.Drug && !blnEcecOverall ? Convert.ToString(bGridOrdItemCanc["RefundReason4", i1].Value) : bCboRefundReason_All.Text).Trim()))
                                 {
                                     Global.ErrHandle.SetErr("退原因不能为空！");
                                     return false;

@@ -17,6 +17,7 @@ using ElnoTor.TRAN.BOW.ENT;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
     public partial class FrmOutExec_DrugPrint : BaseFormDocking
     {
 

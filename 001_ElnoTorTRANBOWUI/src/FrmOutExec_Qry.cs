@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Bright.Data;
 using Bright.Library.UI;
 using Bright.Library.UI.Controls;
-using BH.WinForm.BHGrid;
+using static BH.WinForm.BHGrid;
 
 using ElnoTor.TRAN.BOW.CTL;
 using ElnoTor.TRAN.BOW.ENT;
@@ -18,6 +18,8 @@ using FarPoint.Win.Spread;
 
 namespace ElnoTor.TRAN.BOW.UI
 {
+    using Global = ElnoTor.Global.Global;
+    using Pub = Bright.Library.BO.Pub;
     public partial class FrmOutExec_Qry : BaseForm
     {
         ///<summary>
