@@ -24,7 +24,7 @@ namespace Tests
         /// 医生李华在就诊 serial 中开一张医嘱（CBOW02010.SaveOrder）：类型 ordTypeID，开立于 minutes 分钟前，
         /// 一个项目 itemID，开立单位 unitName 的数量 unitQuantity（每单位 factor 个基本单位，基本单位单价 price），执行科室 execOrgID
         /// </summary>
-        private static string Order(string serial, string ordTypeID, string ordDes, int minutes, string itemID, string unitName, decimal unitQuantity, decimal factor, decimal price, string execOrgID)
+        internal static string Order(string serial, string ordTypeID, string ordDes, int minutes, string itemID, string unitName, decimal unitQuantity, decimal factor, decimal price, string execOrgID)
         {
             CBOW02010 ord = new CBOW02010();
             ord.ORDID = ord.GetNewOrder();
@@ -97,7 +97,7 @@ namespace Tests
         /// <summary>
         /// 收费处收就诊 serial 的全部医嘱，返回发票号
         /// </summary>
-        private static string Settle(string card, string serial)
+        internal static string Settle(string card, string serial)
         {
             frmOutPatientSettle form = OpenCashier();
             ReadCard(form, card, serial);

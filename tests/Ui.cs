@@ -24,9 +24,9 @@ namespace Tests
                 {
                     if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
                     messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                    // 点与 answer 相同的按钮，没有时点第一个按钮（如“确定/取消”框答“是”时点“确定”）
+                    // 点与 answer 相同的按钮（Mono 的“是/否”按钮按文字认），没有时点第一个按钮（如“确定/取消”框答“是”时点“确定”）
                     List<Button> buttons = f.Controls.OfType<Button>().ToList();
-                    (buttons.FirstOrDefault(b => b.DialogResult == answer) ?? buttons.First()).PerformClick();
+                    (buttons.FirstOrDefault(b => b.DialogResult == answer || b.Text == answer.ToString()) ?? buttons.First()).PerformClick();
                 }
             };
             timer.Start();
