@@ -1,5 +1,5 @@
 // 打印机的替身：Print / PrintPreview 把表格按 A4 纸分页画出（单元格、文字、边线、合并区域），
-// 每页存为一个 PNG 文件，放在 App.config 的 PrintPath 所指目录（相对路径在程序目录下），像打印机一样返回 true。
+// 每页存为一个 PNG 文件（文件名带模板名），放在 App.config 的 PrintPath 所指目录（相对路径在程序目录下），像打印机一样返回 true。
 using System;
 using System.Configuration;
 using System.Drawing;
@@ -14,7 +14,7 @@ namespace BH.WinForm
         private static int printCount;
 
         /// <summary>
-        /// 打印：每页一个 PNG 文件（时间_序号_表格名_页号.png）
+        /// 打印：每页一个 PNG 文件（时间_序号_模板名_页号.png；没有模板时用控件名）
         /// </summary>
         public bool Print()
         {
@@ -26,7 +26,7 @@ namespace BH.WinForm
             int[] x = sheet.ColumnOffsets(), y = sheet.RowOffsets();
             float scale = Math.Min(1f, (width - 2 * margin) / (float)Math.Max(1, x[x.Length - 1]));
             int pageHeight = (int)((height - 2 * margin) / scale);
-            string name = DateTime.Now.ToString("yyyyMMddHHmmss") + "_" + (++printCount).ToString("000") + "_" + Name + "_";
+            string name = DateTime.Now.ToString("yyyyMMddHHmmss") + "_" + (++printCount).ToString("000") + "_" + (templateFile == "" ? Name : Path.GetFileNameWithoutExtension(MapPath(templateFile))) + "_";
             int page = 0, first = 0;
             do
             {

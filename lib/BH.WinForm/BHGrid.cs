@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Bright.Data;
+using Bright.Library.UI.InputHelp;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 
@@ -30,6 +31,10 @@ namespace BH.WinForm
         /// 各单元格的 Key
         /// </summary>
         internal readonly Dictionary<Cell, string> Keys = new Dictionary<Cell, string>();
+        /// <summary>
+        /// 带输入帮助的单元格及其帮助查询（模板的 help）
+        /// </summary>
+        private readonly Dictionary<Cell, string> helps = new Dictionary<Cell, string>();
         /// <summary>
         /// 合计行与合计列（模板的 total 行、sum 列）
         /// </summary>
@@ -155,10 +160,12 @@ namespace BH.WinForm
         }
 
         /// <summary>
-        /// 单元格的类型与对齐：type 为 check（复选框）、combo（下拉框）、number（两位小数），align 为 left/center/right
+        /// 单元格的类型与对齐：type 为 check（复选框）、combo（下拉框）、number（两位小数），align 为 left/center/right；
+        /// help 为输入帮助的查询（## 处换成键入的文字，第一列为编码、第二列为名称）
         /// </summary>
         private void SetupCell(Cell cell, XElement x)
         {
+            if (x.Attribute("help") != null) helps[cell] = (string)x.Attribute("help");
             switch ((string)x.Attribute("type"))
             {
                 case "check":
@@ -205,6 +212,7 @@ namespace BH.WinForm
             EndEdit(false);
             ActiveSheet.Reset();
             Keys.Clear();
+            helps.Clear();
             totalRows.Clear();
             sumColumns.Clear();
             filledRows = 0;
@@ -389,8 +397,29 @@ namespace BH.WinForm
             return !Locked && row != spareRow && base.CanEdit(row, column);
         }
 
+        /// <summary>
+        /// 带输入帮助的单元格编辑后按键入的文字查询帮助：选中一行时单元格为其名称、Key 为其编码，没有选中时 Key 清空
+        /// </summary>
         protected override void OnCellEdited(int row, int column, object oldValue)
         {
+            Cell cell = ActiveSheet.Cells.Get(row, column);
+            string sql;
+            if (helps.TryGetValue(cell, out sql))
+            {
+                Keys[cell] = "";
+                string text = Convert.ToString(cell.Value).Trim();
+                if (text != "")
+                {
+                    cInputHelp help = new cInputHelp { SQLSel = sql, CondValue = text, Owner = this };
+                    help.Init(DBPub.DataObj);
+                    help.SingleHelpRet += (s, ret) =>
+                    {
+                        SetValue(cell, Convert.ToString(ret.RetRow[ret.RetRow.GetKey(ret.RetRow.Count > 1 ? 1 : 0)]));
+                        Keys[cell] = Convert.ToString(ret.RetRow[ret.RetRow.GetKey(0)]);
+                    };
+                    help.ShowDialogHelp();
+                }
+            }
             if (BH_AfterEditCell == null) return;
             CustEditAndChangeEventArgs e = new CustEditAndChangeEventArgs(new CellAddr(row, column, ActiveSheet.Columns.Get(column).Tag ?? "",
                                                                                        ActiveSheet.Cells.Get(row, column).Value, oldValue));

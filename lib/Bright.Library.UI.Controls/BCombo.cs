@@ -18,7 +18,7 @@ namespace Bright.Library.UI.Controls
     }
 
     /// <summary>
-    /// 带标签的下拉框：列表来自 ListSQL（DataBindingsID 为编码列，DataBindingsValue 为名称列）和 ListItems
+    /// 带标签的下拉框：列表来自 ListSQL（DataBindingsID 为编码列，DataBindingsValue 为名称列；结果中没有这两列时取第一、二列）和 ListItems
     /// </summary>
     public class BCombo : BNCBasic
     {
@@ -91,8 +91,8 @@ namespace Bright.Library.UI.Controls
             if (string.IsNullOrEmpty(ListSQL)) return;
             ResultDataSet rs = new ResultDataSet();
             if (!DBPub.DataObj.GetRs(ListSQL, ref rs)) return;
-            string idCol = string.IsNullOrEmpty(DataBindingsID) ? rs.Table.Columns[0].ColumnName : DataBindingsID;
-            string valueCol = string.IsNullOrEmpty(DataBindingsValue) ? rs.Table.Columns[rs.Table.Columns.Count > 1 ? 1 : 0].ColumnName : DataBindingsValue;
+            string idCol = !rs.Table.Columns.Contains(DataBindingsID ?? "") ? rs.Table.Columns[0].ColumnName : DataBindingsID;
+            string valueCol = !rs.Table.Columns.Contains(DataBindingsValue ?? "") ? rs.Table.Columns[rs.Table.Columns.Count > 1 ? 1 : 0].ColumnName : DataBindingsValue;
             for (int i = 0; i < rs.RowCount; i++)
                 comboBox.Items.Add(new eListItem(rs[i, idCol].ToString(), rs[i, valueCol].ToString()));
         }

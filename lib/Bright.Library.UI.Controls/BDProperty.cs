@@ -36,7 +36,7 @@ namespace Bright.Library.UI.Controls
         }
 
         /// <summary>
-        /// 各控件置为缺省值（下拉框缺省值 -1 为不选）
+        /// 各控件置为缺省值（下拉框缺省值 -1 为不选；缺省值为空时清空，数字框为 0）
         /// </summary>
         public void Clear()
         {
@@ -53,7 +53,7 @@ namespace Bright.Library.UI.Controls
                 else if (c is BText)
                 {
                     ((BText)c).Clear();
-                    c.Text = value ?? "";
+                    if (!string.IsNullOrEmpty(value)) c.Text = value;
                 }
             }
         }

@@ -45,22 +45,28 @@ namespace Bright.Library.UI
         }
 
         /// <summary>
-        /// 检查容器内不允许为空(AllowNull=false)的可见输入控件，为空时设置 DBPub 错误并定位到该控件
+        /// 检查容器内不允许为空(AllowNull=false)的可见输入控件：为空时设置 DBPub 错误、提示“××不能为空！”并定位到该控件
         /// </summary>
         public bool CheckRule(Control container)
+        {
+            BNCBasic input = FirstEmpty(container);
+            if (input == null) return true;
+            DBPub.SetErr(input.LabelText.Trim().TrimEnd('：', ':') + "不能为空！");
+            ElnoTor.Global.Global.MsgInfo(DBPub.PubErr.Message, ElnoTor.Global.Global.EnumMsgType.Warn);
+            input.Focus();
+            return false;
+        }
+
+        private static BNCBasic FirstEmpty(Control container)
         {
             foreach (Control c in container.Controls)
             {
                 BNCBasic input = c as BNCBasic;
-                if (input != null && !input.AllowNull && input.Visible && input.Enabled && string.IsNullOrEmpty(input.Text.Trim()))
-                {
-                    DBPub.SetErr(input.LabelText.Trim().TrimEnd('：', ':') + "不能为空！");
-                    input.Focus();
-                    return false;
-                }
-                if (input == null && c.HasChildren && !CheckRule(c)) return false;
+                if (input != null && !input.AllowNull && input.Visible && input.Enabled && string.IsNullOrEmpty(input.Text.Trim())) return input;
+                BNCBasic inner = input == null && c.HasChildren ? FirstEmpty(c) : null;
+                if (inner != null) return inner;
             }
-            return true;
+            return null;
         }
     }
 
