@@ -523,7 +523,7 @@ CREATE TABLE BHD04011 (
   PRIMARY KEY (ITEMID, INPUTSTR)
 );
 
--- 药品的缺省用法：单次剂量（0 为按每基本单位剂量）、单次数量（0 为 1）、用法、频次
+-- 药品的缺省用法：每基本单位的剂量（ORDPERDOSE，0 为取 BHD04012.PDFACTOR；单次剂量 = 它 × 单次数量）、单次数量（0 为 1）、用法、频次
 CREATE TABLE BHD04020 (
   ITEMID     VARCHAR(20) NOT NULL PRIMARY KEY,
   ORDPERDOSE DECIMAL(18,4) DEFAULT 0,

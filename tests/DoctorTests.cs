@@ -90,7 +90,7 @@ namespace Tests
         /// <summary>
         /// 在诊断页下一条诊断：类别、中医类型、角色，诊断帮助中键入 input，再点“保存”，返回提示
         /// </summary>
-        private static string[] AddDiag(FrmOutPatiSvrAdvise form, string classID, string chinType, string roleID, string input)
+        internal static string[] AddDiag(FrmOutPatiSvrAdvise form, string classID, string chinType, string roleID, string input)
         {
             Ui.Get<BCombo>(form, "bComboDiagClass").SetCboListIndex(classID, true);
             if (chinType != null) Ui.Get<BCombo>(form, "bComboChinesDiag").SetCboListIndex(chinType, true);

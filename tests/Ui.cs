@@ -53,6 +53,26 @@ namespace Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        /// <summary>
+        /// 执行 action；其间弹出的帮助列表中选中含文字 text 的一行
+        /// </summary>
+        public static void Pick(string text, Action action)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "FrmHelpList" && x.Visible);
+                if (f == null) return;
+                DataGridView grid = f.Controls.OfType<DataGridView>().Single();
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == text));
+                grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                f.DialogResult = DialogResult.OK;
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         public static T Get<T>(object owner, string name)
         {
             for (Type t = owner.GetType(); ; t = t.BaseType)

@@ -172,7 +172,7 @@ namespace ElnoTor.TRAN.BOW.UI
             this.bTxtPackageUnit.Text = TransOutMainObj.TransItemObj[key].PackageUnit;
 
             checkBoxBillFlag.Checked = (TransOutMainObj.TransItemObj[key].BILLFLAG == 1);
-            checkBoxDoctFlag.Checked = (TransOutMainObj.TransItemObj[key].NODISPFLAG == 1);
+            checkBoxDoctFlag.Checked = (TransOutMainObj.TransItemObj[key].NODISPFLAG == 0);
         }
 
         #endregion
@@ -772,7 +772,7 @@ namespace ElnoTor.TRAN.BOW.UI
             }
 
             TransOutMainObj.TransItemObj[key].BILLFLAG = checkBoxBillFlag.Checked == true ? 1 : 0;
-            TransOutMainObj.TransItemObj[key].NODISPFLAG = checkBoxDoctFlag.Checked == true ? 1 : 0;
+            TransOutMainObj.TransItemObj[key].NODISPFLAG = checkBoxDoctFlag.Checked == true ? 0 : 1;
             return true;
         }
 
@@ -1349,7 +1349,7 @@ namespace ElnoTor.TRAN.BOW.UI
             }
 
             TransOutMainObj.TransItemObj[key].BILLFLAG = checkBoxBillFlag.Checked == true ? 1 : 0;
-            TransOutMainObj.TransItemObj[key].NODISPFLAG = checkBoxDoctFlag.Checked == true ? 1 : 0;
+            TransOutMainObj.TransItemObj[key].NODISPFLAG = checkBoxDoctFlag.Checked == true ? 0 : 1;
             this.FillOrderItemBOToDataGrid(false);
         }
         #endregion

@@ -294,7 +294,7 @@ namespace ElnoTor.TRAN.BOW.UI
                     TransMainObj.TransItemObj[NewItemID].SalesPrice = TransMainObj.TransItemObj[NewItemID].PRICE.ToString();
                     TransMainObj.TransItemObj[NewItemID].PackageUnit = objRsItem[IM, "PackageUnit"] + "";
                     TransMainObj.TransItemObj[NewItemID].PayCateType = Global.GetPayCateType(PatiOutInfo.PATIPAYTYPEID, objRsItem[IM, "ItemID"].ToString());
-                    if ((objRsItem[IM, "CateTypeID"] + "").StartsWith("00") == true)
+                    if ((objRsItem[IM, "CateTypeID"] + "").StartsWith("0") == true)
                     {
                         TransMainObj.TransItemObj[NewItemID].PERDOSAGEQUANTITY = Convert.ToDecimal(objRsItem[IM, "PerDosageQuantity"]);
                         TransMainObj.TransItemObj[NewItemID].PERQUANTITY = Global.MoneyRound(Global.GetQuanFromDose(objRsItem[IM, "ItemID"].ToString(), "0000", TransMainObj.TransItemObj[NewItemID].PERDOSAGEQUANTITY), 2);

@@ -1645,6 +1645,7 @@ namespace ElnoTor.TRAN.BOW.UI
             this.uCtrExecItem1.TranDiagObj = null;
             this.uCtrExecItem1.TransItemObj = null;
             this.uCtrExecItem1.TransMainObj = null;
+            this.uCtrExecItem1.EventSaveItemOrder += new System.EventHandler(this.frmOutItemordr_SaveItemOrder);
             // 
             // panel8
             // 

@@ -256,15 +256,11 @@ namespace ElnoTor.TRAN.BHD.UI
         }
 
         /// <summary>
-        /// 保存组套：名称、类型、至少一个项目；药品项目带缺省的用法、频次与单次剂量（BHD04020），组套的用法频次取第一个项目的
+        /// 保存组套：名称、类型、至少一个项目；药品项目带缺省的用法、频次与单次剂量（BHD04020：每基本单位剂量 × 单次数量），组套的用法频次取第一个项目的
         /// </summary>
         private void SaveSet()
         {
-            if (!CheckRule(this))
-            {
-                Global.MsgInfo(DBPub.PubErr.Message, Global.EnumMsgType.Warn);
-                return;
-            }
+            if (!CheckRule(this)) return;
             if (cboGroup.ReturnKey == "")
             {
                 Global.MsgInfo("请先选择或新建一个分组！", Global.EnumMsgType.Warn);
@@ -286,7 +282,7 @@ namespace ElnoTor.TRAN.BHD.UI
             {
                 string itemID = gridItems.Rows[i].Cells["ItemID"].Value + "";
                 ResultDataSet dose = new ResultDataSet();
-                db.GetRs("Select A.UsageID,A.FreqID,Case When A.OrdPerDose=0 Then P.PDFactor Else A.OrdPerDose End PerDose From BHD04020 A " +
+                db.GetRs("Select A.UsageID,A.FreqID,Case When A.OrdPerDose=0 Then P.PDFactor Else A.OrdPerDose End*Case When A.OrdPerQuan=0 Then 1 Else A.OrdPerQuan End PerDose From BHD04020 A " +
                          "Left Join BHD04012 P On P.ItemID=A.ItemID Where A.ItemID=@p0", ref dose, itemID);
                 bool hasDose = dose.RowCount > 0;
                 if (i == 0 && hasDose)

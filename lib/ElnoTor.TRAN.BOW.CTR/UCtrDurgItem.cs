@@ -67,11 +67,13 @@ namespace ElnoTor.TRAN.BOW.CTR
             bhTxtItemID.LabelText = "药品：";
             bhTxtItemID.SetBounds(4, 4, 360, 24);
             bhTxtItemID.KeyDown += bhTxtItemID_KeyDown;
-            Label tip = new Label { Text = "回车加药，双击一行修改", AutoSize = true, ForeColor = Color.Gray, Location = new Point(372, 8) };
+            Label tip = new Label { Text = "回车加药，双击一行修改", AutoSize = true, ForeColor = Color.Gray, Top = 8 };
             itemPanel.Controls.AddRange(new Control[] { bhTxtItemID, tip });
+            itemPanel.Layout += (s, e) => tip.Left = bhTxtItemID.Right + 8;
 
             grid.Dock = DockStyle.Fill;
             grid.ReadOnly = true;
+            grid.BackgroundColor = SystemColors.Window;
             grid.AllowUserToAddRows = false;
             grid.RowHeadersVisible = false;
             grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;

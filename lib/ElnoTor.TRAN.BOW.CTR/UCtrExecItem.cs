@@ -26,6 +26,11 @@ namespace ElnoTor.TRAN.BOW.CTR
         /// </summary>
         public readonly BNavigator bNavigatorItemOrExam = new BNavigator();
 
+        /// <summary>
+        /// 诊疗项目对话框“保存并退出”后发出，工作台据此保存本医嘱
+        /// </summary>
+        public event EventHandler EventSaveItemOrder;
+
         public UCtrExecItem()
         {
             Font = new Font("宋体", 10.5F);
@@ -34,11 +39,13 @@ namespace ElnoTor.TRAN.BOW.CTR
             bNavigatorItemOrExam.LabelText = "项目：";
             bNavigatorItemOrExam.SetBounds(4, 4, 360, 24);
             bNavigatorItemOrExam.KeyDown += bNavigatorItemOrExam_KeyDown;
-            Label tip = new Label { Text = "回车开立组套或项目，双击一行修改", AutoSize = true, ForeColor = Color.Gray, Location = new Point(372, 8) };
+            Label tip = new Label { Text = "回车开立组套或项目，双击一行修改", AutoSize = true, ForeColor = Color.Gray, Top = 8 };
             itemPanel.Controls.AddRange(new Control[] { bNavigatorItemOrExam, tip });
+            itemPanel.Layout += (s, e) => tip.Left = bNavigatorItemOrExam.Right + 8;
 
             grid.Dock = DockStyle.Fill;
             grid.ReadOnly = true;
+            grid.BackgroundColor = SystemColors.Window;
             grid.AllowUserToAddRows = false;
             grid.RowHeadersVisible = false;
             grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
@@ -164,7 +171,11 @@ namespace ElnoTor.TRAN.BOW.CTR
                              "Left Join BHD04060 E On E.ItemID=I.ItemID And E.StopFlag=0 Left Join BHD03010 O On O.OrgID=E.OrgID " +
                              "Left Join BHD01010 T On T.CodeTypeID='000119' And T.CodeID=I.CateTypeID Where I.StopFlag=0 And I.StopFlag_Out=0 " +
                              "And (N.InputStr Like '##%' Or I.ItemName Like '##%') And " + cateCondition + " Order By I.ItemID";
-            frm.EventSaveItemOrder += (s, e) => FillAllUI();
+            frm.EventSaveItemOrder += (s, e) =>
+            {
+                FillAllUI();
+                EventSaveItemOrder?.Invoke(s, e);
+            };
             frm.ShowDialog(FindForm());
             FillAllUI();
             bNavigatorItemOrExam.Clear();

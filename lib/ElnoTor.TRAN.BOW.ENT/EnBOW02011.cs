@@ -55,13 +55,21 @@ namespace ElnoTor.TRAN.BOW.ENT
             get { return PERQUANTITYUNIT; }
             set { PERQUANTITYUNIT = value; }
         }
+
+        /// <summary>
+        /// 数量单位：项目的基本单位，即单次数量的单位（PERQUANTITYUNIT）
+        /// </summary>
+        public string PackageUnit
+        {
+            get { return PERQUANTITYUNIT; }
+            set { PERQUANTITYUNIT = value; }
+        }
         #endregion
 
         #region 显示用的项目信息
         public string ItemName { get; set; }
         public string ItemSpec { get; set; }
         public string CateID { get; set; }
-        public string PackageUnit { get; set; }
         public decimal PDFactor { get; set; }
         public string SalesPrice { get; set; }
         public string FreqName { get; set; }
@@ -86,11 +94,11 @@ namespace ElnoTor.TRAN.BOW.ENT
         }
 
         /// <summary>
-        /// 单次数量与其单位（没有时为基本单位），如 2粒
+        /// 单次数量与其单位，如 2粒
         /// </summary>
         public string PerQuantityAndUnit
         {
-            get { return Global.Global.RemoveTailZero(PERQUANTITY) + (string.IsNullOrEmpty(PERQUANTITYUNIT) ? PackageUnit : PERQUANTITYUNIT); }
+            get { return Global.Global.RemoveTailZero(PERQUANTITY) + PERQUANTITYUNIT; }
         }
         #endregion
     }
