@@ -212,6 +212,16 @@ namespace Tests
             Assert.Equal("02|中草药七剂|水煎服|7|,0402,", Order(ord, "OrdTypeID,OrdDes,UsageID,TimesQuantity,OrgID_Execs"));
             Assert.Equal("120001,30.0000,25.2000,02|120002,10.0000,14.0000,02|120003,6.0000,3.3600,02", Lines(ord, "ItemID,UnitQuantity,TotAmount,FreqID"));
 
+            //项目对话框的组套导航：执行科室为组套的执行科室
+            Ui.Get<BCombo>(form, "bCboOrdTypeID").SetCboListIndex("03", true);
+            Items(form, d =>
+            {
+                Ui.Pick("腹部B超", () => DoctorTests.Press(Ui.Get<BNavigator>(d, "bNavigatorItemOrExam")));
+                Assert.Equal("0203", Ui.Get<BCombo>(d, "bCboOrgID_Exec").ReturnKey);
+                Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(d, "btnSave")));
+            });
+            Assert.Equal("03|D0004|腹部B超|,0203,", Order(LastOrder(serial), "OrdTypeID,DictOrdID,OrdDes,OrgID_Execs"));
+
             //编辑：维护个人组套
             Ui.Dialog<ElnoTor.TRAN.BHD.UI.Frm06010>(f =>
             {
@@ -323,7 +333,7 @@ namespace Tests
                     BH.WinForm.BHGrid sheet = Ui.Get<BH.WinForm.BHGrid>(a, "bhGrid1");
                     Assert.Equal("血常规|高血压", sheet.Cell("ItemName").Text + "|" + sheet.Cell("Clinical").Text);
                     sheet.Cell("MedHistory").Value = "发热三天";
-                    Ui.Click(a, "toolStripBtnPrint");
+                    Ui.Raise(a, "FrmApplyReport_KeyDown", new KeyEventArgs(Keys.F9));
                     Ui.Click(a, "btnOk");
                 }, () => Ui.Click(d, "btnSave"));
             });
@@ -415,13 +425,13 @@ namespace Tests
             });
             string lab = LastOrder(serial);
             int prescriptions = Printed("门诊处方"), slips = Printed("非处方打印");
-            Ui.Click(form, "toolStripBtnPrint");
+            Ui.Raise(form, "FrmOutPatiSvrAdvise_KeyDown", new KeyEventArgs(Keys.F9));
             Assert.Equal(prescriptions + 1, Printed("门诊处方"));
             Assert.Equal(slips + 1, Printed("非处方打印"));
             Assert.Equal("1|1", Order(drug, "PrintTimes,OrdStatusID_Create"));
             Assert.Equal("1|1", Order(lab, "PrintTimes,OrdStatusID_Create"));
             //已打印的不再打印
-            Ui.Click(form, "toolStripBtnPrint");
+            Ui.Raise(form, "FrmOutPatiSvrAdvise_KeyDown", new KeyEventArgs(Keys.F9));
             Assert.Equal(prescriptions + 1, Printed("门诊处方"));
             //删除已打印的医嘱时提醒收回打印单
             BDataGrid list = Ui.Get<BDataGrid>(form, "bDataGridOrdList");

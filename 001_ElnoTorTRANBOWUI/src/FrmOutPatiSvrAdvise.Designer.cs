@@ -2005,6 +2005,7 @@ namespace ElnoTor.TRAN.BOW.UI
             dataGridViewCellStyle12.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.bDataGridHistoryOrder.DefaultCellStyle = dataGridViewCellStyle12;
             this.bDataGridHistoryOrder.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.bDataGridHistoryOrder.ContextMenuStrip = this.PatiOrdHistryMenu;
             this.bDataGridHistoryOrder.Location = new System.Drawing.Point(3, 19);
             this.bDataGridHistoryOrder.MultiSelect = false;
             this.bDataGridHistoryOrder.Name = "bDataGridHistoryOrder";

@@ -67,6 +67,11 @@ namespace Bright.Library.UI.Controls
 
         #region 列表
         public string ListSQL { get; set; }
+
+        /// <summary>
+        /// ListSQL 中 @p0、@p1… 的值
+        /// </summary>
+        public object[] ListArgs { get; set; }
         public string ListMSSQL { get; set; }
         public string ListOracleSQL { get; set; }
         public string ListDB2SQL { get; set; }
@@ -90,7 +95,7 @@ namespace Bright.Library.UI.Controls
             foreach (eListItem item in listItems) comboBox.Items.Add(item);
             if (string.IsNullOrEmpty(ListSQL)) return;
             ResultDataSet rs = new ResultDataSet();
-            if (!DBPub.DataObj.GetRs(ListSQL, ref rs)) return;
+            if (!DBPub.DataObj.GetRs(ListSQL, ref rs, ListArgs ?? new object[0])) return;
             string idCol = !rs.Table.Columns.Contains(DataBindingsID ?? "") ? rs.Table.Columns[0].ColumnName : DataBindingsID;
             string valueCol = !rs.Table.Columns.Contains(DataBindingsValue ?? "") ? rs.Table.Columns[rs.Table.Columns.Count > 1 ? 1 : 0].ColumnName : DataBindingsValue;
             for (int i = 0; i < rs.RowCount; i++)

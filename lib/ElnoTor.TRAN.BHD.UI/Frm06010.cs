@@ -55,6 +55,7 @@ namespace ElnoTor.TRAN.BHD.UI
             btnNewGroup.Click += (s, e) => NewGroup();
             gridSets.SetBounds(10, 76, 290, 390);
             gridSets.ReadOnly = true;
+            gridSets.BackgroundColor = gridItems.BackgroundColor = SystemColors.Window;
             gridSets.AllowUserToAddRows = false;
             gridSets.RowHeadersVisible = false;
             gridSets.MultiSelect = false;

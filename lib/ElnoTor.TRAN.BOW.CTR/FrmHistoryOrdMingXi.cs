@@ -21,6 +21,8 @@ namespace ElnoTor.TRAN.BOW.CTR
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new Size(760, 300);
             grid.Dock = DockStyle.Fill;
+            grid.BackgroundColor = SystemColors.Window;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             grid.ReadOnly = true;
             grid.AllowUserToAddRows = false;
             grid.RowHeadersVisible = false;

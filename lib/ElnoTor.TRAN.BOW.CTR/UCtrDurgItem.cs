@@ -16,7 +16,7 @@ namespace ElnoTor.TRAN.BOW.CTR
     /// </summary>
     public class UCtrDurgItem : UserControl
     {
-        private readonly Panel herbPanel = new Panel();
+        private readonly FlowLayoutPanel herbPanel = new FlowLayoutPanel { WrapContents = false, Padding = new Padding(2, 4, 0, 0) };
         private readonly Panel itemPanel = new Panel();
         private readonly BDataGrid grid = new BDataGrid();
 
@@ -46,20 +46,21 @@ namespace ElnoTor.TRAN.BOW.CTR
             herbPanel.Dock = DockStyle.Top;
             herbPanel.Height = 32;
             bhTextHerBalUsageID.LabelText = "用法：";
-            bhTextHerBalUsageID.SetBounds(4, 4, 200, 24);
+            bhTextHerBalUsageID.Size = new Size(200, 24);
             bhTextHerBalUsageID.DataBindingsID = "CodeID";
             bhTextHerBalUsageID.DataBindingsValue = "CodeName";
             bhTextHerBalUsageID.HelpDispColsFormat = "|<编码      |<名称        ";
             bhTextHerBalUsageID.HelpSQL = "Select CodeID,CodeName From BHD01010 Where CodeTypeID='070003' And StopFlag=0 And (InputStr Like '##%' Or CodeName Like '##%')";
             bhTextHerBalFreqID.LabelText = "频次：";
-            bhTextHerBalFreqID.SetBounds(214, 4, 200, 24);
+            bhTextHerBalFreqID.Size = new Size(200, 24);
             bhTextHerBalFreqID.DataBindingsID = "CodeID";
             bhTextHerBalFreqID.DataBindingsValue = "CodeName";
             bhTextHerBalFreqID.HelpDispColsFormat = "|<编码      |<名称        ";
             bhTextHerBalFreqID.HelpSQL = "Select CodeID,CodeName From BHD01010 Where CodeTypeID='000003' And StopFlag=0 And (InputStr Like '##%' Or CodeName Like '##%')";
             bTextHerBalQuantity.LabelText = "付数：";
             bTextHerBalQuantity.IsNumText = true;
-            bTextHerBalQuantity.SetBounds(424, 4, 110, 24);
+            bTextHerBalQuantity.Size = new Size(110, 24);
+            bTextHerBalQuantity.TextChanged += (s, e) => FillGrid();
             herbPanel.Controls.AddRange(new Control[] { bhTextHerBalUsageID, bhTextHerBalFreqID, bTextHerBalQuantity });
 
             itemPanel.Dock = DockStyle.Top;
@@ -92,6 +93,22 @@ namespace ElnoTor.TRAN.BOW.CTR
             Controls.Add(grid);
             Controls.Add(itemPanel);
             Controls.Add(herbPanel);
+            ParentChanged += (s, e) =>
+            {
+                if (Parent is TabPage) Parent.ParentChanged += ShowPageAgain;
+            };
+        }
+
+        /// <summary>
+        /// 工作台按医嘱类型把本控件所在的页移出、放回医嘱页签；Mono 下放回的页不显示，这里选中并显示它
+        /// </summary>
+        private void ShowPageAgain(object sender, EventArgs e)
+        {
+            TabPage page = (TabPage)sender;
+            TabControl tabs = page.Parent as TabControl;
+            if (tabs == null) return;
+            tabs.SelectedTab = page;
+            page.Visible = true;
         }
 
         private void AddColumn(string name, string header, int width)
@@ -143,16 +160,23 @@ namespace ElnoTor.TRAN.BOW.CTR
             bTextHerBalQuantity.Clear();
         }
 
+        /// <summary>
+        /// 列出各药品；草药列每帖数量，数量与金额为全部付数的
+        /// </summary>
         private void FillGrid()
         {
             grid.Rows.Clear();
             if (TransItemObj == null) return;
+            bool herb = OrdTypeID == "02";
+            grid.Columns["PerDosage"].HeaderText = herb ? "每帖数量" : "单次剂量";
+            decimal doses = herb ? Math.Max(1, bTextHerBalQuantity.DecimalValue) : 1;
             for (int i = 0; i < TransItemObj.Count; i++)
             {
                 var item = TransItemObj[i];
-                int row = grid.Rows.Add(item.ROWNO, item.ItemName, item.ItemSpec, item.PerDosageAndQuantity, item.UsageName, item.FreqName,
-                                        Global.RemoveTailZero(item.UNITQUANTITY), item.UNITNAME, Global.MoneyRound(item.UnitPrice, 2),
-                                        Global.MoneyRound(item.TOTAMOUNT, 2), item.OrgID_ExecName);
+                decimal quantity = herb ? item.PERQUANTITY * doses : item.UNITQUANTITY;
+                int row = grid.Rows.Add(item.ROWNO, item.ItemName, item.ItemSpec, herb ? item.PerQuantityAndUnit : item.PerDosageAndQuantity, item.UsageName,
+                                        item.FreqName, Global.RemoveTailZero(quantity), item.UNITNAME, Global.MoneyRound(item.UnitPrice, 2),
+                                        Global.MoneyRound(herb ? item.UnitPrice * quantity : item.TOTAMOUNT, 2), item.OrgID_ExecName);
                 if (item.IsDeleted) grid.SetDeleteFlag(row);
             }
         }

@@ -60,6 +60,22 @@ namespace ElnoTor.TRAN.BOW.CTR
             grid.CellDoubleClick += grid_CellDoubleClick;
             Controls.Add(grid);
             Controls.Add(itemPanel);
+            ParentChanged += (s, e) =>
+            {
+                if (Parent is TabPage) Parent.ParentChanged += ShowPageAgain;
+            };
+        }
+
+        /// <summary>
+        /// 工作台按医嘱类型把本控件所在的页移出、放回医嘱页签；Mono 下放回的页不显示，这里选中并显示它
+        /// </summary>
+        private void ShowPageAgain(object sender, EventArgs e)
+        {
+            TabPage page = (TabPage)sender;
+            TabControl tabs = page.Parent as TabControl;
+            if (tabs == null) return;
+            tabs.SelectedTab = page;
+            page.Visible = true;
         }
 
         private void AddColumn(string name, string header, int width)
@@ -137,8 +153,8 @@ namespace ElnoTor.TRAN.BOW.CTR
         }
 
         /// <summary>
-        /// 开诊疗项目对话框编辑本医嘱第 rowNo 行（没有该行时按组套或项目新加）；执行科室列表为能收病人的科室，
-        /// 执行本医嘱类型项目多的排在前面；项目导航列出本医嘱类型可开的项目及其执行科室
+        /// 开诊疗项目对话框编辑本医嘱第 rowNo 行（没有该行时按组套或项目新加）；执行科室列表为能收病人的科室（选中组套时其执行科室在前）；
+        /// 项目导航列出本医嘱类型可开的项目及其执行科室
         /// </summary>
         private void ShowExamDialog(int rowNo)
         {
@@ -164,8 +180,7 @@ namespace ElnoTor.TRAN.BOW.CTR
             frm.CurrOrgID = CurrOrgID;
             frm.IsNewOrder = TransMainObj.IsNew;
             frm.InitUI();
-            frm.ExecOrgListSQL = "Select O.OrgID,O.OrgName From BHD03010 O Where O.Leaf=1 And O.OrgReceiptFlag=1 Order By (Select Count(*) From BHD04060 E " +
-                                 "Inner Join BHD04010 I On I.ItemID=E.ItemID Where E.OrgID=O.OrgID And E.StopFlag=0 And " + cateCondition + ") Desc,O.OrgID";
+            frm.InitExecOrgList();
             frm.ItemNavSQL = "Select Distinct T.CodeName,I.ItemName,I.ItemSpec,IfNull(P.SalesPrice,0) SalesPrice,O.OrgName,I.ItemID,E.OrgID From BHD04010 I " +
                              "Inner Join BHD04011 N On N.ItemID=I.ItemID Left Join BHD04012 P On P.ItemID=I.ItemID " +
                              "Left Join BHD04060 E On E.ItemID=I.ItemID And E.StopFlag=0 Left Join BHD03010 O On O.OrgID=E.OrgID " +
