@@ -152,7 +152,7 @@ namespace Tests
         private static int Printed()
         {
             string folder = Path.Combine(Global.AppPath, "Print");
-            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*_bhGrid1_*").Length : 0;
+            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*_门诊处方_*").Length : 0;
         }
         #endregion
 

@@ -1645,6 +1645,7 @@ namespace ElnoTor.TRAN.BOW.UI
             this.uCtrExecItem1.TranDiagObj = null;
             this.uCtrExecItem1.TransItemObj = null;
             this.uCtrExecItem1.TransMainObj = null;
+            this.uCtrExecItem1.EventSaveItemOrder += new System.EventHandler(this.frmOutItemordr_SaveItemOrder);
             // 
             // panel8
             // 
@@ -2004,6 +2005,7 @@ namespace ElnoTor.TRAN.BOW.UI
             dataGridViewCellStyle12.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.bDataGridHistoryOrder.DefaultCellStyle = dataGridViewCellStyle12;
             this.bDataGridHistoryOrder.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.bDataGridHistoryOrder.ContextMenuStrip = this.PatiOrdHistryMenu;
             this.bDataGridHistoryOrder.Location = new System.Drawing.Point(3, 19);
             this.bDataGridHistoryOrder.MultiSelect = false;
             this.bDataGridHistoryOrder.Name = "bDataGridHistoryOrder";
