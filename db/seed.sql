@@ -399,3 +399,60 @@ SELECT ITEMID, '0000', PACKAGEUNIT, 1 FROM BHD04012 WHERE ITEMID LIKE '13%' OR I
 INSERT INTO SYSCONFIG (BENCHID, CFGKEY, CFGVALUE, CFGVALUEEXP) VALUES
  ('', 'OutRefundWhole', 'False', 'True 时部分执行的收费发票不能退费；False 时只退未执行的部分'),
  ('', 'CanUnSettleDay', '1', '收费发票可以退费的天数（发票日期不早于今天零点减该天数）');
+
+-- ===== 护理与手术：皮试记录、门诊处方执行、门诊手术 =====
+
+-- 070071 门诊执行单类型（门诊处方执行的树）：CTR0 医嘱类型、CTR1 用法（写成 In (…) 中的列表），CTR2 输液卡、CTR3 核对单、CTR4 巡回单的模板文件
+-- （在 Template\Print\Out 下），CTR5 单子标题中的名称，CTR6 0 按用法查药品医嘱、1 只按医嘱类型查；0100 的医嘱每天按频次执行几次就列几次
+INSERT INTO BHD01010 (CODETYPEID, CODEID, CODENAME, INPUTSTR, UPCODE, LEAF, CTR0, CTR1, CTR2, CTR3, CTR4, CTR5, CTR6) VALUES
+ ('070071', '0100', '输液单', 'SYD', '', 1, '''01''', '''静脉滴注''', '输液卡.xml', '输液核对单.xml', '输液巡回单.xml', '输液', '0'),
+ ('070071', '0200', '治疗单', 'ZLD', '', 1, '''06''', '', '', '输液核对单.xml', '输液巡回单.xml', '治疗', '1');
+
+-- 输液与皮试用的注射剂（西药，由西药房发药）：氯化钠注射液按瓶，青霉素钠、头孢曲松钠按支，缺省静脉滴注每日一次
+INSERT INTO BHD04010 (ITEMID, ITEMNAME, ITEMSPEC, INPUTSTR, CATETYPEID, CATEID, STOPFLAG, STOPFLAG_OUT, ANTILEVEL, OPERLEVEL) VALUES
+ ('110005', '0.9%氯化钠注射液', '250ml', 'LHNZSY', '01', '0104', 0, 0, 0, 0),
+ ('110006', '注射用青霉素钠', '80万U', 'ZSYQMSN', '01', '0101', 0, 0, 1, 0),
+ ('110007', '注射用头孢曲松钠', '1g', 'ZSYTBQSN', '01', '0101', 0, 0, 2, 0);
+INSERT INTO BHD04011 (ITEMID, INPUTSTR) VALUES ('110005', 'LHNZSY'), ('110006', 'ZSYQMSN'), ('110007', 'ZSYTBQSN');
+INSERT INTO BHD04012 (ITEMID, SALESPRICE, PRICEUNIT, PACKAGEUNIT, DOSAGEUNIT, PRICEFACTOR, PDFACTOR) VALUES
+ ('110005', 3.5, '瓶', '瓶', 'ml', 1, 250), ('110006', 1.2, '支', '支', '万U', 1, 80), ('110007', 12, '支', '支', 'g', 1, 1);
+INSERT INTO BHD04020 (ITEMID, ORDPERDOSE, ORDPERQUAN, USAGEID, FREQID) VALUES
+ ('110005', 250, 1, '静脉滴注', '01'), ('110006', 160, 2, '静脉滴注', '01'), ('110007', 2, 2, '静脉滴注', '01');
+INSERT INTO BHD04040 (ITEMID, UNITTYPEID, UNITNAME, FACTOR) VALUES
+ ('110005', '0000', '瓶', 1), ('110005', '0101', '瓶', 1),
+ ('110006', '0000', '支', 1), ('110006', '0101', '支', 1),
+ ('110007', '0000', '支', 1), ('110007', '0101', '支', 1);
+INSERT INTO BHD04060 (ITEMID, ORGID, ISEXCLUSIVE, SORTMARK, STOPFLAG) VALUES
+ ('110005', '0401', 1, 10, 0), ('110006', '0401', 1, 10, 0), ('110007', '0401', 1, 10, 0);
+
+-- 手术科室（科室类型 0300）与手术台
+INSERT INTO BHD03010 (ORGID, ORGNAME, INPUTSTR, UPID, LEAF, ORGTYPEID, ORGRECEIPTFLAG, ONLINEFLAG, USEDID) VALUES
+ ('0106', '门诊手术室', 'MZSSS', '01', 1, '0300', 0, 1, '10'),
+ ('0107', '急诊手术室', 'JZSSS', '01', 1, '0300', 0, 1, '10');
+INSERT INTO BHD03051 (PLACEID, PLACEDES) VALUES
+ ('01', '一号手术台'), ('02', '二号手术台'), ('03', '清创台');
+
+-- 外科诊断
+INSERT INTO BHD07010 (ICD, ICDNAME, ICDTYPE, INPUTSTR, WBINPUTSTR, INFECTFLAG) VALUES
+ ('K35.900', '急性阑尾炎', '1000', 'JXLWY', '', 0), ('S01.001', '头皮裂伤', '1000', 'TPLS', '', 0);
+
+-- 外科医师与手术室护士
+INSERT INTO BHD03030 (EMPID, EMPNAME, EMPTYPEID, INPUTSTR, PASSWORD, STOPFLAG) VALUES
+ ('1004', '孙刚', '01', 'SG', '1', 0), ('1005', '马良', '01', 'ML', '1', 0),
+ ('2003', '何芳', '02', 'HF', '1', 0);
+
+-- 手术用的代码：070041 手术人员角色，070042 附加手术（00 开头）与附加麻醉（01 开头）的角色，070029 切口种类，070030 愈合种类，
+-- 070039 无菌程度；070036 申请单状态 3 已完成（门诊手术登记存盘）
+INSERT INTO BHD01010 (CODETYPEID, CODEID, CODENAME, INPUTSTR, UPCODE, LEAF) VALUES
+ ('070041', '00', '主刀', 'ZD', '', 1), ('070041', '01', '第一助手', 'DYZS', '', 1), ('070041', '02', '第二助手', 'DEZS', '', 1),
+ ('070041', '03', '第三助手', 'DSZS', '', 1), ('070041', '22', '巡回护士', 'XHHS', '', 1), ('070041', '23', '洗手护士', 'XSHS', '', 1),
+ ('070042', '00', '附加手术', 'FJSS', '', 0), ('070042', '0001', '第二手术', 'DESS', '00', 1), ('070042', '0002', '第三手术', 'DSSS', '00', 1),
+ ('070042', '01', '附加麻醉', 'FJMZ', '', 0), ('070042', '0101', '复合麻醉', 'FHMZ', '01', 1), ('070042', '0102', '辅助麻醉', 'FZMZ', '01', 1),
+ ('070029', '01', 'Ⅰ类切口', 'YLQK', '', 1), ('070029', '02', 'Ⅱ类切口', 'ELQK', '', 1), ('070029', '03', 'Ⅲ类切口', 'SLQK', '', 1),
+ ('070030', '01', '甲级愈合', 'JJYH', '', 1), ('070030', '02', '乙级愈合', 'YJYH', '', 1), ('070030', '03', '丙级愈合', 'BJYH', '', 1),
+ ('070039', '01', '无菌', 'WJ', '', 1), ('070039', '02', '可能污染', 'KNWR', '', 1), ('070039', '03', '污染', 'WR', '', 1),
+ ('070036', '3', '已完成', 'YWC', '', 1);
+
+-- 工作站 01：输液卡每行几张
+INSERT INTO SYSCONFIG (BENCHID, CFGKEY, CFGVALUE, CFGVALUEEXP) VALUES
+ ('01', 'OutTransfusionPerCount', '2', '输液卡每行打几张');
