@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 
 namespace Bright.Data
@@ -33,9 +34,12 @@ namespace Bright.Data
             get { return table.Rows.Count; }
         }
 
+        /// <summary>
+        /// 第 row 行列 col 的值；结果中没有该列时为 DBNull（读查询中没有的列时得到空值）
+        /// </summary>
         public object this[int row, string col]
         {
-            get { return table.Rows[row][col]; }
+            get { return table.Columns.Contains(col) ? table.Rows[row][col] : DBNull.Value; }
         }
 
         public object this[string col]

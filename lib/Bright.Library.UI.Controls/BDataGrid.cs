@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -14,6 +15,42 @@ namespace Bright.Library.UI.Controls
         public BDataGrid()
         {
             AutoGenerateColumns = false;
+        }
+
+        /// <summary>
+        /// 按列名与行号取单元格；列名不区分大小写（与 .NET 的 DataGridView 一样，Mono 的区分大小写）
+        /// </summary>
+        public new DataGridViewCell this[string columnName, int rowIndex]
+        {
+            get
+            {
+                foreach (DataGridViewColumn col in Columns)
+                {
+                    if (string.Equals(col.Name, columnName, StringComparison.OrdinalIgnoreCase)) return base[col.Index, rowIndex];
+                }
+                return base[columnName, rowIndex];
+            }
+        }
+
+        /// <summary>
+        /// 勾选列的单元格：值不是 bool 时（如 1/0）显示值（FormattedValue）按与 TrueValue（未设时为 1）的文本比较取 bool，
+        /// 与 .NET 一样（Mono 的勾选单元格原样返回该值）
+        /// </summary>
+        private class CheckCell : DataGridViewCheckBoxCell
+        {
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
+                                                         TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                if (value != null && value != DBNull.Value && !(value is bool) && !(value is CheckState))
+                    return Convert.ToString(value) == Convert.ToString(TrueValue ?? 1);
+                return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+        }
+
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (e.Column is DataGridViewCheckBoxColumn && !(e.Column.CellTemplate is CheckCell)) e.Column.CellTemplate = new CheckCell();
+            base.OnColumnAdded(e);
         }
 
         public Color BGridColor
@@ -82,6 +119,15 @@ namespace Bright.Library.UI.Controls
         {
             Rows[row].DefaultCellStyle.ForeColor = Color.Empty;
             Rows[row].DefaultCellStyle.Font = null;
+        }
+
+        /// <summary>
+        /// 第 row 行是否标为已删除
+        /// </summary>
+        public bool GetRowDeleteFlag(int row)
+        {
+            Font font = Rows[row].DefaultCellStyle.Font;
+            return font != null && font.Strikeout;
         }
 
         /// <summary>
