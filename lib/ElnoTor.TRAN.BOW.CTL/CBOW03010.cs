@@ -1,3 +1,4 @@
+using Bright.Data;
 using ElnoTor.TRAN.BOW.ENT;
 
 namespace ElnoTor.TRAN.BOW.CTL
@@ -5,7 +6,7 @@ namespace ElnoTor.TRAN.BOW.CTL
     /// <summary>
     /// 手术申请单：主表 objEnBOW03010 与手术人员、附加手术、麻醉三个明细
     /// </summary>
-    public class CBOW03010
+    public partial class CBOW03010
     {
         private readonly EnBOW03010 main = new EnBOW03010();
         private readonly CBOW03012s roles = new CBOW03012s();
@@ -41,11 +42,17 @@ namespace ElnoTor.TRAN.BOW.CTL
         }
 
         /// <summary>
-        /// 保存主表与三个明细，失败时错误在 DBPub 中；在调用者的事务中执行
+        /// 保存主表与三个明细：一起保存或都不保存（命名事务 SaveOperApply，在调用者的事务中时为其中的保存点），
+        /// 失败时错误在 DBPub 与 Global.ErrHandle 中
         /// </summary>
         public bool Save()
         {
-            return main.Save() && roles.Save() && ops.Save() && aisths.Save();
+            DBPub.DataObj.BeginTrans("SaveOperApply");
+            if (main.Save() && roles.Save() && ops.Save() && aisths.Save())
+                return DBPub.DataObj.CommitTrans("SaveOperApply");
+            Global.Global.ErrHandle.SetErr(DBPub.PubErr.Message);
+            DBPub.DataObj.RollBack("SaveOperApply");
+            return false;
         }
     }
 }

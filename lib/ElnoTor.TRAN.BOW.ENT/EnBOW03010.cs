@@ -6,7 +6,7 @@ namespace ElnoTor.TRAN.BOW.ENT
     /// <summary>
     /// 手术申请单 BOW03010，按申请单号存取
     /// </summary>
-    public class EnBOW03010 : BaseEntity
+    public partial class EnBOW03010 : BaseEntity
     {
         public EnBOW03010() : base("BOW03010", "APPLYID") { }
 

@@ -5,7 +5,7 @@ namespace ElnoTor.TRAN.BOW.ENT
     /// <summary>
     /// 手术人员 BOW03012：一张手术申请单的一个角色（070041）及其人员
     /// </summary>
-    public class EnBOW03012 : BaseEntity
+    public partial class EnBOW03012 : BaseEntity
     {
         public EnBOW03012() : base("BOW03012", "APPLYID", "OPEMPROLEID") { }
 
@@ -18,7 +18,7 @@ namespace ElnoTor.TRAN.BOW.ENT
     /// <summary>
     /// 附加手术 BOW03013
     /// </summary>
-    public class EnBOW03013 : BaseEntity
+    public partial class EnBOW03013 : BaseEntity
     {
         public EnBOW03013() : base("BOW03013", "APPLYID", "OPID") { }
 
@@ -31,7 +31,7 @@ namespace ElnoTor.TRAN.BOW.ENT
     /// <summary>
     /// 手术麻醉 BOW03014
     /// </summary>
-    public class EnBOW03014 : BaseEntity
+    public partial class EnBOW03014 : BaseEntity
     {
         public EnBOW03014() : base("BOW03014", "APPLYID", "AISTHID") { }
 
