@@ -33,6 +33,10 @@ namespace Main
             bow.DropDownItems.Add("门诊医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("1"));
             bow.DropDownItems.Add("专家医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("2"));
             bow.DropDownItems.Add("诊间医师工作台", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutPatiSvrAdvise().ShowForm("3"));
+            bow.DropDownItems.Add(new ToolStripSeparator());
+            bow.DropDownItems.Add("皮试记录", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutSkinTest().ShowForm());
+            bow.DropDownItems.Add("门诊处方执行", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmTransfusion().ShowForm());
+            bow.DropDownItems.Add("门诊手术", null, (s, e) => new ElnoTor.TRAN.BOW.UI.FrmOutOperation().Show());
             menu.Items.Add(bow);
 
             ToolStripMenuItem bpe = new ToolStripMenuItem("体检");

@@ -1,6 +1,7 @@
 namespace ElnoTor.TRAN.BOW.UI
 {
     using ElnoTor.Log;
+    using Global = ElnoTor.Global.Global;
     using ElnoTor.TRAN.BOW.CTL;
     using ElnoTor.TRAN.BOW.ENT;
     using ElnoTor.TRAN.BPI.ENT;

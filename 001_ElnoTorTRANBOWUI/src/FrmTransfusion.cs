@@ -767,7 +767,7 @@ namespace ElnoTor.TRAN.BOW.UI
 				case "0":
 					tOrderItem = "select c.BillID,B.RowNo,A.OrdID,B.ItemID,D.ItemName,D.ItemSpec,B.UnitName,B.Price,B.UnitQuantity,B.TotAmount,B.FreqID,B.UsageID,B.PERQUANTITY,B.PERQUANTITYUNIT ,B.PerDosageQuantity,B.DosageUnit,C.ExecDate  "
 									  + "from BOW02010 A left join BOW02011 B on A.ORDID=B.ORDID "
-									  + " left join BOW02030 C on C.ORDID=B.ORDID and C.ORDROWNO=B.ROWNO and C.StepNo=1"
+									  + " left join BOW02030 C on C.ORDID=B.ORDID and C.ORDROWNO=B.ROWNO and C.StepNo=1 "
 									  + "left join BHD04010 D on D.ITEMID=B.ITEMID where A.ORDID='" + tOrdID.Replace("'", "''")
 									  + "' And B.UsageID in ('" + sUsageID.Replace("'", "''") + "') Order By C.BillID,B.RowNo";
 					break;
