@@ -90,7 +90,7 @@ namespace Tests
             }, () =>
             {
                 nav.Text = card;
-                DoctorTests.Press(nav);
+                Ui.Press(nav);
             });
         }
 
@@ -153,18 +153,13 @@ namespace Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
-        private static int Printed()
-        {
-            string folder = Path.Combine(Global.AppPath, "Print");
-            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*门诊收费票据*").Length : 0;
-        }
         #endregion
 
         [Fact]
         public void SettlesAVisitWithTwoOrdersForCash()
         {
             string serial = VisitWithTwoOrders("2");
-            int printed = Printed();
+            int printed = Ui.Printed("门诊收费票据");
             string invoice = Global.GetNextInvoiceID("0001", "0300");
             frmOutPatientSettle form = OpenCashier();
             Assert.True(form.Visible);
@@ -190,7 +185,7 @@ namespace Tests
             Assert.Equal("2", Db.Value("Select Count(*) From BOW04040 Where SettleID=@p0", settle));
             Assert.Equal("1,1", Db.Value("Select Group_Concat(OrdStatusID_Bill) From BOW02010 Where SerialNumber=@p0", serial));
             Assert.Equal("0.00", Db.Value("Select B.FundAmount From BOW04050 A Inner Join BOW04060 B On B.BurdenSerial=A.BurdenTranID Where A.SettleID=@p0", settle));
-            Assert.Equal(printed + 1, Printed());
+            Assert.Equal(printed + 1, Ui.Printed("门诊收费票据"));
             //存盘后清屏，发票号用掉
             Assert.Equal("", Ui.Get<BText>(form, "txtPatiName").Text);
             Assert.NotEqual(invoice, Global.GetNextInvoiceID("0001", "0300"));
@@ -231,10 +226,10 @@ namespace Tests
             Ui.Click(form, "tsBtnUnSettle");
             BText invoice = Ui.Get<BText>(form, "txtUnInvoiceID");
             invoice.Text = "39999999";
-            Assert.Equal(new[] { "对不起！该发票不存在！请与管理员联系！" }, Ui.Answer(DialogResult.OK, () => DoctorTests.Press(invoice)));
+            Assert.Equal(new[] { "对不起！该发票不存在！请与管理员联系！" }, Ui.Answer(DialogResult.OK, () => Ui.Press(invoice)));
 
             invoice.Text = partly;
-            Assert.Empty(Ui.Answer(DialogResult.OK, () => DoctorTests.Press(invoice)));
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Press(invoice)));
             Assert.Equal("张三丰|44.00", Ui.Get<BText>(form, "txtUnPatiName").Text + "|" + Ui.Get<BText>(form, "txtSettleAmount").Text);
             BHGrid grid = Ui.Get<BHGrid>(form, "bhGridSettle");
             int drug = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("Itemid", r).Text == "110001");
@@ -256,7 +251,7 @@ namespace Tests
 
             //另一张全退
             invoice.Text = whole;
-            DoctorTests.Press(invoice);
+            Ui.Press(invoice);
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
             Assert.Equal("1", Db.Value("Select CancDate Is Not Null From BOW04070 Where InvoiceID=@p0", whole));
             Assert.Equal(new[] { whole }, Invoices(second));
@@ -264,7 +259,7 @@ namespace Tests
             Assert.Equal("1", Db.Value("Select CancDate Is Not Null From BOW04060 Where BurdenSerial=(Select BurdenTranID From BOW04050 Where SettleID=@p0)", SettleOf(whole)));
             //作废的发票不能再退
             invoice.Text = whole;
-            Assert.Equal(new[] { "对不起！该发票已经作费！不能退费！" }, Ui.Answer(DialogResult.OK, () => DoctorTests.Press(invoice)));
+            Assert.Equal(new[] { "对不起！该发票已经作费！不能退费！" }, Ui.Answer(DialogResult.OK, () => Ui.Press(invoice)));
             form.Close();
         }
 
@@ -281,12 +276,12 @@ namespace Tests
                 Ui.Click(form, "tsBtnUnSettle");
                 BText box = Ui.Get<BText>(form, "txtUnInvoiceID");
                 box.Text = invoice;
-                Assert.Equal(new[] { "该发票已经部分或者全部执行，不可以退费！" }, Ui.Answer(DialogResult.OK, () => DoctorTests.Press(box)));
+                Assert.Equal(new[] { "该发票已经部分或者全部执行，不可以退费！" }, Ui.Answer(DialogResult.OK, () => Ui.Press(box)));
                 Assert.Equal(new string[0], Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")).ToArray());
                 //发票日期早于今天零点减 CanUnSettleDay（1）天
                 DBPub.DataObj.Exec("Update BOW04070 Set InvDate=InvDate-Interval 2 Day Where InvoiceID=@p0", invoice);
                 box.Text = invoice;
-                Assert.Equal(new[] { "对不起！该发票不在有效期内！不能退费，请与管理员联系！" }, Ui.Answer(DialogResult.OK, () => DoctorTests.Press(box)));
+                Assert.Equal(new[] { "对不起！该发票不在有效期内！不能退费，请与管理员联系！" }, Ui.Answer(DialogResult.OK, () => Ui.Press(box)));
                 Assert.Equal("1", Db.Value("Select CancDate Is Null From BOW04070 Where InvoiceID=@p0", invoice));
                 form.Close();
             }
@@ -309,24 +304,24 @@ namespace Tests
             BHGrid grid = Ui.Get<BHGrid>(form, "bhGridInvoiceManage");
             int row = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("INVOICEID", r).Text == invoice);
             Assert.Equal("0|王小明|44.00|44.00|44.00|系统管理员", string.Join("|", new[] { "INVALIDMARKS", "PatiName", "SETTLEAMOUNT", "PATIAMOUNT", "Cash", "EMPName" }.Select(c => grid.Cell(c, row).Text)));
-            int printed = Printed();
+            int printed = Ui.Printed("门诊收费票据");
             Ui.GridClick(form, "bhGridInvoiceManage_CellClick", row);
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnRecall")));
-            Assert.Equal(printed + 1, Printed());
+            Assert.Equal(printed + 1, Ui.Printed("门诊收费票据"));
 
             //退了费的票据不能重打
             frmOutPatientSettle cashier = OpenCashier();
             Ui.Click(cashier, "tsBtnUnSettle");
             BText box = Ui.Get<BText>(cashier, "txtUnInvoiceID");
             box.Text = invoice;
-            DoctorTests.Press(box);
+            Ui.Press(box);
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(cashier, "tsBtnSave")));
             cashier.Close();
             Ui.Click(form, "tsbtnQry");
             row = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("INVOICEID", r).Text == invoice);
             Ui.GridClick(form, "bhGridInvoiceManage_CellClick", row);
             Assert.Equal(new[] { "该票据已经作费！不可以重打" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnRecall")));
-            Assert.Equal(printed + 1, Printed());
+            Assert.Equal(printed + 1, Ui.Printed("门诊收费票据"));
             form.Close();
         }
 
@@ -344,10 +339,10 @@ namespace Tests
             PickHelpRow(serial, () =>
             {
                 nav.Text = "3";
-                DoctorTests.Press(nav);
+                Ui.Press(nav);
             });
             Assert.Equal("李梅|内科|内科", Ui.Get<BText>(form, "btxtPatiName").Text + "|" + Ui.Get<BHText>(form, "btxtOrgID_Loc").Text + "|" + Ui.Get<BHText>(form, "btxtOrgID_Diag").Text);
-            DoctorTests.Enter(Ui.Get<BHText>(form, "btxtEmpID_Doct"), "LH");
+            Ui.Enter(Ui.Get<BHText>(form, "btxtEmpID_Doct"), "LH");
             Assert.Equal("血常规|20.00|检验科", grid.Cell("ItemName", 0).Text + "|" + grid.Cell("Price", 0).Text + "|" + grid.Cell("ExecOrgID", 0).Text);
             //填了项目的末行之后加出新的录入行：阿莫西林胶囊，包装选盒，2 盒
             Assert.Equal(2, grid.MaxRows);
@@ -368,12 +363,12 @@ namespace Tests
             Assert.Equal("", grid.Cell("ItemID", 0).Text);
 
             string invoice = Global.GetNextInvoiceID("0001", "0300");
-            int printed = Printed();
+            int printed = Ui.Printed("门诊收费票据");
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSettle")));
             Assert.Equal(new[] { invoice }, Invoices(serial));
             Assert.Equal("44.00|44.00", Db.Value("Select Concat_WS('|',SettleAmount,PatiAmount) From BOW04050 Where SettleID=@p0", SettleOf(invoice)));
             Assert.Equal(SettleOf(invoice) + "|1,1", Db.Value("Select Concat(A.SettleID,'|',Group_Concat(B.BHSettleFlag)) From BOW04040 A Inner Join BOW04041 B On B.BillID=A.BillID Where A.BillID=@p0", bill));
-            Assert.Equal(printed + 1, Printed());
+            Assert.Equal(printed + 1, Ui.Printed("门诊收费票据"));
             Assert.Equal("", Ui.Get<BText>(form, "btxtPatiName").Text);
             form.Close();
         }

@@ -27,29 +27,12 @@ namespace Tests
             frmOutVisit reg = new frmOutVisit();
             reg.ShowReg("FALSE");
             Application.DoEvents();
-            Enter(Ui.Get<BHText>(reg, "txtCardID"), card);
-            Enter(Ui.Get<BHText>(reg, "txtDisType"), "普通");
-            Enter(Ui.Get<BHText>(reg, "txtOrg"), "NK");
+            Ui.Enter(Ui.Get<BHText>(reg, "txtCardID"), card);
+            Ui.Enter(Ui.Get<BHText>(reg, "txtDisType"), "普通");
+            Ui.Enter(Ui.Get<BHText>(reg, "txtOrg"), "NK");
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(reg, "tsbtnOK")));
             reg.Close();
             return Db.Value("Select SerialNumber From BOW01010 Where EmpID='0001' Order By SerialNumber Desc Limit 1");
-        }
-
-        /// <summary>
-        /// 在帮助框中键入 text 后按回车（结果只有一行时直接选中）
-        /// </summary>
-        internal static void Enter(BText box, string text)
-        {
-            box.Text = text;
-            box.SetKey = "";
-            Press(box);
-        }
-
-        internal static void Press(Control box)
-        {
-            box.Focus();
-            box.GetType().GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
-            Application.DoEvents();
         }
 
         /// <summary>
@@ -95,7 +78,7 @@ namespace Tests
             Ui.Get<BCombo>(form, "bComboDiagClass").SetCboListIndex(classID, true);
             if (chinType != null) Ui.Get<BCombo>(form, "bComboChinesDiag").SetCboListIndex(chinType, true);
             if (roleID != null) Ui.Get<BCombo>(form, "bComDiagRoleID").SetCboListIndex(roleID, true);
-            if (input != null) Enter(Ui.Get<BHText>(form, "bhTxtDiagName"), input);
+            if (input != null) Ui.Enter(Ui.Get<BHText>(form, "bhTxtDiagName"), input);
             return Ui.Answer(DialogResult.OK, () => Ui.Click(form, "btnAddDiag")).ToArray();
         }
 
@@ -241,7 +224,7 @@ namespace Tests
                 Assert.Equal("专家号|李华|内科", Ui.Get<BHText>(add, "bhTextResourceTypeID").Text + "|" + Ui.Get<BHText>(add, "bhTextResourceID").Text + "|" + Ui.Get<BHText>(add, "bhTextOrgID_Used").Text);
                 //没有就诊卡号
                 Assert.Equal(new[] { "就诊卡号不能为空！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(add, "toolStripBtnSave")));
-                Enter(Ui.Get<BHText>(add, "bhTextNote"), "2");
+                Ui.Enter(Ui.Get<BHText>(add, "bhTextNote"), "2");
                 Assert.Equal("张三丰", Ui.Get<BText>(add, "bTextPatiName").Text);
                 Assert.Equal(new[] { "诊间加号成功！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(add, "toolStripBtnSave")));
                 Assert.Equal("0020|1001|0101|00000002|1001|1", Db.Value("Select Concat_WS('|',ResourceTypeID,ResourceID,OrgID_Used,Note,EmpID,RowNo) From BHD03090 Where CurDate=CurDate()"));

@@ -22,7 +22,7 @@ namespace Tests
         /// <summary>
         /// 程序换成工作站 benchID（02 西药房发药窗口，03 放射科），如同以 HIS_BENCH_ID 启动
         /// </summary>
-        private static void Bench(string benchID)
+        internal static void Bench(string benchID)
         {
             Environment.SetEnvironmentVariable("HIS_BENCH_ID", benchID);
             typeof(Global).GetField("bentchConfigs", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
@@ -69,13 +69,13 @@ namespace Tests
         {
             nav.MakeNav(1);
             nav.Text = InvoiceOf(ordID);
-            DoctorTests.Press(nav);
+            Ui.Press(nav);
         }
 
         /// <summary>
         /// 按发票发完医嘱 ordID 的药并打印处方
         /// </summary>
-        private static void Dispense(FrmOutExec form, string ordID)
+        internal static void Dispense(FrmOutExec form, string ordID)
         {
             FindInvoice(Ui.Get<BNavigator>(form, "bNavExec"), ordID);
             Assert.Equal(new[] { "是否打印处方？", "处方打印是否成功？" }, Save(form, DialogResult.Yes));
@@ -100,7 +100,7 @@ namespace Tests
         /// <summary>
         /// 西药房发药窗口打开发药（配药人 3001 登录）
         /// </summary>
-        private static FrmOutExec OpenPharmacy()
+        internal static FrmOutExec OpenPharmacy()
         {
             Bench("02");
             FrmOutExec form = new FrmOutExec();
@@ -121,7 +121,7 @@ namespace Tests
         {
             nav.MakeNav(0);
             nav.Text = card;
-            DoctorTests.Press(nav);
+            Ui.Press(nav);
         }
 
         /// <summary>
@@ -134,33 +134,20 @@ namespace Tests
         }
 
         /// <summary>
-        /// 点工具栏的 button（窗体在工具栏的 ItemClicked 中按按钮名处理）
-        /// </summary>
-        private static void Tool(FrmOutExec form, string button)
-        {
-            Ui.Raise(form, "toolStrip1_ItemClicked", new ToolStripItemClickedEventArgs(Ui.Get<ToolStripItem>(form, button)));
-        }
-
-        /// <summary>
         /// 存盘（回答各询问 answer），返回弹出的消息
         /// </summary>
         private static string[] Save(FrmOutExec form, DialogResult answer)
         {
-            return Ui.Answer(answer, () => Tool(form, "toolBtnSave")).ToArray();
+            return Ui.Answer(answer, () => Ui.Tool(form, "toolBtnSave")).ToArray();
         }
 
-        private static int Printed()
-        {
-            string folder = Path.Combine(Global.AppPath, "Print");
-            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*_门诊处方_*").Length : 0;
-        }
         #endregion
 
         [Fact]
         public void DispensesAPaidPrescription()
         {
             string ordID = PaidOrder("3", "01", "阿莫西林胶囊 0.25g×24粒 2盒", "110001", "盒", 2, 24, 0.5m, "0401");
-            int printed = Printed();
+            int printed = Ui.Printed("_门诊处方_");
             FrmOutExec form = OpenPharmacy();
             Assert.True(form.Visible);
             Assert.Equal("配药人：3001_孙立", form.Text);
@@ -184,7 +171,7 @@ namespace Tests
             Assert.Equal("1,030000,3001,040101,1.0000,1,|2,030001,0001,040101,1.0000,1,", Steps(ordID));
             Assert.Equal("0", Db.Value("Select Count(*) From BOW02030 Where OrdID=@p0 And ExecDate Is Null", ordID));
             Assert.Equal("1|1", Db.Value("Select Concat_WS('|',OrdStatusID_Create,PrintTimes) From BOW02010 Where OrdID=@p0", ordID));
-            Assert.Equal(printed + 1, Printed());
+            Assert.Equal(printed + 1, Ui.Printed("_门诊处方_"));
             //存盘后清屏
             Assert.Equal(0, items.RowCount);
             form.Close();
@@ -282,14 +269,14 @@ namespace Tests
             string ordID = PaidDrug(1);
             FrmOutExec form = OpenPharmacy();
             Dispense(form, ordID);
-            int printed = Printed();
+            int printed = Ui.Printed("_门诊处方_");
             Ui.Dialog<FrmOutExec_Qry>(qry =>
             {
                 //没有输入发票号
                 Assert.Equal(new[] { "请输入发票号！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(qry, "tsBtnQry")));
                 BNavigator nav = Ui.Get<BNavigator>(qry, "bNavQry");
                 nav.Text = InvoiceOf(ordID);
-                DoctorTests.Press(nav);
+                Ui.Press(nav);
                 Assert.Equal("张三丰", Ui.Get<BText>(qry, "bTxtPatiNameExec").Text);
                 Ui.Click(qry, "tsBtnQry");
                 BDataGrid ords = Ui.Get<BDataGrid>(qry, "bGridOrdExec");
@@ -302,7 +289,7 @@ namespace Tests
                 Assert.Equal(new[] { "是否打印处方？", "处方打印是否成功？" }, Ui.Answer(DialogResult.Yes, () => Ui.Click(qry, "tsBtnPrt")));
                 qry.Close();
             }, () => Ui.Click(form, "tsBtnQry"));
-            Assert.Equal(printed + 1, Printed());
+            Assert.Equal(printed + 1, Ui.Printed("_门诊处方_"));
             //补打
             Assert.Equal("2|2", Db.Value("Select Concat_WS('|',OrdStatusID_Create,PrintTimes) From BOW02010 Where OrdID=@p0", ordID));
             form.Close();

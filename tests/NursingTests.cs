@@ -66,48 +66,6 @@ namespace Tests
         }
 
         /// <summary>
-        /// 西药房发药窗口（工作站 02，配药人 3001）按发票号 invoice 发完它的药，回到本工作站
-        /// </summary>
-        private static void Dispense(string invoice)
-        {
-            Environment.SetEnvironmentVariable("HIS_BENCH_ID", "02");
-            typeof(Global).GetField("bentchConfigs", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            try
-            {
-                FrmOutExec form = new FrmOutExec();
-                Ui.Dialog<FrmLoginAll>(login =>
-                {
-                    Ui.Get<BText>(login, "txtEmpID").Text = "3001";
-                    Ui.Get<BText>(login, "txtPassword").Text = "1";
-                    Ui.Click(login, "btnOK");
-                }, () => form.ShowForm("1"));
-                Application.DoEvents();
-                BNavigator nav = Ui.Get<BNavigator>(form, "bNavExec");
-                nav.MakeNav(1);
-                nav.Text = invoice;
-                DoctorTests.Press(nav);
-                Assert.Equal(new[] { "是否打印处方？", "处方打印是否成功？" },
-                             Ui.Answer(DialogResult.Yes, () => Ui.Raise(form, "toolStrip1_ItemClicked", new ToolStripItemClickedEventArgs(Ui.Get<ToolStripItem>(form, "toolBtnSave")))));
-                form.Close();
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("HIS_BENCH_ID", null);
-                typeof(Global).GetField("bentchConfigs", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            }
-        }
-
-        /// <summary>
-        /// 在控件 box 上按键 key
-        /// </summary>
-        private static void Key(Control box, Keys key)
-        {
-            box.Focus();
-            box.GetType().GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(key) });
-            Application.DoEvents();
-        }
-
-        /// <summary>
         /// 用鼠标左键点表格 grid 第 row 行第 col 列（先选中该行）
         /// </summary>
         private static void ClickCell(object form, string gridName, string handler, int row, int col)
@@ -117,22 +75,6 @@ namespace Tests
             Ui.Raise(form, handler, new DataGridViewCellMouseEventArgs(col, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
         }
 
-        /// <summary>
-        /// 打印机替身已打出的页数
-        /// </summary>
-        private static int Printed()
-        {
-            string folder = Path.Combine(Global.AppPath, "Print");
-            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*.png").Length : 0;
-        }
-
-        /// <summary>
-        /// 点门诊手术工具栏上的按钮（按钮的点击由工具栏的 ItemClicked 处理）
-        /// </summary>
-        private static void ToolClick(FrmOutOperation form, string button)
-        {
-            Ui.Raise(form, "toolStrip1_ItemClicked", new ToolStripItemClickedEventArgs(Ui.Get<ToolStripItem>(form, button)));
-        }
         #endregion
 
         [Fact]
@@ -150,15 +92,15 @@ namespace Tests
             Label label = Ui.Get<Label>(form, "label1");
             BDataGrid orders = Ui.Get<BDataGrid>(form, "bGridOrdExec");
             //下箭头换成按发票号查，发票号不对
-            Key(card, Keys.Down);
+            Ui.Key(card, Keys.Down);
             Assert.Equal("发 票 号：", label.Text);
             card.Text = "39999999";
-            Assert.Equal(new[] { "不存在该发票信息，可能已经退票！" }, Ui.Answer(DialogResult.OK, () => Key(card, Keys.Enter)));
-            Key(card, Keys.Up);
+            Assert.Equal(new[] { "不存在该发票信息，可能已经退票！" }, Ui.Answer(DialogResult.OK, () => Ui.Key(card, Keys.Enter)));
+            Ui.Key(card, Keys.Up);
             Assert.Equal("就诊卡号：", label.Text);
 
             card.Text = "5";
-            Assert.Empty(Ui.Answer(DialogResult.OK, () => Key(card, Keys.Enter)));
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Key(card, Keys.Enter)));
             Assert.Equal("赵敏", Ui.Get<BText>(form, "txtName").Text);
             Assert.Equal(2, orders.Rows.Count);
             Assert.Equal("未做|未做", orders["SkinResult", 0].Value + "|" + orders["SkinResult", 1].Value);
@@ -168,13 +110,13 @@ namespace Tests
             ClickCell(form, "bGridOrdExec", "bGridOrdExec_CellMouseClick", first, 5);
             BDataGrid items = Ui.Get<BDataGrid>(form, "bGridOrdItemExec");
             Assert.Equal("注射用青霉素钠|160.00万U", items["ItemName2", 0].Value + "|" + items["PerDosageQuantity2", 0].Value);
-            Assert.Equal(new[] { "请选择皮试结果！！" }, Ui.Answer(DialogResult.OK, () => Key(form, Keys.F2)));
+            Assert.Equal(new[] { "请选择皮试结果！！" }, Ui.Answer(DialogResult.OK, () => Ui.Key(form, Keys.F2)));
 
             //阳性，青霉素皮试
             BCombo result = Ui.Get<BCombo>(form, "bCombSkinTestList");
             BHText type = Ui.Get<BHText>(form, "btxtSkinHelp");
             result.SetCboListIndex("00", true);
-            DoctorTests.Enter(type, "QMS");
+            Ui.Enter(type, "QMS");
             Ui.Get<BText>(form, "btxtSkinInfo").Text = "局部红肿 1.5cm";
             Assert.Equal(new[] { "保存成功！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tbtnSave")));
             Assert.Equal("00|001|局部红肿 1.5cm", Db.Value("Select Concat_WS('|',SkinTestResult,SkinType,SkinNote) From BOW02010 Where OrdID=@p0", penicillin));
@@ -186,8 +128,8 @@ namespace Tests
             Assert.Equal("阳性", orders["SkinResult", first].Value);
             ClickCell(form, "bGridOrdExec", "bGridOrdExec_CellMouseClick", second, 5);
             result.SetCboListIndex("01", true);
-            DoctorTests.Enter(type, "TBPS");
-            Assert.Equal(new[] { "保存成功！" }, Ui.Answer(DialogResult.OK, () => Key(form, Keys.F2)));
+            Ui.Enter(type, "TBPS");
+            Assert.Equal(new[] { "保存成功！" }, Ui.Answer(DialogResult.OK, () => Ui.Key(form, Keys.F2)));
             Assert.Equal("01|002|", Db.Value("Select Concat_WS('|',SkinTestResult,SkinType,SkinNote) From BOW02010 Where OrdID=@p0", ceftriaxone));
             Assert.Equal("1|1", Db.Value("Select Concat((Select Count(*) From BOW02050 Where OrdID=@p0),'|',(Select Count(*) From BOW02050 Where OrdID=@p1))", penicillin, ceftriaxone));
             Assert.Equal("阴性", orders["SkinResult", second].Value);
@@ -202,7 +144,14 @@ namespace Tests
             string twice = Order(serial, "0.9%氯化钠注射液 250ml + 注射用头孢曲松钠 1g 静脉滴注 bid", null, "02",
                                  new object[] { "110005", "瓶", 2, 3.5m, 250, "ml" }, new object[] { "110007", "支", 2, 12, 1, "g" });
             string once = Order(serial, "0.9%氯化钠注射液 250ml 静脉滴注 qd", null, "01", new object[] { "110005", "瓶", 1, 3.5m, 250, "ml" });
-            Dispense(CashierTests.Settle("6", serial));
+            CashierTests.Settle("6", serial);
+            try
+            {
+                FrmOutExec pharmacy = ExecutionTests.OpenPharmacy();
+                ExecutionTests.Dispense(pharmacy, twice);
+                pharmacy.Close();
+            }
+            finally { ExecutionTests.Bench(null); }
 
             FrmTransfusion form = new FrmTransfusion();
             form.ShowForm();
@@ -210,9 +159,9 @@ namespace Tests
             TextBox card = Ui.Get<TextBox>(form, "txtCardID");
             //卡号不对
             card.Text = "99";
-            Assert.Equal(new[] { "不存在该就诊卡信息！" }, Ui.Answer(DialogResult.OK, () => Key(card, Keys.Enter)));
+            Assert.Equal(new[] { "不存在该就诊卡信息！" }, Ui.Answer(DialogResult.OK, () => Ui.Key(card, Keys.Enter)));
             card.Text = "6";
-            Assert.Empty(Ui.Answer(DialogResult.OK, () => Key(card, Keys.Enter)));
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Key(card, Keys.Enter)));
             Assert.Equal("钱伟|自费", Ui.Get<BText>(form, "btxtPatiName").Text + "|" + Ui.Get<BText>(form, "bTxtPatiCateName").Text);
 
             //输液单：每日两次的列两行（第二行隐藏），都已勾选；表格末尾是空的新行
@@ -231,9 +180,9 @@ namespace Tests
             Assert.Equal("1/3|钱伟|2/3|3/3", sheet.Cell(7, 1).Text + "|" + sheet.Cell(4, 2).Text + "|" + sheet.Cell(14, 1).Text + "|" + sheet.Cell(7, 15).Text);
             Assert.Equal("0.9%氯化钠注射液 250ml 静脉滴注|250/ml|注射用头孢曲松钠 1g 静脉滴注|1/g|静脉滴注",
                          sheet.Cell(2, 4).Text + "|" + sheet.Cell(7, 4).Text + "|" + sheet.Cell(2, 5).Text + "|" + sheet.Cell(7, 5).Text + "|" + sheet.Cell(7, 12).Text);
-            int printed = Printed();
-            Key(form, Keys.F9);
-            Assert.Equal(printed + 1, Printed());
+            int printed = Ui.Printed("");
+            Ui.Key(form, Keys.F9);
+            Assert.Equal(printed + 1, Ui.Printed(""));
 
             //核对单：不打每日一次的那张（点它的勾选框取消，下方列出它的项目）
             tabs.SelectedIndex = 0;
@@ -248,9 +197,9 @@ namespace Tests
             Assert.Equal("门诊输液核对单|钱伟", list.Cell("Title").Text + "|" + list.Cell("PatiName").Text);
             Assert.Equal("0.9%氯化钠注射液|250ml|250ml|静脉滴注|02", list.Cell("ItemName", row).Text + "|" + list.Cell("ItemSpec", row).Text + "|" + list.Cell("PerDosageQuantity", row).Text + "|" + list.Cell("UsageID", row).Text + "|" + list.Cell("FreqID", row).Text);
             Assert.Equal("注射用头孢曲松钠|1g", list.Cell("ItemName", row + 1).Text + "|" + list.Cell("PerDosageQuantity", row + 1).Text);
-            printed = Printed();
+            printed = Ui.Printed("");
             Ui.Click(form, "tsBtnPrint");
-            Assert.Equal(printed + 1, Printed());
+            Assert.Equal(printed + 1, Ui.Printed(""));
             form.Close();
         }
 
@@ -276,20 +225,20 @@ namespace Tests
             Assert.Contains(apply.objEnBOW03010.APPLYID, list.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["ApplyID"].Value));
 
             //新建：赵敏，急性阑尾炎，阑尾切除术
-            Key(form, Keys.F4);
+            Ui.Key(form, Keys.F4);
             string applyID = form.pApplyID;
             Assert.False(string.IsNullOrEmpty(applyID));
             BNavigator pati = Ui.Get<BNavigator>(form, "bNavPati");
             pati.Text = "5";
-            Assert.Empty(Ui.Answer(DialogResult.Yes, () => DoctorTests.Press(pati)));
+            Assert.Empty(Ui.Answer(DialogResult.Yes, () => Ui.Press(pati)));
             Assert.Equal("00000005|赵敏", pati.Text + "|" + Ui.Get<BText>(form, "bTxtPatName").Text);
             Ui.Get<BCombo>(form, "bCboOrgID_DesT").SetCboListIndex("0106", true);
             Ui.Get<BCombo>(form, "bCboOPPlaceID").SetCboListIndex("01", true);
-            DoctorTests.Enter(Ui.Get<BHText>(form, "bhTxtDiagID_Befor"), "JXLWY");
-            DoctorTests.Enter(Ui.Get<BHText>(form, "bhTxtDiagID_After"), "JXLWY");
-            DoctorTests.Enter(Ui.Get<BHText>(form, "bhTxtOPID"), "LWQCS");
-            DoctorTests.Enter(Ui.Get<BHText>(form, "bhTxtEmpID_OP"), "SG");
-            DoctorTests.Enter(Ui.Get<BHText>(form, "bhTxtEmpID_OPIns"), "HF");
+            Ui.Enter(Ui.Get<BHText>(form, "bhTxtDiagID_Befor"), "JXLWY");
+            Ui.Enter(Ui.Get<BHText>(form, "bhTxtDiagID_After"), "JXLWY");
+            Ui.Enter(Ui.Get<BHText>(form, "bhTxtOPID"), "LWQCS");
+            Ui.Enter(Ui.Get<BHText>(form, "bhTxtEmpID_OP"), "SG");
+            Ui.Enter(Ui.Get<BHText>(form, "bhTxtEmpID_OPIns"), "HF");
             Ui.Get<BCombo>(form, "bCboAisthID").SetCboListIndex("03", true);
             Ui.Get<BCombo>(form, "bCboInciTypeID").SetCboListIndex("02", true);
             Ui.Get<BText>(form, "bTxtOPNo").Text = "1";
@@ -300,23 +249,23 @@ namespace Tests
             foreach (string[] member in new[] { new[] { "00", "SG" }, new[] { "01", "ML" }, new[] { "23", "HF" } })
             {
                 role.SetCboListIndex(member[0], true);
-                DoctorTests.Enter(emp, member[1]);
+                Ui.Enter(emp, member[1]);
                 Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "btnAddEmp")));
             }
             role.SetCboListIndex("00", true);
-            DoctorTests.Enter(emp, "ML");
+            Ui.Enter(emp, "ML");
             Assert.Equal(new[] { "添加失败,记录添加重复！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "btnAddEmp")));
             Assert.Equal(3, Ui.Get<BDataGrid>(form, "bGridEmp").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
 
             //附加手术：第二手术 清创缝合术；附加麻醉：复合麻醉 局部麻醉
             Ui.Get<BCombo>(form, "bCboOPRoleID").SetCboListIndex("0001", true);
-            DoctorTests.Enter(Ui.Get<BHText>(form, "bhTxtOPIDOther"), "QCFHS");
+            Ui.Enter(Ui.Get<BHText>(form, "bhTxtOPIDOther"), "QCFHS");
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "btnAddOPOther")));
             Ui.Get<BCombo>(form, "bCboAisthRoleID").SetCboListIndex("0101", true);
             Ui.Get<BCombo>(form, "bCboAisthIDOther").SetCboListIndex("01", true);
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "btnAddAisthOther")));
 
-            Assert.Equal(new[] { "存盘成功！" }, Ui.Answer(DialogResult.OK, () => ToolClick(form, "toolBtnSave")));
+            Assert.Equal(new[] { "存盘成功！" }, Ui.Answer(DialogResult.OK, () => Ui.Tool(form, "toolBtnSave")));
             Assert.Equal("3|01|P000000005|0101|0106|01|一号手术台|1|K35.900|急性阑尾炎|170002|阑尾切除术|1004|2003|03|全身麻醉|02",
                          Db.Value("Select Concat_WS('|',ApplyStatusID,OperationTypeID,PatiID,OrgID_Src,OrgID_DesT,OPPlaceID,OPPlaceName,OPNo,DiagID_Befor,DiagName_Befor,OPID,OPName,EmpID_OP,EmpID_OPIns,AisthID,AisthName,IncitypeID) From BOW03010 Where ApplyID=@p0", applyID));
             Assert.Equal("00,1004,孙刚,主刀|01,1005,马良,第一助手|23,2003,何芳,洗手护士",
@@ -326,27 +275,27 @@ namespace Tests
             Assert.Contains(applyID, list.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["ApplyID"].Value));
 
             //钱伟：今天已有手术申请，仍要新建；只登记手术科室与手术
-            Key(form, Keys.F4);
+            Ui.Key(form, Keys.F4);
             string other = form.pApplyID;
             pati.Text = "6";
-            Assert.Equal(new[] { "钱伟患者今天已经有过急诊手术申请，是否还要新建手术！" }, Ui.Answer(DialogResult.Yes, () => DoctorTests.Press(pati)));
+            Assert.Equal(new[] { "钱伟患者今天已经有过急诊手术申请，是否还要新建手术！" }, Ui.Answer(DialogResult.Yes, () => Ui.Press(pati)));
             Ui.Get<BCombo>(form, "bCboOrgID_DesT").SetCboListIndex("0107", true);
-            DoctorTests.Enter(Ui.Get<BHText>(form, "bhTxtOPID"), "QCFHS");
-            Assert.Equal(new[] { "存盘成功！" }, Ui.Answer(DialogResult.OK, () => ToolClick(form, "toolBtnSave")));
+            Ui.Enter(Ui.Get<BHText>(form, "bhTxtOPID"), "QCFHS");
+            Assert.Equal(new[] { "存盘成功！" }, Ui.Answer(DialogResult.OK, () => Ui.Tool(form, "toolBtnSave")));
 
             //外科的申请不能在本科室作废
             Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 0;
             int row = DoctorTests.RowOf(list, "ApplyID", apply.objEnBOW03010.APPLYID);
             list.CurrentCell = list.Rows[row].Cells["PatiName"];
             Ui.Raise(form, "bGridOPList_CellClick", new DataGridViewCellEventArgs(list.Columns["PatiName"].Index, row));
-            Assert.Equal(new[] { "是否作废<钱伟>患者手术！", "非急诊不能作废，请申请科室作废医嘱即可！" }, Ui.Answer(DialogResult.Yes, () => ToolClick(form, "toolBtnCancel")));
+            Assert.Equal(new[] { "是否作废<钱伟>患者手术！", "非急诊不能作废，请申请科室作废医嘱即可！" }, Ui.Answer(DialogResult.Yes, () => Ui.Tool(form, "toolBtnCancel")));
             Assert.Equal("1", Db.Value("Select ApplyStatusID From BOW03010 Where ApplyID=@p0", apply.objEnBOW03010.APPLYID));
 
             //作废本科室登记的那台
             row = DoctorTests.RowOf(list, "ApplyID", other);
             list.CurrentCell = list.Rows[row].Cells["PatiName"];
             Ui.Raise(form, "bGridOPList_CellClick", new DataGridViewCellEventArgs(list.Columns["PatiName"].Index, row));
-            Assert.Equal(new[] { "是否作废<钱伟>患者手术！" }, Ui.Answer(DialogResult.Yes, () => Key(form, Keys.C | Keys.Alt)));
+            Assert.Equal(new[] { "是否作废<钱伟>患者手术！" }, Ui.Answer(DialogResult.Yes, () => Ui.Key(form, Keys.C | Keys.Alt)));
             Assert.Equal("9", Db.Value("Select ApplyStatusID From BOW03010 Where ApplyID=@p0", other));
             Assert.DoesNotContain(other, list.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["ApplyID"].Value));
             Assert.Equal("3", Db.Value("Select ApplyStatusID From BOW03010 Where ApplyID=@p0", applyID));

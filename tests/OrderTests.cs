@@ -37,7 +37,7 @@ namespace Tests
         /// </summary>
         private static void Drugs(FrmOutPatiSvrAdvise form, Action<FrmOutOrdDrug> fill)
         {
-            Ui.Dialog(fill, () => DoctorTests.Press(Ui.Get<UCtrDurgItem>(form, "uCtrDurgItem1").bhTxtItemID));
+            Ui.Dialog(fill, () => Ui.Press(Ui.Get<UCtrDurgItem>(form, "uCtrDurgItem1").bhTxtItemID));
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Tests
         /// </summary>
         private static void Drug(FrmOutOrdDrug d, string input, string perQuantity, string total)
         {
-            DoctorTests.Enter(Ui.Get<BHText>(d, "bhTxtItemID"), input);
+            Ui.Enter(Ui.Get<BHText>(d, "bhTxtItemID"), input);
             if (perQuantity != null) Ui.Get<BText>(d, "bTxtPerQuantity").Text = perQuantity;
             if (total != null) Ui.Get<BText>(d, "bTxtUnitQuantity").Text = total;
         }
@@ -55,7 +55,7 @@ namespace Tests
         /// </summary>
         private static void Items(FrmOutPatiSvrAdvise form, Action<FrmOutOrdExam> fill)
         {
-            Ui.Dialog(fill, () => DoctorTests.Press(Ui.Get<UCtrExecItem>(form, "uCtrExecItem1").bNavigatorItemOrExam));
+            Ui.Dialog(fill, () => Ui.Press(Ui.Get<UCtrExecItem>(form, "uCtrExecItem1").bNavigatorItemOrExam));
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace Tests
         {
             BNavigator nav = Ui.Get<BNavigator>(d, "bNavigatorItemOrExam");
             nav.MakeNav(1);
-            Ui.Pick(name, () => DoctorTests.Press(nav));
+            Ui.Pick(name, () => Ui.Press(nav));
         }
 
         private static string[] Save(FrmOutPatiSvrAdvise form)
@@ -125,8 +125,8 @@ namespace Tests
             string serial;
             FrmOutPatiSvrAdvise form = Ready("2", "02", out serial);
             UCtrDurgItem herbs = Ui.Get<UCtrDurgItem>(form, "uCtrDurgItem1");
-            DoctorTests.Enter(herbs.bhTextHerBalUsageID, "SJF");
-            DoctorTests.Enter(herbs.bhTextHerBalFreqID, "BID");
+            Ui.Enter(herbs.bhTextHerBalUsageID, "SJF");
+            Ui.Enter(herbs.bhTextHerBalFreqID, "BID");
             Drugs(form, d =>
             {
                 Drug(d, "HQ", "30", null);
@@ -139,7 +139,7 @@ namespace Tests
             Assert.Equal(new[] { "草药医嘱付数不能少于1" }, Save(form));
             //付数框回车即保存
             herbs.bTextHerBalQuantity.Text = "3";
-            Assert.Empty(Ui.Answer(DialogResult.OK, () => DoctorTests.Press(herbs.bTextHerBalQuantity)));
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Press(herbs.bTextHerBalQuantity)));
             string ord = LastOrder(serial);
             Assert.Equal("02|中草药三剂|水煎服|3|,0402,", Order(ord, "OrdTypeID,OrdDes,UsageID,TimesQuantity,OrgID_Execs"));
             Assert.Equal("120001,30.0000,30.0000,10.8000,水煎服,02|120002,10.0000,10.0000,6.0000,水煎服,02", Lines(ord, "ItemID,UnitQuantity,Quantity,TotAmount,UsageID,FreqID"));
@@ -216,7 +216,7 @@ namespace Tests
             Ui.Get<BCombo>(form, "bCboOrdTypeID").SetCboListIndex("03", true);
             Items(form, d =>
             {
-                Ui.Pick("腹部B超", () => DoctorTests.Press(Ui.Get<BNavigator>(d, "bNavigatorItemOrExam")));
+                Ui.Pick("腹部B超", () => Ui.Press(Ui.Get<BNavigator>(d, "bNavigatorItemOrExam")));
                 Assert.Equal("0203", Ui.Get<BCombo>(d, "bCboOrgID_Exec").ReturnKey);
                 Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(d, "btnSave")));
             });
@@ -228,7 +228,7 @@ namespace Tests
                 Ui.Get<BText>(f, "txtDictOrdName").Text = "雾化";
                 Ui.Get<BCombo>(f, "cboOrdType").SetCboListIndex("06", true);
                 Assert.Equal(new[] { "组套中没有项目！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(f, "btnSave")));
-                DoctorTests.Enter(Ui.Get<BHText>(f, "txtItem"), "WHXR");
+                Ui.Enter(Ui.Get<BHText>(f, "txtItem"), "WHXR");
                 Ui.Click(f, "btnAddItem");
                 Assert.Equal(new[] { "组套保存成功！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(f, "btnSave")));
                 f.Close();
@@ -324,7 +324,7 @@ namespace Tests
             string serial;
             FrmOutPatiSvrAdvise form = Ready("2", "05", out serial);
             //检验：保存时打开申请单，填病史并打印
-            int printed = Printed("检查检验申请单");
+            int printed = Ui.Printed("检查检验申请单");
             Items(form, d =>
             {
                 Item(d, "血常规");
@@ -338,7 +338,7 @@ namespace Tests
                 }, () => Ui.Click(d, "btnSave"));
             });
             string lab = LastOrder(serial);
-            Assert.Equal(printed + 1, Printed("检查检验申请单"));
+            Assert.Equal(printed + 1, Ui.Printed("检查检验申请单"));
             Assert.Equal("05|0|1|0201", Db.Value("Select Concat_WS('|',A.OrdTypeID,A.ApplyStatusID,A.PrintTimes,A.OrgID_Dest) From BOW03020 A Inner Join BOW02020 L On L.ApplyID=A.ApplyID Where L.OrdID=@p0", lab));
             Assert.Equal("000003,发热三天|000004,高血压", Db.Value("Select Group_Concat(Concat_WS(',',C.AppContID,C.ContentValue) Order By C.AppContID Separator '|') From BOW03021 C " +
                                                                    "Inner Join BOW02020 L On L.ApplyID=C.ApplyID Where L.OrdID=@p0", lab));
@@ -399,12 +399,6 @@ namespace Tests
                 .Invoke(sheet, new object[] { cell.Row1, cell.Col1, null });
         }
 
-        private static int Printed(string name)
-        {
-            string folder = Path.Combine(Global.AppPath, "Print");
-            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*" + name + "*").Length : 0;
-        }
-
         [Fact]
         public void PrintsPrescriptionsAndExecutionSlips()
         {
@@ -424,15 +418,15 @@ namespace Tests
                 Ui.Dialog<FrmApplyReport>(a => Ui.Click(a, "btnOk"), () => Ui.Click(d, "btnSave"));
             });
             string lab = LastOrder(serial);
-            int prescriptions = Printed("门诊处方"), slips = Printed("非处方打印");
+            int prescriptions = Ui.Printed("门诊处方"), slips = Ui.Printed("非处方打印");
             Ui.Raise(form, "FrmOutPatiSvrAdvise_KeyDown", new KeyEventArgs(Keys.F9));
-            Assert.Equal(prescriptions + 1, Printed("门诊处方"));
-            Assert.Equal(slips + 1, Printed("非处方打印"));
+            Assert.Equal(prescriptions + 1, Ui.Printed("门诊处方"));
+            Assert.Equal(slips + 1, Ui.Printed("非处方打印"));
             Assert.Equal("1|1", Order(drug, "PrintTimes,OrdStatusID_Create"));
             Assert.Equal("1|1", Order(lab, "PrintTimes,OrdStatusID_Create"));
             //已打印的不再打印
             Ui.Raise(form, "FrmOutPatiSvrAdvise_KeyDown", new KeyEventArgs(Keys.F9));
-            Assert.Equal(prescriptions + 1, Printed("门诊处方"));
+            Assert.Equal(prescriptions + 1, Ui.Printed("门诊处方"));
             //删除已打印的医嘱时提醒收回打印单
             BDataGrid list = Ui.Get<BDataGrid>(form, "bDataGridOrdList");
             Ui.Raise(form, "bDataGridOrdList_CellClick", new DataGridViewCellEventArgs(0, DoctorTests.RowOf(list, "OrdID", drug)));
@@ -456,7 +450,7 @@ namespace Tests
             skin.Checked = true;
             //选了皮试没有皮试类型
             Assert.Equal(new[] { "皮试类型不能为空！" }, Save(form));
-            DoctorTests.Enter(Ui.Get<BHText>(form, "btxtSkinHelp"), "QMSPS");
+            Ui.Enter(Ui.Get<BHText>(form, "btxtSkinHelp"), "QMSPS");
             Assert.Empty(Save(form));
             string ord = LastOrder(serial);
             Assert.Equal("1|001|1", Order(ord, "SkinTestFlag,SkinType,SkinTestResult Is Null"));
@@ -464,7 +458,7 @@ namespace Tests
             Assert.Equal(System.Drawing.Color.Blue, list.Rows[DoctorTests.RowOf(list, "OrdID", ord)].DefaultCellStyle.ForeColor);
             //免试：结果记为阴性
             Ui.Raise(form, "bDataGridOrdList_CellClick", new DataGridViewCellEventArgs(0, DoctorTests.RowOf(list, "OrdID", ord)));
-            DoctorTests.Enter(Ui.Get<BHText>(form, "btxtSkinHelp"), "MS");
+            Ui.Enter(Ui.Get<BHText>(form, "btxtSkinHelp"), "MS");
             Assert.Empty(Save(form));
             Assert.Equal("1|000|01", Order(ord, "SkinTestFlag,SkinType,SkinTestResult"));
             form.Close();

@@ -27,26 +27,6 @@ namespace Tests
         }
 
         #region 驱动挂号窗口
-        /// <summary>
-        /// 在帮助框中键入 text（键入使编码清空）后按回车
-        /// </summary>
-        private static void Enter(BHText box, string text)
-        {
-            box.Text = text;
-            box.SetKey = "";
-            Press(box);
-        }
-
-        /// <summary>
-        /// 在帮助框中按回车：先经窗体的 KeyDown 处理，再查询帮助（结果只有一行时直接选中）
-        /// </summary>
-        private static void Press(BHText box)
-        {
-            box.Focus();
-            typeof(BHText).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
-            Application.DoEvents();
-        }
-
         private static frmOutVisit OpenReg(string emergency)
         {
             frmOutVisit form = new frmOutVisit();
@@ -60,10 +40,10 @@ namespace Tests
         /// </summary>
         private static string Register(frmOutVisit form, string card, string type, string org, string doctor = null)
         {
-            Enter(Ui.Get<BHText>(form, "txtCardID"), card);
-            Enter(Ui.Get<BHText>(form, "txtDisType"), type);
-            Enter(Ui.Get<BHText>(form, "txtOrg"), org);
-            if (doctor != null) Enter(Ui.Get<BHText>(form, "txtDoctor"), doctor);
+            Ui.Enter(Ui.Get<BHText>(form, "txtCardID"), card);
+            Ui.Enter(Ui.Get<BHText>(form, "txtDisType"), type);
+            Ui.Enter(Ui.Get<BHText>(form, "txtOrg"), org);
+            if (doctor != null) Ui.Enter(Ui.Get<BHText>(form, "txtDoctor"), doctor);
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnOK")));
             return Db.Value("Select SerialNumber From BOW01010 Order By SerialNumber Desc Limit 1");
         }
@@ -88,34 +68,23 @@ namespace Tests
             get { return Global.GetDateTypeID(Global.GetServerDateTime()); }
         }
 
-        private static FarPoint.Win.Spread.CellClickEventArgs CellClick(int row)
-        {
-            return (FarPoint.Win.Spread.CellClickEventArgs)Activator.CreateInstance(typeof(FarPoint.Win.Spread.CellClickEventArgs),
-                BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { row }, null);
-        }
-
-        private static int Printed()
-        {
-            string folder = Path.Combine(Global.AppPath, "Print");
-            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*门诊挂号票据*").Length : 0;
-        }
         #endregion
 
         [Fact]
         public void RegistersTwoPatientsToDepartmentsAndOneToExpert()
         {
-            int nk = Used(Today, Shift, "0010", "0101"), wk = Used(Today, Shift, "0010", "0102"), lh = Used(Today, Shift, "0020", "1001"), printed = Printed();
+            int nk = Used(Today, Shift, "0010", "0101"), wk = Used(Today, Shift, "0010", "0102"), lh = Used(Today, Shift, "0020", "1001"), printed = Ui.Printed("门诊挂号票据");
             frmOutVisit form = OpenReg("FALSE");
             Assert.True(form.Visible);
             string invoice = Ui.Get<BText>(form, "txtInvoiceID").Text;
 
-            Enter(Ui.Get<BHText>(form, "txtCardID"), "1");
+            Ui.Enter(Ui.Get<BHText>(form, "txtCardID"), "1");
             Assert.Equal("00000001", Ui.Get<BHText>(form, "txtCardID").ReturnKey);
             Assert.Equal("张三", Ui.Get<BText>(form, "txtName").Text);
             Assert.Equal("自费", Ui.Get<BHText>(form, "txtIdentityType").Text);
             Assert.Equal("220.00", Ui.Get<Label>(form, "lblAccountBalance").Text);
-            Enter(Ui.Get<BHText>(form, "txtDisType"), "普通");
-            Enter(Ui.Get<BHText>(form, "txtOrg"), "NK");
+            Ui.Enter(Ui.Get<BHText>(form, "txtDisType"), "普通");
+            Ui.Enter(Ui.Get<BHText>(form, "txtOrg"), "NK");
             BHGrid grid = Ui.Get<BHGrid>(form, "bhGrid1");
             Assert.Equal("挂号费|普通诊查费", grid.Cell("ItemName", 0).Text + "|" + grid.Cell("ItemName", 1).Text);
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnOK")));
@@ -123,15 +92,15 @@ namespace Tests
             string second = Register(form, "00000002", "普通", "WK");
             string count = Db.Value("Select Count(*) From BOW01010");
             //专家号：选好门诊诊断后在诊断框再按回车即存盘
-            Enter(Ui.Get<BHText>(form, "txtCardID"), "3");
-            Enter(Ui.Get<BHText>(form, "txtDisType"), "专家");
-            Enter(Ui.Get<BHText>(form, "txtOrg"), "NK");
-            Enter(Ui.Get<BHText>(form, "txtDoctor"), "LH");
+            Ui.Enter(Ui.Get<BHText>(form, "txtCardID"), "3");
+            Ui.Enter(Ui.Get<BHText>(form, "txtDisType"), "专家");
+            Ui.Enter(Ui.Get<BHText>(form, "txtOrg"), "NK");
+            Ui.Enter(Ui.Get<BHText>(form, "txtDoctor"), "LH");
             BHText diag = Ui.Get<BHText>(form, "txtOutVisitDiag");
-            Enter(diag, "GXY");
+            Ui.Enter(diag, "GXY");
             Assert.Equal("I10.x00", diag.ReturnKey);
             Assert.Equal(count, Db.Value("Select Count(*) From BOW01010"));
-            Assert.Empty(Ui.Answer(DialogResult.OK, () => Press(diag)));
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Press(diag)));
             string third = Db.Value("Select SerialNumber From BOW01010 Order By SerialNumber Desc Limit 1");
 
             Assert.Equal("P000000001|00000001|01|01|0010|0101||00|0001|" + Shift, Visit(first, "PatiID,CardID,PatiCateID,PatiPayTypeID,RsrcTypeID,DiagOrgID,DoctorEmpID,OutStatusID,EmpID,DateTypeID"));
@@ -146,7 +115,7 @@ namespace Tests
             Assert.Equal("900001,900003", Db.Value("Select Group_Concat(D.ItemID Order By D.RowNo) From BOW01020 A Inner Join BOW01022 D On D.SettleID=A.SettleID Where A.SerialNumber=@p0", third));
             Assert.Equal("3", Db.Value("Select Count(*) From BOW01040 Where InvType='0100' And InvoiceID>=@p0 And EmpID='0001' And CancEmpID Is Null And CancDate Is Null", invoice));
             Assert.Equal(Global.GetNextInvoiceID("0001", "0100"), Ui.Get<BText>(form, "txtInvoiceID").Text);
-            Assert.Equal(printed + 3, Printed());
+            Assert.Equal(printed + 3, Ui.Printed("门诊挂号票据"));
             form.Close();
         }
 
@@ -169,13 +138,13 @@ namespace Tests
             frmOutVisit form = OpenReg("FALSE");
             Ui.Click(form, "tsbtnOutVisitReserve");
             Assert.Equal("门诊预约", form.Text);
-            Enter(Ui.Get<BHText>(form, "txtCardID"), "2");
+            Ui.Enter(Ui.Get<BHText>(form, "txtCardID"), "2");
             Ui.Get<BDate>(form, "dtResReg").Value = DateTime.Parse(tomorrow);
             BCombo shift = Ui.Get<BCombo>(form, "cmbDayType");
             Assert.Equal(3, shift.ItemCount);
             shift.SetCboListIndex("02", true);
-            Enter(Ui.Get<BHText>(form, "txtDisType"), "普通");
-            Enter(Ui.Get<BHText>(form, "txtOrg"), "EK");
+            Ui.Enter(Ui.Get<BHText>(form, "txtDisType"), "普通");
+            Ui.Enter(Ui.Get<BHText>(form, "txtOrg"), "EK");
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnOK")));
 
             string serial = Db.Value("Select SerialNumber From BOW01010 Order By SerialNumber Desc Limit 1");
@@ -195,7 +164,7 @@ namespace Tests
             int used = Used(Today, Shift, "0010", "0104");
 
             frmUnOutVisit form = Ui.Open(() => new frmUnOutVisit());
-            Enter(Ui.Get<BHText>(form, "txtInvoiceID"), invoice);
+            Ui.Enter(Ui.Get<BHText>(form, "txtInvoiceID"), invoice);
             Assert.Equal("张三丰", Ui.Get<BText>(form, "txtName").Text);
             Assert.Equal("眼科", Ui.Get<BHGrid>(form, "bhGrid1").Cell("DiagOrgID", 0).Text);
             Assert.Equal(new[] { "退费成功！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnOutVisit")));
@@ -204,7 +173,7 @@ namespace Tests
             Assert.Equal(used - 1, Used(Today, Shift, "0010", "0104"));
 
             //再退同一张票据
-            Assert.Equal(new[] { "该病人已经退号！不可以退费" }, Ui.Answer(DialogResult.OK, () => Enter(Ui.Get<BHText>(form, "txtInvoiceID"), invoice)));
+            Assert.Equal(new[] { "该病人已经退号！不可以退费" }, Ui.Answer(DialogResult.OK, () => Ui.Enter(Ui.Get<BHText>(form, "txtInvoiceID"), invoice)));
             Assert.Equal(new[] { "无退费项目！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnOutVisit")));
             Assert.Equal(used - 1, Used(Today, Shift, "0010", "0104"));
             form.Close();
@@ -227,8 +196,8 @@ namespace Tests
             string invoiceSQL = "Select B.InvoiceID From BOW01020 A Inner Join BOW01050 B On B.SettleID=A.SettleID Where A.SerialNumber=@p0";
 
             frmUnOutVisit form = Ui.Open(() => new frmUnOutVisit());
-            Assert.Equal(new[] { "该病人已经接诊！不可以退费" }, Ui.Answer(DialogResult.OK, () => Enter(Ui.Get<BHText>(form, "txtInvoiceID"), Db.Value(invoiceSQL, seen))));
-            Assert.Equal(new[] { "该票据已经过有效期！不可以退费" }, Ui.Answer(DialogResult.OK, () => Enter(Ui.Get<BHText>(form, "txtInvoiceID"), Db.Value(invoiceSQL, expired))));
+            Assert.Equal(new[] { "该病人已经接诊！不可以退费" }, Ui.Answer(DialogResult.OK, () => Ui.Enter(Ui.Get<BHText>(form, "txtInvoiceID"), Db.Value(invoiceSQL, seen))));
+            Assert.Equal(new[] { "该票据已经过有效期！不可以退费" }, Ui.Answer(DialogResult.OK, () => Ui.Enter(Ui.Get<BHText>(form, "txtInvoiceID"), Db.Value(invoiceSQL, expired))));
             Assert.Equal(new[] { "无退费项目！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnOutVisit")));
             Assert.Equal("0", Db.Value("Select Count(*) From BOW01010 Where SerialNumber In (@p0,@p1) And CancDate Is Not Null", seen, expired));
             form.Close();
@@ -252,12 +221,12 @@ namespace Tests
             int row = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("INVOICEID", r).Text == invoice);
             Assert.Equal("张三|专家号|外科|王强|16.00|0", string.Join("|", new[] { "PATINAME", "RSRCTYPEID", "DIAGORGID", "DOCTOREMPID", "SETTLEAMOUNT", "INVALIDMARKS" }.Select(c => grid.Cell(c, row).Text)));
 
-            int printed = Printed();
-            Ui.Raise(form, "bhGridInvoiceManage_CellClick", CellClick(row));
+            int printed = Ui.Printed("门诊挂号票据");
+            Ui.GridClick(form, "bhGridInvoiceManage_CellClick", row);
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnRecall")));
-            Assert.Equal(printed + 1, Printed());
+            Assert.Equal(printed + 1, Ui.Printed("门诊挂号票据"));
 
-            Ui.Raise(form, "bhGridInvoiceManage_CellDoubleClick", CellClick(row));
+            Ui.GridClick(form, "bhGridInvoiceManage_CellDoubleClick", row);
             frmInvoiceItemMingXi lines = Application.OpenForms.OfType<frmInvoiceItemMingXi>().Single();
             Assert.Equal(invoice, Ui.Get<BText>(lines, "txtInvoiceID").Text);
             BHGrid items = Ui.Get<BHGrid>(lines, "bhGrid1");
@@ -275,7 +244,7 @@ namespace Tests
             Ui.Get<BCombo>(form, "cmbInvState").SetCboListIndex("02", true);
             Ui.Click(form, "tsbtnQry");
             row = Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("INVOICEID", r).Text == invoice);
-            Ui.Raise(form, "bhGridInvoiceManage_CellClick", CellClick(row));
+            Ui.GridClick(form, "bhGridInvoiceManage_CellClick", row);
             Assert.Equal(new[] { "该票据已经作费！不可以重打" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnRecall")));
             form.Close();
         }
@@ -286,18 +255,18 @@ namespace Tests
             frmOutVisit form = OpenReg("FALSE");
             string invoice = Ui.Get<BText>(form, "txtInvoiceID").Text;
             string count = Db.Value("Select Count(*) From BOW01010");
-            Enter(Ui.Get<BHText>(form, "txtCardID"), "99999999");
+            Ui.Enter(Ui.Get<BHText>(form, "txtCardID"), "99999999");
             Assert.Equal("", Ui.Get<BText>(form, "txtName").Text);
             Assert.Equal(new[] { "请选择病人！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnOK")));
 
-            Enter(Ui.Get<BHText>(form, "txtCardID"), "1");
-            Enter(Ui.Get<BHText>(form, "txtDisType"), "普通");
+            Ui.Enter(Ui.Get<BHText>(form, "txtCardID"), "1");
+            Ui.Enter(Ui.Get<BHText>(form, "txtDisType"), "普通");
             //挂满的耳鼻喉科不在可选科室中
-            Enter(Ui.Get<BHText>(form, "txtOrg"), "EBHK");
+            Ui.Enter(Ui.Get<BHText>(form, "txtOrg"), "EBHK");
             Assert.Equal("", Ui.Get<BHText>(form, "txtOrg").ReturnKey);
             Assert.Equal(new[] { "科室编码不能为空！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnOK")));
-            Enter(Ui.Get<BHText>(form, "txtDisType"), "专家");
-            Enter(Ui.Get<BHText>(form, "txtOrg"), "NK");
+            Ui.Enter(Ui.Get<BHText>(form, "txtDisType"), "专家");
+            Ui.Enter(Ui.Get<BHText>(form, "txtOrg"), "NK");
             Assert.Equal(new[] { "医师编码不能为空！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnOK")));
             Assert.Equal(count, Db.Value("Select Count(*) From BOW01010"));
             Assert.Equal(invoice, Global.GetNextInvoiceID("0001", "0100"));
@@ -311,7 +280,7 @@ namespace Tests
             frmOutVisit form = OpenReg("FALSE");
             try
             {
-                Assert.Equal(new[] { "该病人已经在院，不可以在门诊就诊！" }, Ui.Answer(DialogResult.OK, () => Enter(Ui.Get<BHText>(form, "txtCardID"), "3")));
+                Assert.Equal(new[] { "该病人已经在院，不可以在门诊就诊！" }, Ui.Answer(DialogResult.OK, () => Ui.Enter(Ui.Get<BHText>(form, "txtCardID"), "3")));
                 Assert.Equal("", Ui.Get<BText>(form, "txtName").Text);
                 Assert.Equal("", Ui.Get<BHText>(form, "txtCardID").ReturnKey);
             }

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Bright.Library.UI.Controls;
+using Global = ElnoTor.Global.Global;
 
 namespace Tests
 {
@@ -127,6 +130,51 @@ namespace Tests
                 yield return n;
                 foreach (TreeNode c in Nodes(n.Nodes)) yield return c;
             }
+        }
+
+        /// <summary>
+        /// 在帮助框中键入 text（键入使编码清空）后按回车（结果只有一行时直接选中）
+        /// </summary>
+        public static void Enter(BText box, string text)
+        {
+            box.Text = text;
+            box.SetKey = "";
+            Press(box);
+        }
+
+        /// <summary>
+        /// 在控件 box 上按回车：先经窗体的 KeyDown 处理，再查询帮助
+        /// </summary>
+        public static void Press(Control box)
+        {
+            Key(box, Keys.Enter);
+        }
+
+        /// <summary>
+        /// 在控件 box 上按键 key
+        /// </summary>
+        public static void Key(Control box, Keys key)
+        {
+            box.Focus();
+            box.GetType().GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(key) });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// 点工具栏的 button（窗体在工具栏 toolStrip1 的 ItemClicked 中按按钮处理）
+        /// </summary>
+        public static void Tool(object form, string button)
+        {
+            Raise(form, "toolStrip1_ItemClicked", new ToolStripItemClickedEventArgs(Get<ToolStripItem>(form, button)));
+        }
+
+        /// <summary>
+        /// 打印机替身已打出的、文件名含 name 的页数
+        /// </summary>
+        public static int Printed(string name)
+        {
+            string folder = Path.Combine(Global.AppPath, "Print");
+            return Directory.Exists(folder) ? Directory.GetFiles(folder, "*" + name + "*").Length : 0;
         }
 
         public static T Open<T>(Func<T> create) where T : Form

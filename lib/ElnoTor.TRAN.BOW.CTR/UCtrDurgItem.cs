@@ -14,11 +14,9 @@ namespace ElnoTor.TRAN.BOW.CTR
     /// 医师工作台的药品医嘱（西药 01、草药 02）：列出医嘱的药品，在项目框按回车开药品对话框 FrmOutOrdDrug 加药，双击一行开对话框改这一行；
     /// 对话框直接改本医嘱的项目集合 TransItemObj，关闭后重新列出。草药医嘱另有整张处方的用法、频次与付数
     /// </summary>
-    public class UCtrDurgItem : UserControl
+    public class UCtrDurgItem : UCtrOrderItems
     {
         private readonly FlowLayoutPanel herbPanel = new FlowLayoutPanel { WrapContents = false, Padding = new Padding(2, 4, 0, 0) };
-        private readonly Panel itemPanel = new Panel();
-        private readonly BDataGrid grid = new BDataGrid();
 
         /// <summary>
         /// 草药用法（代码类型 070003）
@@ -42,7 +40,6 @@ namespace ElnoTor.TRAN.BOW.CTR
 
         public UCtrDurgItem()
         {
-            Font = new Font("宋体", 10.5F);
             herbPanel.Dock = DockStyle.Top;
             herbPanel.Height = 32;
             bhTextHerBalUsageID.LabelText = "用法：";
@@ -63,21 +60,8 @@ namespace ElnoTor.TRAN.BOW.CTR
             bTextHerBalQuantity.TextChanged += (s, e) => FillGrid();
             herbPanel.Controls.AddRange(new Control[] { bhTextHerBalUsageID, bhTextHerBalFreqID, bTextHerBalQuantity });
 
-            itemPanel.Dock = DockStyle.Top;
-            itemPanel.Height = 32;
-            bhTxtItemID.LabelText = "药品：";
-            bhTxtItemID.SetBounds(4, 4, 360, 24);
-            bhTxtItemID.KeyDown += bhTxtItemID_KeyDown;
-            Label tip = new Label { Text = "回车加药，双击一行修改", AutoSize = true, ForeColor = Color.Gray, Top = 8 };
-            itemPanel.Controls.AddRange(new Control[] { bhTxtItemID, tip });
-            itemPanel.Layout += (s, e) => tip.Left = bhTxtItemID.Right + 8;
+            SetupItemBox(bhTxtItemID, "药品：", "回车加药，双击一行修改", bhTxtItemID_KeyDown);
 
-            grid.Dock = DockStyle.Fill;
-            grid.ReadOnly = true;
-            grid.BackgroundColor = SystemColors.Window;
-            grid.AllowUserToAddRows = false;
-            grid.RowHeadersVisible = false;
-            grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             AddColumn("RowNo", "序号", 45);
             AddColumn("ItemName", "药品名称", 170);
             AddColumn("ItemSpec", "规格", 110);
@@ -90,40 +74,10 @@ namespace ElnoTor.TRAN.BOW.CTR
             AddColumn("TotAmount", "金额", 70);
             AddColumn("OrgID_ExecName", "药房", 90);
             grid.CellDoubleClick += grid_CellDoubleClick;
-            Controls.Add(grid);
-            Controls.Add(itemPanel);
             Controls.Add(herbPanel);
-            ParentChanged += (s, e) =>
-            {
-                if (Parent is TabPage) Parent.ParentChanged += ShowPageAgain;
-            };
-        }
-
-        /// <summary>
-        /// 工作台按医嘱类型把本控件所在的页移出、放回医嘱页签；Mono 下放回的页不显示，这里选中并显示它
-        /// </summary>
-        private void ShowPageAgain(object sender, EventArgs e)
-        {
-            TabPage page = (TabPage)sender;
-            TabControl tabs = page.Parent as TabControl;
-            if (tabs == null) return;
-            tabs.SelectedTab = page;
-            page.Visible = true;
-        }
-
-        private void AddColumn(string name, string header, int width)
-        {
-            grid.Columns[grid.Columns.Add(name, header)].Width = width;
         }
 
         #region 工作台设置的对象
-        public string OrdTypeID { get; set; }
-        public CBOW02010 TransMainObj { get; set; }
-        public CBOW02011s TransItemObj { get; set; }
-        public CBOW01060s TranDiagObj { get; set; }
-        public CBOW01010 PatiOutInfo { get; set; }
-        public string CurrOrgID { get; set; }
-        public CItem ItemObj { get; set; }
         public string Org_FlowType { get; set; }
         public string Org_UnitType { get; set; }
         public string Org_UnitTypeScope { get; set; }
@@ -185,9 +139,7 @@ namespace ElnoTor.TRAN.BOW.CTR
         {
             if (e.KeyCode != Keys.Enter) return;
             e.Handled = true;
-            int rowNo = 0;
-            for (int i = 0; TransItemObj != null && i < TransItemObj.Count; i++) rowNo = Math.Max(rowNo, TransItemObj[i].ROWNO);
-            ShowDrugDialog(rowNo + 1);
+            ShowDrugDialog(NextRowNo());
         }
 
         private void grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -201,11 +153,7 @@ namespace ElnoTor.TRAN.BOW.CTR
         /// </summary>
         private void ShowDrugDialog(int rowNo)
         {
-            if (TransMainObj == null || PatiOutInfo == null || string.IsNullOrEmpty(PatiOutInfo.SERIALNUMBER))
-            {
-                Global.MsgInfo("请先选择需要开立医嘱的患者！", Global.EnumMsgType.Warn);
-                return;
-            }
+            if (!PatientChosen()) return;
             if (string.IsNullOrEmpty(TransMainObj.ORDID)) TransMainObj.ORDID = TransMainObj.GetNewOrderID();
             FrmOutOrdDrug frm = new FrmOutOrdDrug();
             frm.TransOutMainObj = TransMainObj;

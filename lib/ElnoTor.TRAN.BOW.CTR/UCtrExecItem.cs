@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Bright.Library.UI.Controls;
@@ -15,10 +14,8 @@ namespace ElnoTor.TRAN.BOW.CTR
     /// 医师工作台的诊疗医嘱（检查、检验、治疗、手术）：列出医嘱的项目，在项目框按回车开诊疗项目对话框 FrmOutOrdExam 按组套或项目加入，
     /// 双击一行开对话框改这一行；对话框直接改本医嘱的项目集合 TransItemObj，存盘退出或关闭后重新列出
     /// </summary>
-    public class UCtrExecItem : UserControl
+    public class UCtrExecItem : UCtrOrderItems
     {
-        private readonly Panel itemPanel = new Panel();
-        private readonly BDataGrid grid = new BDataGrid();
         private bool readOnly;
 
         /// <summary>
@@ -33,22 +30,7 @@ namespace ElnoTor.TRAN.BOW.CTR
 
         public UCtrExecItem()
         {
-            Font = new Font("宋体", 10.5F);
-            itemPanel.Dock = DockStyle.Top;
-            itemPanel.Height = 32;
-            bNavigatorItemOrExam.LabelText = "项目：";
-            bNavigatorItemOrExam.SetBounds(4, 4, 360, 24);
-            bNavigatorItemOrExam.KeyDown += bNavigatorItemOrExam_KeyDown;
-            Label tip = new Label { Text = "回车开立组套或项目，双击一行修改", AutoSize = true, ForeColor = Color.Gray, Top = 8 };
-            itemPanel.Controls.AddRange(new Control[] { bNavigatorItemOrExam, tip });
-            itemPanel.Layout += (s, e) => tip.Left = bNavigatorItemOrExam.Right + 8;
-
-            grid.Dock = DockStyle.Fill;
-            grid.ReadOnly = true;
-            grid.BackgroundColor = SystemColors.Window;
-            grid.AllowUserToAddRows = false;
-            grid.RowHeadersVisible = false;
-            grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            SetupItemBox(bNavigatorItemOrExam, "项目：", "回车开立组套或项目，双击一行修改", bNavigatorItemOrExam_KeyDown);
             AddColumn("RowNo", "序号", 45);
             AddColumn("ItemName", "项目名称", 220);
             AddColumn("UnitQuantity", "数量", 55);
@@ -58,40 +40,9 @@ namespace ElnoTor.TRAN.BOW.CTR
             AddColumn("OrgID_ExecName", "执行科室", 110);
             AddColumn("BillFlag", "计费", 45);
             grid.CellDoubleClick += grid_CellDoubleClick;
-            Controls.Add(grid);
-            Controls.Add(itemPanel);
-            ParentChanged += (s, e) =>
-            {
-                if (Parent is TabPage) Parent.ParentChanged += ShowPageAgain;
-            };
-        }
-
-        /// <summary>
-        /// 工作台按医嘱类型把本控件所在的页移出、放回医嘱页签；Mono 下放回的页不显示，这里选中并显示它
-        /// </summary>
-        private void ShowPageAgain(object sender, EventArgs e)
-        {
-            TabPage page = (TabPage)sender;
-            TabControl tabs = page.Parent as TabControl;
-            if (tabs == null) return;
-            tabs.SelectedTab = page;
-            page.Visible = true;
-        }
-
-        private void AddColumn(string name, string header, int width)
-        {
-            grid.Columns[grid.Columns.Add(name, header)].Width = width;
         }
 
         #region 工作台设置的对象
-        public string OrdTypeID { get; set; }
-        public CBOW02010 TransMainObj { get; set; }
-        public CBOW02011s TransItemObj { get; set; }
-        public CBOW01060s TranDiagObj { get; set; }
-        public CBOW01010 PatiOutInfo { get; set; }
-        public string CurrOrgID { get; set; }
-        public CItem ItemObj { get; set; }
-
         /// <summary>
         /// 为 true 时不能加入项目
         /// </summary>
@@ -141,9 +92,7 @@ namespace ElnoTor.TRAN.BOW.CTR
         {
             if (e.KeyCode != Keys.Enter) return;
             e.Handled = true;
-            int rowNo = 0;
-            for (int i = 0; TransItemObj != null && i < TransItemObj.Count; i++) rowNo = Math.Max(rowNo, TransItemObj[i].ROWNO);
-            ShowExamDialog(rowNo + 1);
+            ShowExamDialog(NextRowNo());
         }
 
         private void grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -158,11 +107,7 @@ namespace ElnoTor.TRAN.BOW.CTR
         /// </summary>
         private void ShowExamDialog(int rowNo)
         {
-            if (TransMainObj == null || PatiOutInfo == null || string.IsNullOrEmpty(PatiOutInfo.SERIALNUMBER))
-            {
-                Global.MsgInfo("请先选择需要开立医嘱的患者！", Global.EnumMsgType.Warn);
-                return;
-            }
+            if (!PatientChosen()) return;
             string cateTypes = TransMainObj.GetCateTypeIDFromOrderType(OrdTypeID);
             if (cateTypes == "")
             {
