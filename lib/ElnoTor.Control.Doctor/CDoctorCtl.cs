@@ -72,7 +72,7 @@ namespace ElnoTor.Control.Doctor
         private static string Value(string sql, string id)
         {
             object value = DBPub.DataObj.GetSingleValue(sql, id);
-            return value == null || value == DBNull.Value ? "" : value.ToString();
+            return Convert.ToString(value);
         }
 
         private static int Level(string sql, string id)

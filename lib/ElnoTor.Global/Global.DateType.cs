@@ -14,7 +14,7 @@ namespace ElnoTor.Global
         {
             object id = DBPub.DataObj.GetSingleValue("Select CodeID From BHD01010 Where CodeTypeID='000117' And StopFlag=0 And Ctr0<=@p0 And Ctr1>=@p0 Order By CodeID Limit 1",
                                                      time.ToString("HH:mm:ss"));
-            return id == null || id == DBNull.Value ? "" : id.ToString();
+            return Convert.ToString(id);
         }
 
         /// <summary>

@@ -69,7 +69,7 @@ namespace ElnoTor.Global
         public static string GetDiagClassID(string icd)
         {
             object type = DBPub.DataObj.GetSingleValue("Select ICDType From BHD07010 Where ICD=@p0", icd);
-            string typeID = type == null || type == DBNull.Value ? "" : type.ToString();
+            string typeID = Convert.ToString(type);
             for (int depth = 0; typeID != "" && depth < 10; depth++)
             {
                 object up = DBPub.DataObj.GetSingleValue("Select UpID From BHD07012 Where ICDTypeID=@p0", typeID);
@@ -97,7 +97,7 @@ namespace ElnoTor.Global
             string[] columns = { "CODENAME", "CODEVALUE", "CTR0", "CTR1", "CTR2", "CTR3", "CTR4", "CTR5", "CTR6", "CTR7", "CTR8", "CTR9" };
             if (!columns.Contains((column ?? "").ToUpperInvariant())) return "";
             object value = DBPub.DataObj.GetSingleValue("Select " + column + " From BHD01010 Where CodeTypeID=@p0 And CodeID=@p1", codeTypeID, codeID);
-            return value == null || value == DBNull.Value ? "" : value.ToString();
+            return Convert.ToString(value);
         }
         #endregion
     }

@@ -25,7 +25,7 @@ namespace ElnoTor.Global
         private static string Name(string sql, string id)
         {
             object name = DBPub.DataObj.GetSingleValue(sql, id);
-            return name == null || name == DBNull.Value ? "" : name.ToString();
+            return Convert.ToString(name);
         }
         #endregion
     }

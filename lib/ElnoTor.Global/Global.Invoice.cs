@@ -17,7 +17,7 @@ namespace ElnoTor.Global
         {
             object curNo = DBPub.DataObj.GetSingleValue("Select CurNo From BHD05010 Where EmpID=@p0 And InvType=@p1 And CurNo<=EndNo Order By StartNo Limit 1",
                                                         operID, invTypeID);
-            return curNo == null || curNo == DBNull.Value ? "" : curNo.ToString();
+            return Convert.ToString(curNo);
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace ElnoTor.Global
         public static string GetSysConfigValue(string key)
         {
             object value = DBPub.DataObj.GetSingleValue("Select CfgValue From SYSCONFIG Where BenchID='' And CfgKey=@p0", key);
-            return value == null || value == DBNull.Value ? "" : value.ToString();
+            return Convert.ToString(value);
         }
         #endregion
     }

@@ -418,7 +418,7 @@ namespace ElnoTor.TRAN.BOW.CTL
         private static string Text(string sql, params object[] args)
         {
             object value = DBPub.DataObj.GetSingleValue(sql, args);
-            return value == null || value == DBNull.Value ? "" : value.ToString();
+            return Convert.ToString(value);
         }
     }
 }

@@ -72,7 +72,7 @@ namespace ElnoTor.TRAN.BOW.CTL
         public string GetPatiCateID(string serialNumber)
         {
             object cate = DBPub.DataObj.GetSingleValue("Select PatiCateID From BOW01010 Where SerialNumber=@p0", serialNumber);
-            return cate == null || cate == DBNull.Value ? "" : cate.ToString();
+            return Convert.ToString(cate);
         }
     }
 }
