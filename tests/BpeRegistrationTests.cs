@@ -56,6 +56,21 @@ namespace Tests
             Assert.Equal(new[] { "保存成功!" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
             Assert.Equal("1", Db.Value("Select Count(*) From BPE02010 Where PersonID='U0001' And IDType='01' And PersonNums=30 And SealID='0001,0003' And PhyTypeID='01'"));
             form.Close();
+
+            // 查找该团体预约：自选组合的价格合计；同组的两名成员都登记在该预约下，预约单位不变
+            string group = Db.Value("Select ResID From BPE02010 Where PersonID='U0001' And SealID='0001,0003'");
+            FrmRegister reg = Ui.Open(() => new FrmRegister());
+            Ui.Dialog<FrmQryRes>(d => Pick(d, "预约号", group), () => Ui.Click(reg, "tsQry"));
+            Assert.Equal("30", Ui.Get<BText>(reg, "bTextPrice").Text.Split('.')[0]);
+            foreach (string card in new[] { "00000001", "00000002" })
+            {
+                BHText cardBox = Ui.Get<BHText>(reg, "bhTextCardID");
+                cardBox.Text = card;
+                cardBox.ShowHelp();
+                Ui.Answer(DialogResult.Yes, () => Ui.Dialog<FrmPrice>(price => Ui.Click(price, "btnTeamBill"), () => Ui.Click(reg, "tsBtnSave")));
+            }
+            Assert.Equal("2|2", Db.Value("Select Concat(Count(*),'|',Max(B.ReportNum)) From BPE02020 A Inner Join BPE02010 B On B.ResID=A.ResID And B.PersonID='U0001' Where A.ResID=@p0", group));
+            reg.Close();
         }
 
         [Fact]
@@ -88,7 +103,7 @@ namespace Tests
             Assert.Equal("7", Db.Value("Select Count(*) From BPE03011 Where SerialNumber=@p0", serial));
             Assert.Equal(phyID + "|1", Db.Value("Select Concat(B.PhyID,'|',B.PhyTimes) From BPE02020 A Inner Join BPE01051 B On B.PatiID=A.PatiID Where A.SerialNumber=@p0", serial));
             Assert.Equal(Bright.Library.BO.Pub.BString.StrGetNextID(phyID), Db.Value("Select Ctr1 From BHD01010 Where CodeTypeID='070309' And CodeID='00'"));
-            Assert.Equal("1|1", Db.Value("Select Concat(FinishFalg,'|',ReportNum) From BPE02010 Where ResID=@p0", resID));
+            Assert.Equal("1|1|1", Db.Value("Select Concat(A.FinishFalg,'|',A.ReportNum,'|',A.PersonID=B.PatiID) From BPE02010 A, BPE02020 B Where A.ResID=@p0 And B.SerialNumber=@p1", resID, serial));
             form.Close();
         }
 
@@ -131,6 +146,7 @@ namespace Tests
             Assert.Equal("00000003|01|0003,0005", Db.Value("Select Concat(CardID,'|',PhyTypeID,'|',PhyValue) From BPE02020 Where SerialNumber=@p0", serial));
             Assert.Equal("010006,010007,010009", Db.Value("Select Group_Concat(ItemID Order By ItemID) From BPE02021 Where SerialNumber=@p0", serial));
             Assert.Equal("李梅", Db.Value("Select PatiName From BPE01050 Where PatiID='P000000003'"));
+            Assert.Equal("0", Db.Value("Select Count(*) From BPE02010 Where ResID=''"));
             form.Close();
         }
     }

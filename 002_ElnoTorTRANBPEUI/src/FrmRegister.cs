@@ -208,8 +208,8 @@ namespace ElnoTor.TRAN.BPE.UI
             RegMainObj = new EnBPE02010();
             RegMainObj.RESID = ResID;
             RegMainObj.SelectData();
-            // Every save adds one to the booking's registered count. For a personal registration
-            // ResID may be empty, and the header is then built on an empty key.
+            // Every save from a booking adds one to its registered count. A walk-in has no booking
+            // (ResID empty), and its save writes no header.
             RegMainObj.REPORTNUM = RegMainObj.REPORTNUM + 1;
             RegMainObj.HOSPID = Global.GetBenchConfigValue("HospID");
 
@@ -254,18 +254,16 @@ namespace ElnoTor.TRAN.BPE.UI
 
 
             // 先给个人类型，预约里是单位类型
-            // rBtnPersonal.Checked时为个人编码，否则为单位编码预约里给单位编码
+            // rBtnPersonal.Checked时为个人编码，否则为单位编码；预约的人员/单位编码（PERSONID）保持预约时的值
 
             if (rBtnPersonal.Checked) // 个人编码
             {
                 RegisterObj.PHYPROPID = "0";
-                RegMainObj.PERSONID = bhTextCardID.ReturnKey;//个人卡号
                 RegMainObj.IDTYPE = "00";
             }
             else
             {
                 RegisterObj.PHYPROPID = "1";
-                RegMainObj.PERSONID = bComboResUnit.ReturnKey;//单位
                 RegMainObj.IDTYPE = "01";
             }
             RegisterObj.CARDID = bhTextCardID.ReturnKey; //卡号
@@ -495,8 +493,9 @@ namespace ElnoTor.TRAN.BPE.UI
         /// </summary>
         private void ClearPatiUI()
         {
-            ClearUI();
             ResID = "";
+            ClearUI();
+            this.bTextResID.Clear();
 
             TxtAllPersonNum.Clear();
             TxtReportPersonNum.Clear();
@@ -509,7 +508,6 @@ namespace ElnoTor.TRAN.BPE.UI
             this.bTextAddr.Clear();
             this.bTextAge.Clear();
             this.bTextIDCard.Clear();
-            this.bTextResID.Clear();
             this.bTextSerialnumber.Clear();
             this.bTextTeleNum.Clear();
             this.bComboMarriedID.Clear();
@@ -637,7 +635,7 @@ namespace ElnoTor.TRAN.BPE.UI
                         #endregion
 
                         #region 人数
-                        strSQL = "SELECT PERSONNUMS,REPORTNUM From BPE02010 WHERE RESID = '" + SqlStr(this.ResID) + "'";
+                        strSQL = "SELECT PERSONNUMS,REPORTNUM From BPE02010 WHERE RESID = '" + SqlStr(RegisterObj.RESID) + "'";
                         ds = new ResultDataSet();
                         // The single & evaluates both sides. If the query fails and ds is left
                         // unset, RowCount may be read on it.
@@ -686,8 +684,8 @@ namespace ElnoTor.TRAN.BPE.UI
 
                     #region  体检值处理
                     bComboPhyTypeID.SetCboListIndex(RegisterObj.PhyTypeID, true);
-                    // For "01" the booking's SeaLID is looked up as a single set ID, not as a
-                    // comma-separated list.
+                    // For "01" the booking's SeaLID is a comma-separated list of set IDs, whose names
+                    // and prices are summed as 选择项目 does.
                     switch (RegisterObj.PhyTypeID)
                     {
                         case "00":// 套餐
@@ -702,7 +700,7 @@ namespace ElnoTor.TRAN.BPE.UI
                             }
                             break;
                         case "01":// 自选
-                            strSQL = "Select PoseName,Price From BPE01080 Where PoseID='" + SqlStr(RegisterObj.SeaLID) + "'";
+                            strSQL = "Select Group_Concat(PoseName Separator '、') PoseName,Sum(Price) Price From BPE01080 Where PoseID In ('" + SqlStr(RegisterObj.SeaLID).Replace(",", "','") + "')";
                             _rds = new ResultDataSet();
                             if (DBPub.DataObj.GetRs(strSQL, ref _rds) && _rds.RowCount > 0)
                             {
@@ -942,7 +940,7 @@ namespace ElnoTor.TRAN.BPE.UI
 
             // Save order: booking header, person, person's exam record, registration, its items,
             // bill, bill items, and last the counter. Any failure rolls everything back.
-            if (!RegMainObj.Save())
+            if (!string.IsNullOrEmpty(ResID) && !RegMainObj.Save())
             {
                 DBPub.DataObj.RollBack("SaveRegister");
                 Global.MsgInfo("保存失败!" + DBPub.DataObj.ErrDes, Global.EnumMsgType.Info_Stop);

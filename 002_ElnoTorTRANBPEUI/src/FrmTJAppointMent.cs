@@ -562,6 +562,7 @@ namespace ElnoTor.TRAN.BPE.UI
                 bDatePhysicalTime2.Value = DateTime.Parse(enBPE02010.PHYSICALTIME2);
                 bTextResID.Text = enBPE02010.RESID;
                 bTextPhyTypeID.Text = enBPE02010.PhyTypeID;
+                bTextSealID.Text = enBPE02010.SeaLID;
 
                 //显示套餐或检查项目的名称、结算价格等信息
                 ResultDataSet rsMeal = new ResultDataSet();
