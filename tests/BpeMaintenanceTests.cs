@@ -108,8 +108,9 @@ namespace Tests
             Ui.Get<BText>(form, "bTextAdviseName").Text = "高血压";
             Ui.Get<RichTextBox>(form, "rTxtAdviseNote").Text = "低盐饮食，定期复查血压。";
             Ui.Get<CheckBox>(form, "chxIsDisease").Checked = true;
+            Ui.Enter(Ui.Get<BHText>(form, "bhTextICD"), "GXY");
             Assert.Equal(new[] { "保存成功!" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
-            Assert.Equal("高血压|1|低盐饮食，定期复查血压。", Db.Value("Select Concat(AdviseName,'|',IsDisease,'|',AdviseNote) From BPE01070 Where AdviseID=@p0 And OrgID='0101'", adviseID));
+            Assert.Equal("高血压|1|低盐饮食，定期复查血压。|I10.x00", Db.Value("Select Concat(AdviseName,'|',IsDisease,'|',AdviseNote,'|',ICD) From BPE01070 Where AdviseID=@p0 And OrgID='0101'", adviseID));
 
             BDataGrid grid = Ui.Get<BDataGrid>(form, "bDataGrid1");
             int row = grid.Rows.Cast<DataGridViewRow>().First(r => (r.Cells["AdviseID"].Value + "") == adviseID).Index;

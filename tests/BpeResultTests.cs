@@ -1,5 +1,7 @@
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BH.WinForm;
 using Bright.Library.UI.Controls;
@@ -118,10 +120,16 @@ namespace Tests
             {
                 DataGridView grid = Ui.Get<BDataGrid>(d, "grid");
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => (r.Cells["AdviseName"].Value + "") == "贫血");
-                row.Cells[0].Value = true;
+                // 像鼠标那样点勾选框：勾选一次，结论只加一次
+                Rectangle cell = grid.GetCellDisplayRectangle(0, row.Index, false);
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+                foreach (string on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    typeof(DataGridView).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
                 Ui.Click(d, "btnOK");
             }, () => Ui.Click(form, "btnDiag"));
-            Assert.StartsWith("【贫血】", Db.Value("Select Convert(Notes Using utf8mb4) From BPE05040 Where SerialNumber=@p0", serial));
+            const string anaemia = "【贫血】血红蛋白偏低，建议多食富含铁的食物，一月后复查血常规。";
+            Assert.Equal(anaemia, Db.Value("Select Convert(Notes Using utf8mb4) From BPE05040 Where SerialNumber=@p0", serial));
+            Assert.Equal(anaemia, Ui.Get<TextBox>(form, "txtAllNote").Text);
 
             string printed = Path.Combine(ElnoTor.Global.Global.AppPath, "Print");
             int before = Directory.Exists(printed) ? Directory.GetFiles(printed).Length : 0;

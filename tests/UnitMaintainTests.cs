@@ -38,6 +38,7 @@ namespace Tests
             Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave"));
             Assert.Equal("025-1234", Db.Value("Select TeleNum From BPE01010 Where UnitID=@p0", unitID));
 
+            Ui.Get<BText>(form, "bTextInputStr_Qry").Text = "NJDY";
             Ui.Click(form, "tsBtnQry");
             Assert.Contains(Ui.Get<BDataGrid>(form, "bDataGrid1").Rows.Cast<DataGridViewRow>(),
                 r => (r.Cells["UnitID"].Value + "") == unitID && (r.Cells["UnitNatureName"].Value + "") == "企业");

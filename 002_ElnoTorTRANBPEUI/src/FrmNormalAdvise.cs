@@ -21,6 +21,8 @@ namespace ElnoTor.TRAN.BPE.UI
         private void FrmNormalAdvise_Load(object sender, EventArgs e)
         {
             Init_BtreeView();
+            this.bhTextICD.HelpDispColsFormat = "|<疾病编码      |<疾病名称              |";
+            this.bhTextICD.HelpSQL = "Select ICD,ICDName From BHD07010 Where (InputStr Like '##%' Or ICDName Like '##%') Order By ICD ";
         }
         private void tsBtnNew_Click(object sender, EventArgs e)
         {

@@ -124,7 +124,7 @@ namespace ElnoTor.TRAN.BPE.UI
             if (string.IsNullOrEmpty(bTextUnitName_Qry.Text) == false)
                 SqlWhere += " And UnitName='" + bTextUnitName_Qry.Text.Replace("'", "''") + "' ";
             if (string.IsNullOrEmpty(bTextInputStr_Qry.Text) == false)
-                SqlWhere += " And InputStr like '" + bTextInputStr_Qry.Text.Replace("'", "''") + "%' ";
+                SqlWhere += " And BPE01010.InputStr like '" + bTextInputStr_Qry.Text.Replace("'", "''") + "%' ";
             // An empty ReturnKey means no type is chosen, so units of every type are listed.
             if (string.IsNullOrEmpty(bComboUnitNature_Qry.ReturnKey) == false)
                 SqlWhere += " And UnitNature = '" + bComboUnitNature_Qry.ReturnKey.Replace("'", "''") + "' ";

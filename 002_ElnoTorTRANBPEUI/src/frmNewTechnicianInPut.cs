@@ -121,7 +121,7 @@ namespace ElnoTor.TRAN.BPE.UI {
                           "WHERE SERIALNUMBER = '" + SqlValue(Serialnumber) + "' and DICTID  = '" + SqlValue(DictID) + "'";
                     if (DBPub.DataObj.GetRs(SQl,ref mRs1)) {
                         bhGridItemInfo.FillDataCol(mRs1);
-                        
+                        dtDate.Value = Global.GetServerDateTime();
                     }
                 } else {
                     bhGridItemInfo.FillDataCol(mRs1);
@@ -162,6 +162,7 @@ namespace ElnoTor.TRAN.BPE.UI {
             cmbGroupID.Clear();            
             txtNote.Clear();            
             btxtSummary_DOCTID.Clear();
+            bDateSummary.Value = Global.GetServerDateTime();
             txtAllNote.Clear();
             txtFamilyHistory.Clear();
             txtHistoryIllness.Clear();
@@ -657,7 +658,12 @@ C.NativePlaceName,C.IDCARD IdentityCard,E.CodeName MarriedStatus
             FrmDiag frmDiag = new FrmDiag();
             frmDiag.tSerialNumber = Serialnumber;
             frmDiag.StartPosition = FormStartPosition.CenterScreen;
-            frmDiag.ShowDialog();
+            if (frmDiag.ShowDialog() == DialogResult.OK) {
+                EnBPE05040 mEn = new EnBPE05040();
+                mEn.SERIALNUMBER = Serialnumber;
+                mEn.SelectData();
+                txtAllNote.Text = getByteToString(mEn.NOTES);
+            }
 
         }
 

@@ -32,7 +32,6 @@ namespace ElnoTor.TRAN.BPE.CTR
             foreach (string[] c in new[] { new[] { "OrgDes", "科室" }, new[] { "AdviseName", "建议" }, new[] { "AdviseNote", "内容" } })
                 grid.Columns[grid.Columns.Add(c[0], c[1])].ReadOnly = true;
             grid.Columns["AdviseNote"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            grid.CellContentClick += (s, e) => { if (e.ColumnIndex == 0) grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             grid.CellValueChanged += grid_CellValueChanged;
             rTxtAllNote.Dock = DockStyle.Fill;
             Panel bottom = new Panel { Dock = DockStyle.Bottom, Height = 40 };
