@@ -162,6 +162,7 @@ namespace ElnoTor.TRAN.BPE.UI {
             cmbGroupID.Clear();            
             txtNote.Clear();            
             btxtSummary_DOCTID.Clear();
+            dtDate.Value = Global.GetServerDateTime();
             bDateSummary.Value = Global.GetServerDateTime();
             txtAllNote.Clear();
             txtFamilyHistory.Clear();
