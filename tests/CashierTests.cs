@@ -264,6 +264,32 @@ namespace Tests
         }
 
         [Fact]
+        public void RefundChargesALineNotRefundedOnANewReceipt()
+        {
+            string serial = VisitWithTwoOrders("3");
+            string invoice = Settle("3", serial);
+            frmOutPatientSettle form = OpenCashier();
+            Ui.Click(form, "tsBtnUnSettle");
+            BText box = Ui.Get<BText>(form, "txtUnInvoiceID");
+            box.Text = invoice;
+            Ui.Press(box);
+            //血常规不退
+            BHGrid grid = Ui.Get<BHGrid>(form, "bhGridSettle");
+            Edit(grid, "RefundQuantity", Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("Itemid", r).Text == "150001"), "0");
+            int printed = Ui.Printed("门诊收费票据");
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
+
+            string again = Invoices(serial).Last();
+            Assert.NotEqual(invoice, again);
+            Assert.Equal("20.00", Db.Value("Select TotAmount From BOW04070 Where InvoiceID=@p0", again));
+            //新发票上的血常规仍待执行
+            Assert.Equal("150001,1.0000,0.0000,0", Db.Value("Select Concat_WS(',',A.ItemID,A.UnitQuantity,A.ExecQuantity,A.FinishFlag) From BOW04041 A Inner Join BOW04052 B On B.BillID=A.BillID Where B.SettleID=@p0", SettleOf(again)));
+            Assert.Equal("01:2|05:1", Db.Value("Select Group_Concat(Concat(OrdTypeID,':',OrdStatusID_Bill) Order By OrdTypeID Separator '|') From BOW02010 Where SerialNumber=@p0", serial));
+            Assert.Equal(printed + 1, Ui.Printed("门诊收费票据"));
+            form.Close();
+        }
+
+        [Fact]
         public void RefundIsRefusedForAnOldOrPartlyExecutedReceiptWhenSoConfigured()
         {
             string serial = VisitWithTwoOrders("1");

@@ -738,6 +738,15 @@ namespace ElnoTor.TRAN.BOW.UI
             returnXML.UnSettleInfo.SettleID = settleID;
             returnXML.UnSettleInfo.InvType = "0300";
             returnXML.SettleInfo.BurdenTranID = chMainTran.BURDENTRANID;
+            // Each line's typed refund quantity goes with it; what is not refunded is charged
+            // again on a new invoice.
+            returnXML.itemInfo = new BurdenPort.Global.strItemInfo[bhGridSettle.MaxRows - 1];
+            for (int i = 0; i < bhGridSettle.MaxRows - 1; i++)
+            {
+                returnXML.itemInfo[i].BillID = bhGridSettle.Cell("Billid", i).Text;
+                returnXML.itemInfo[i].RowNo = int.Parse(bhGridSettle.Cell("Rowno", i).Text);
+                returnXML.itemInfo[i].UnitQuantity = decimal.Parse(bhGridSettle.Cell("RefundQuantity", i).Text);
+            }
             ElnoTor.BurdenPort.CTL.CBOW04060 burdTab = new BurdenPort.CTL.CBOW04060();
             burdTab.BURDENSERIAL = chMainTran.BURDENTRANID;
             if (!burdTab.SelectData())
@@ -768,6 +777,9 @@ namespace ElnoTor.TRAN.BOW.UI
                 Global.MsgInfo("退费失败！" + Bright.Data.DBPub.DataObj.ErrDes, Global.EnumMsgType.FailResult);
                 return;
             }
+            // The new invoice for what was not refunded is printed after the commit.
+            if (!string.IsNullOrEmpty(returnXML.patiInfo.SettleID))
+                mainBurObj.PrintBill(returnXML.patiInfo.SettleID, "11", 0);
             Clear();
             return;
         }

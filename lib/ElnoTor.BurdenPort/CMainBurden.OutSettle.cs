@@ -14,7 +14,7 @@ namespace ElnoTor.BurdenPort
     /// 结算写 BOW04050（结算）、BOW04051（付款：现金 0000）、BOW04052（结算与记帐单）与医保交易 BOW04060，明细为已结算，
     /// 医嘱收费状态 1 已收费；发票 BOW04070（票据类型 0300）与 BOW04080（结算与发票）用掉操作员的一个门诊收费发票号。
     /// 门诊记帐（SaveForPati_Out_Bill）只写未结算的记帐单，结算时不给项目即取该就诊已记帐未结算的项目。
-    /// 退费作废发票、退掉各明细（CANCFLAG 1，医嘱收费状态 2 已退费），已执行的部分重新结算并另开发票
+    /// 退费作废发票、退掉各明细（CANCFLAG 1，医嘱收费状态 2 已退费），不退的部分重新结算并另开发票
     /// </summary>
     public partial class CMainBurden
     {
@@ -155,8 +155,9 @@ namespace ElnoTor.BurdenPort
 
         /// <summary>
         /// 退费：作废结算 UnSettleInfo.SettleID 的发票（票据类型 UnSettleInfo.InvType，记下作废人与时间），退掉其各明细（CANCFLAG 1），
-        /// 医嘱收费状态为 2 已退费。已执行的数量（部分执行的发票在系统配置 OutRefundWhole 为 False 时可退）不退：
-        /// 按病人身份 patiInfo.PatiTypeID 以收费的各步重新结算，开一张新发票，新明细为已执行完。发票已作废时返回 false
+        /// 医嘱收费状态为 2 已退费。itemInfo 为各明细（BillID、RowNo）的退数量（包装数量 UnitQuantity），不在其中的明细退到已执行的数量
+        /// （部分执行的发票在系统配置 OutRefundWhole 为 False 时可退）。不退的数量按病人身份 patiInfo.PatiTypeID 以收费的各步重新结算，
+        /// 开一张新发票（其结算号填入 patiInfo.SettleID），新明细的已执行数量照旧明细。发票已作废时返回 false
         /// </summary>
         public bool SaveForPati_Out_Settle_Cancel(ref Global.strDaten dt)
         {
@@ -173,13 +174,21 @@ namespace ElnoTor.BurdenPort
             if (!lines.SelectData()) return false;
             Global.strDaten again = new Global.strDaten();
             List<Global.strItemInfo> executed = new List<Global.strItemInfo>();
+            List<decimal> execQuantities = new List<decimal>();
             for (int i = 0; i < lines.Count; i++)
             {
                 EnBOW04041 line = lines[i];
                 line.CANCFLAG = 1;
                 again.patiInfo.SerialNumber = line.SERIALNUMBER;
                 if (line.ORDID != "" && !db.Exec("Update BOW02010 Set OrdStatusID_Bill='2' Where OrdID=@p0", line.ORDID)) return false;
-                if (line.EXECQUANTITY > 0) executed.Add(Executed(line));
+                decimal kept = line.EXECQUANTITY;
+                foreach (Global.strItemInfo refund in dt.itemInfo)
+                    if (refund.BillID == line.BILLID && refund.RowNo == line.ROWNO) kept = line.UNITQUANTITY - refund.UnitQuantity;
+                if (kept > 0)
+                {
+                    executed.Add(Executed(line, kept));
+                    execQuantities.Add(line.EXECQUANTITY);
+                }
             }
             if (!lines.Save()) return false;
             if (executed.Count == 0) return true;
@@ -189,10 +198,16 @@ namespace ElnoTor.BurdenPort
             again.patiInfo.InvoiceID = Global.getOutInvNow(CBOW04050.InvType, operID);
             again.SettleInfo.BurdenTranID = again.patiInfo.SettleID;
             again.itemInfo = executed.ToArray();
-            return DataPrepareForPati_Out_Settle(ref again) && CalcForPati_Out_Settle(ref again) && CommitForPati_Out_Settle(ref again) &&
-                   SaveForPati_Out_Settle(ref again) && SaveOutRecInvoice(again.patiInfo.SettleID) &&
-                   db.Exec("Update BOW04041 A Inner Join BOW04040 B On B.BillID=A.BillID Set A.ExecQuantity=A.UnitQuantity,A.FinishFlag=1 Where B.SettleID=@p0",
-                           again.patiInfo.SettleID);
+            dt.patiInfo.SettleID = again.patiInfo.SettleID;
+            if (!(DataPrepareForPati_Out_Settle(ref again) && CalcForPati_Out_Settle(ref again) && CommitForPati_Out_Settle(ref again) &&
+                  SaveForPati_Out_Settle(ref again) && SaveOutRecInvoice(again.patiInfo.SettleID)))
+                return false;
+            //新明细的序号为项目在本次的顺序
+            for (int i = 0; i < again.itemInfo.Length; i++)
+                if (!db.Exec("Update BOW04041 Set ExecQuantity=@p0,FinishFlag=(UnitQuantity=@p0) Where BillID=@p1 And RowNo=@p2",
+                             execQuantities[i], again.itemInfo[i].BillID, i + 1))
+                    return false;
+            return true;
         }
 
         /// <summary>
@@ -263,17 +278,17 @@ namespace ElnoTor.BurdenPort
         }
 
         /// <summary>
-        /// 明细 line 已执行的部分：包装数量为已执行数量，基本单位数量按比例，其余照抄
+        /// 明细 line 不退的部分：包装数量为 unitQuantity，基本单位数量按比例，其余照抄
         /// </summary>
-        private static Global.strItemInfo Executed(EnBOW04041 line)
+        private static Global.strItemInfo Executed(EnBOW04041 line, decimal unitQuantity)
         {
             Global.strItemInfo item = new Global.strItemInfo();
             item.OrdID = line.ORDID;
             item.OrdRowNo = line.ORDROWNO;
             item.ItemID = line.ITEMID;
             item.UnitName = line.UNITNAME;
-            item.UnitQuantity = line.EXECQUANTITY;
-            item.Quanty = line.QUANTITY * line.EXECQUANTITY / line.UNITQUANTITY;
+            item.UnitQuantity = unitQuantity;
+            item.Quanty = line.QUANTITY * unitQuantity / line.UNITQUANTITY;
             item.Factor = line.FACTOR;
             item.PriceFactor = line.PRICEFACTOR;
             item.OrgID_Diag = line.ORGID_DIAG;

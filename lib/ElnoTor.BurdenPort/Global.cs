@@ -85,6 +85,7 @@ namespace ElnoTor.BurdenPort
             public string UsageID;         //用法
             public string DictOrdID;       //组套
             public string BillID;          //记帐单号：已记帐的项目为其记帐单，其余由门诊收费的 Save 填写
+            public int RowNo;              //记帐明细序号：退费时与 BillID 指明一条明细
         }
 
         /// <summary>
