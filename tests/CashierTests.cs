@@ -173,6 +173,10 @@ namespace Tests
             Assert.Equal(4, grid.MaxRows);
             Assert.Equal("110001|150001|True|True", grid.Cell("ItemID", 0).Text + "|" + grid.Cell("ItemID", 1).Text + "|" + grid.Cell("BillFlag", 0).Text + "|" + grid.Cell("BillFlag", 1).Text);
             Assert.Equal("24.00|20.00|44.00|44.00", grid.Cell("TotAmount", 0).Text + "|" + grid.Cell("TotAmount", 1).Text + "|" + grid.Cell("TotAmount", 3).Text + "|" + grid.Cell("RcvAmount", 3).Text);
+            //一张都没勾选
+            Ui.Click(form, "tsBtnBackNone");
+            Assert.Equal(new[] { "没有收费项目！结算存盘失败！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
+            Ui.Click(form, "tsBtnBackAll");
 
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
             string settle = SettleOf(invoice);

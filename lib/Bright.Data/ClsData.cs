@@ -30,7 +30,7 @@ namespace ElnoTor.Data.Connection
         /// <summary>
         /// 最近一次错误描述
         /// </summary>
-        public string ErrDes { get; private set; }
+        public string ErrDes { get; internal set; }
 
         /// <summary>
         /// 最近一次执行影响的行数

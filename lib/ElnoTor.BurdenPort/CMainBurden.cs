@@ -11,7 +11,7 @@ namespace ElnoTor.BurdenPort
     /// <summary>
     /// 结算：每种业务按 DataPrepare（检查、补全）→ Calc（算金额）→ Commit（写结算与发票）的顺序处理同一个
     /// Global.strDaten，取消为 Commit…_Cancel，PrintBill 打印票据。各步在调用者开启的事务中写库，不自行提交；
-    /// 失败时返回 false，原因在 DBPub.PubErr。门诊挂号（业务 10）见 CMainBurden.OutVisit.cs，门诊收费（业务 11）见 CMainBurden.OutSettle.cs，
+    /// 失败时返回 false，原因在 DBPub.PubErr 与 DBPub.DataObj.ErrDes。门诊挂号（业务 10）见 CMainBurden.OutVisit.cs，门诊收费（业务 11）见 CMainBurden.OutSettle.cs，
     /// 其他业务按同样方式另写一个分部文件，并在 PrintBill 中加一个业务类型。
     /// </summary>
     public partial class CMainBurden
@@ -67,6 +67,7 @@ namespace ElnoTor.BurdenPort
         private static bool Err(string msg)
         {
             DBPub.SetErr(msg);
+            DBPub.DataObj.ErrDes = msg;
             return false;
         }
         #endregion
