@@ -7,6 +7,7 @@ using BH.WinForm;
 using Bright.Data;
 using Bright.Library.UI.Controls;
 using ElnoTor.TRAN.BOW.CTL;
+using ElnoTor.TRAN.BOW.CTL.OutVisit;
 using ElnoTor.TRAN.BOW.ENT;
 using ElnoTor.TRAN.BOW.UI;
 using Xunit;
@@ -338,6 +339,13 @@ namespace Tests
             Ui.GridClick(form, "bhGridInvoiceManage_CellClick", row);
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnRecall")));
             Assert.Equal(printed + 1, Ui.Printed("门诊收费票据"));
+            //双击看票据明细
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.GridClick(form, "bhGridInvoiceManage_CellDoubleClick", row)));
+            frmInvoiceItemMingXi lines = Application.OpenForms.OfType<frmInvoiceItemMingXi>().Single();
+            BHGrid items = Ui.Get<BHGrid>(lines, "bhGrid1");
+            Assert.Equal("王小明|有效|阿莫西林胶囊|24.00|血常规|20.00|44.00", Ui.Get<BText>(lines, "txtPatiName").Text + "|" + Ui.Get<BText>(lines, "txtInvState").Text + "|" +
+                         items.Cell("ItemName", 0).Text + "|" + items.Cell("TotAmount", 0).Text + "|" + items.Cell("ItemName", 1).Text + "|" + items.Cell("TotAmount", 1).Text + "|" + items.Cell("TotAmount", items.MaxRows - 1).Text);
+            lines.Close();
 
             //退了费的票据不能重打
             frmOutPatientSettle cashier = OpenCashier();

@@ -7,7 +7,7 @@ namespace ElnoTor.TRAN.BOW.CTL.OutVisit
 {
     using Global = ElnoTor.Global.Global;
     /// <summary>
-    /// 票据明细：一张挂号票据的收费项目（票据查询及打印中双击票据打开）
+    /// 票据明细：一张挂号或收费票据的收费项目（票据查询及打印中双击票据打开）
     /// </summary>
     public partial class frmInvoiceItemMingXi : BaseForm
     {
@@ -17,7 +17,7 @@ namespace ElnoTor.TRAN.BOW.CTL.OutVisit
         }
 
         /// <summary>
-        /// 显示发票 InvoiceID 的票头与收费项目；没有该发票的明细时提示并不显示窗口
+        /// 显示发票 InvoiceID 的票头与收费项目（不是挂号票据时为收费票据）；没有该发票的明细时提示并不显示窗口
         /// </summary>
         public void ShowFrm(string InvoiceID)
         {
@@ -31,6 +31,13 @@ namespace ElnoTor.TRAN.BOW.CTL.OutVisit
                 || !DBPub.DataObj.GetRs("Select D.ItemID,B.ItemName,Trim(Trailing '.' From Trim(Trailing '0' From D.Quantity)) Quantity,D.Price,D.TotAmount,D.RcvAmount " +
                                         "From BOW01050 A Inner Join BOW01022 D On D.SettleID=A.SettleID Inner Join BHD04010 B On B.ItemID=D.ItemID " +
                                         "Where A.InvoiceID=@p0 Order By D.RowNo", ref items, InvoiceID)
+                || head.RowCount == 0 && (!DBPub.DataObj.GetRs("Select C.PatiName,Date_Format(D.InvDate,'%Y-%m-%d %H:%i:%s') InvDate," +
+                                                               "(Case When D.CancDate Is Null Then '有效' Else '作废' End) InvState " +
+                                                               "From BOW04080 A Inner Join BOW04050 B On B.SettleID=A.SettleID Inner Join BPI01010 C On C.PatiID=B.PatiID " +
+                                                               "Inner Join BOW04070 D On D.InvoiceID=A.InvoiceID And D.InvType=@p1 Where A.InvoiceID=@p0", ref head, InvoiceID, CBOW04050.InvType)
+                                          || !DBPub.DataObj.GetRs("Select D.ItemID,B.ItemName,Trim(Trailing '.' From Trim(Trailing '0' From D.Quantity)) Quantity,D.Price,D.TotAmount,D.RcvAmount " +
+                                                                  "From BOW04080 A Inner Join BOW04052 W On W.SettleID=A.SettleID Inner Join BOW04041 D On D.BillID=W.BillID " +
+                                                                  "Inner Join BHD04010 B On B.ItemID=D.ItemID Where A.InvoiceID=@p0 Order By D.BillID,D.RowNo", ref items, InvoiceID))
                 || head.RowCount == 0 || items.RowCount == 0)
             {
                 Global.MsgInfo("没有票据 " + InvoiceID + " 的明细！");
