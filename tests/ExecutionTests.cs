@@ -65,7 +65,7 @@ namespace Tests
         /// <summary>
         /// 在导航框 nav 中按发票号找医嘱号 ordID 的发票
         /// </summary>
-        private static void FindInvoice(BNavigator nav, string ordID)
+        internal static void FindInvoice(BNavigator nav, string ordID)
         {
             nav.MakeNav(1);
             nav.Text = InvoiceOf(ordID);
@@ -127,7 +127,7 @@ namespace Tests
         /// <summary>
         /// 点表格 grid 第 row 行的 col 列
         /// </summary>
-        private static void ClickCell(FrmOutExec form, BDataGrid grid, string handler, string col, int row)
+        internal static void ClickCell(FrmOutExec form, BDataGrid grid, string handler, string col, int row)
         {
             grid.CurrentCell = grid[col, row];
             Ui.Raise(form, handler, new DataGridViewCellEventArgs(grid.Columns[col].Index, row));
@@ -136,7 +136,7 @@ namespace Tests
         /// <summary>
         /// 存盘（回答各询问 answer），返回弹出的消息
         /// </summary>
-        private static string[] Save(FrmOutExec form, DialogResult answer)
+        internal static string[] Save(FrmOutExec form, DialogResult answer)
         {
             return Ui.Answer(answer, () => Ui.Tool(form, "toolBtnSave")).ToArray();
         }

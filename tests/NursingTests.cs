@@ -149,6 +149,15 @@ namespace Tests
             {
                 FrmOutExec pharmacy = ExecutionTests.OpenPharmacy();
                 ExecutionTests.Dispense(pharmacy, twice);
+                //退回一瓶氯化钠：各单上每个药品仍只列一次
+                Ui.Get<TabControl>(pharmacy, "tabControl1").SelectedIndex = 1;
+                ExecutionTests.FindInvoice(Ui.Get<BNavigator>(pharmacy, "bNavCanc"), twice);
+                BDataGrid returns = Ui.Get<BDataGrid>(pharmacy, "bGridOrdItemCanc");
+                ExecutionTests.ClickCell(pharmacy, returns, "bGridOrdItemCanc_CellClick", "ExecingQuan4", DoctorTests.RowOf(returns, "OrdID4", twice));
+                Ui.Get<BText>(pharmacy, "bTxtExecingQuanMC").Text = "1";
+                Ui.Get<BCombo>(pharmacy, "bCboRefundReason").SetCboListIndex("0101", true);
+                Ui.Click(pharmacy, "btnMC");
+                Assert.Empty(ExecutionTests.Save(pharmacy, DialogResult.OK));
                 pharmacy.Close();
             }
             finally { ExecutionTests.Bench(null); }
@@ -178,8 +187,8 @@ namespace Tests
             Application.DoEvents();
             BHGrid sheet = Ui.Get<BHGrid>(form, "bhGrid1");
             Assert.Equal("1/3|钱伟|2/3|3/3", sheet.Cell(7, 1).Text + "|" + sheet.Cell(4, 2).Text + "|" + sheet.Cell(14, 1).Text + "|" + sheet.Cell(7, 15).Text);
-            Assert.Equal("0.9%氯化钠注射液 250ml 静脉滴注|250/ml|注射用头孢曲松钠 1g 静脉滴注|1/g|静脉滴注",
-                         sheet.Cell(2, 4).Text + "|" + sheet.Cell(7, 4).Text + "|" + sheet.Cell(2, 5).Text + "|" + sheet.Cell(7, 5).Text + "|" + sheet.Cell(7, 12).Text);
+            Assert.Equal("0.9%氯化钠注射液 250ml 静脉滴注|250/ml|注射用头孢曲松钠 1g 静脉滴注|1/g||静脉滴注",
+                         sheet.Cell(2, 4).Text + "|" + sheet.Cell(7, 4).Text + "|" + sheet.Cell(2, 5).Text + "|" + sheet.Cell(7, 5).Text + "|" + sheet.Cell(2, 6).Text + "|" + sheet.Cell(7, 12).Text);
             int printed = Ui.Printed("");
             Ui.Key(form, Keys.F9);
             Assert.Equal(printed + 1, Ui.Printed(""));
@@ -196,10 +205,16 @@ namespace Tests
             int row = list.Cell("BegRow").Row1;
             Assert.Equal("门诊输液核对单|钱伟", list.Cell("Title").Text + "|" + list.Cell("PatiName").Text);
             Assert.Equal("0.9%氯化钠注射液|250ml|250ml|静脉滴注|02", list.Cell("ItemName", row).Text + "|" + list.Cell("ItemSpec", row).Text + "|" + list.Cell("PerDosageQuantity", row).Text + "|" + list.Cell("UsageID", row).Text + "|" + list.Cell("FreqID", row).Text);
-            Assert.Equal("注射用头孢曲松钠|1g", list.Cell("ItemName", row + 1).Text + "|" + list.Cell("PerDosageQuantity", row + 1).Text);
+            Assert.Equal("注射用头孢曲松钠|1g|", list.Cell("ItemName", row + 1).Text + "|" + list.Cell("PerDosageQuantity", row + 1).Text + "|" + list.Cell("ItemName", row + 2).Text);
             printed = Ui.Printed("");
             Ui.Click(form, "tsBtnPrint");
             Assert.Equal(printed + 1, Ui.Printed(""));
+            //巡回单
+            tabs.SelectedIndex = 3;
+            Application.DoEvents();
+            BHGrid patrol = Ui.Get<BHGrid>(form, "bhGrid3");
+            row = patrol.Cell("BegRow").Row1;
+            Assert.Equal("0.9%氯化钠注射液|注射用头孢曲松钠|", string.Join("|", Enumerable.Range(row, 3).Select(r => patrol.Cell("ItemName", r).Text)));
             form.Close();
         }
 

@@ -671,7 +671,7 @@ namespace ElnoTor.TRAN.BOW.UI
 				 + "Left Join BHD04010 B On A.ItemID = B.ItemID  "
 				 + "Left Join BHD03030 D On C.EmpID_Exec = D.EmpID"
 				 + " Left Join BHD03010 E On C.OrgID_Exec = E.OrgID  "
-				 + "Where A.CancFlag =0 and A.BHSettleFlag = 1  And C.ActionID <> '030000'"
+				 + "Where A.CancFlag =0 and A.BHSettleFlag = 1  And C.ActionID = '030001'"
 				 + " And A.OrdID = '" + OrdID.Replace("'", "''")
 				 + "' And A.UsageID in (" + tArrDictCodeCtr[1]
 				 + ")  Order By A.BillID,C.StepNo,A.RowNo ";
@@ -1021,7 +1021,7 @@ namespace ElnoTor.TRAN.BOW.UI
 					 + "E.OrgName OrgName_Exec,C.ExecDate  "
 					 + "From BOW04041 A  Inner Join BOW02030 C On A.BillID = C.BillID And A.RowNo = C.RowNo Left Join BHD04010 B On A.ItemID = B.ItemID  "
 					 + "Left Join BHD03030 D On C.EmpID_Exec = D.EmpID Left Join BHD03010 E On C.OrgID_Exec = E.OrgID  Where A.CancFlag =0 and A.BHSettleFlag = 1  "
-					 + "And C.ActionID <> '030000' And A.OrdID in( " + sOrdID + ") And A.UsageID in (" + tArrDictCodeCtr[1] + ") Order By A.OrdID,C.StepNo,A.RowNo ";
+					 + "And C.ActionID = '030001' And A.OrdID in( " + sOrdID + ") And A.UsageID in (" + tArrDictCodeCtr[1] + ") Order By A.OrdID,C.StepNo,A.RowNo ";
 					break;
 				case "1":
 					OrderItemStr = "Select A.BillID,A.RowNo,A.OrdID,A.OrdRowNo,A.ItemID,B.ItemName,B.ItemSpec,A.UnitName,A.Price,A.UnitQuantity,"
@@ -1120,7 +1120,7 @@ namespace ElnoTor.TRAN.BOW.UI
 					 + "E.OrgName OrgName_Exec,C.ExecDate  "
 					 + "From BOW04041 A  Inner Join BOW02030 C On A.BillID = C.BillID And A.RowNo = C.RowNo Left Join BHD04010 B On A.ItemID = B.ItemID  "
 					 + "Left Join BHD03030 D On C.EmpID_Exec = D.EmpID Left Join BHD03010 E On C.OrgID_Exec = E.OrgID  Where A.CancFlag =0 and A.BHSettleFlag = 1  "
-					 + "And C.ActionID <> '030000' And A.OrdID in( " + sOrdID + ") And A.UsageID in (" + ArrDictCodeCtr[1] + ") Order By A.OrdID,C.StepNo,A.RowNo ";
+					 + "And C.ActionID = '030001' And A.OrdID in( " + sOrdID + ") And A.UsageID in (" + ArrDictCodeCtr[1] + ") Order By A.OrdID,C.StepNo,A.RowNo ";
 					break;
 				case "1":
 					OrderItemStr = "Select A.BillID,A.RowNo,A.OrdID,A.OrdRowNo,A.ItemID,B.ItemName,B.ItemSpec,A.UnitName,A.Price,A.UnitQuantity,"
