@@ -7,6 +7,7 @@ using BH.WinForm;
 using Bright.Data;
 using Bright.Library.UI.Controls;
 using ElnoTor.TRAN.BOW.CTL;
+using ElnoTor.TRAN.BOW.CTL.OutVisit;
 using ElnoTor.TRAN.BOW.ENT;
 using ElnoTor.TRAN.BOW.UI;
 using Xunit;
@@ -173,6 +174,10 @@ namespace Tests
             Assert.Equal(4, grid.MaxRows);
             Assert.Equal("110001|150001|True|True", grid.Cell("ItemID", 0).Text + "|" + grid.Cell("ItemID", 1).Text + "|" + grid.Cell("BillFlag", 0).Text + "|" + grid.Cell("BillFlag", 1).Text);
             Assert.Equal("24.00|20.00|44.00|44.00", grid.Cell("TotAmount", 0).Text + "|" + grid.Cell("TotAmount", 1).Text + "|" + grid.Cell("TotAmount", 3).Text + "|" + grid.Cell("RcvAmount", 3).Text);
+            //一张都没勾选
+            Ui.Click(form, "tsBtnBackNone");
+            Assert.Equal(new[] { "没有收费项目！结算存盘失败！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
+            Ui.Click(form, "tsBtnBackAll");
 
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
             string settle = SettleOf(invoice);
@@ -264,6 +269,32 @@ namespace Tests
         }
 
         [Fact]
+        public void RefundChargesALineNotRefundedOnANewReceipt()
+        {
+            string serial = VisitWithTwoOrders("3");
+            string invoice = Settle("3", serial);
+            frmOutPatientSettle form = OpenCashier();
+            Ui.Click(form, "tsBtnUnSettle");
+            BText box = Ui.Get<BText>(form, "txtUnInvoiceID");
+            box.Text = invoice;
+            Ui.Press(box);
+            //血常规不退
+            BHGrid grid = Ui.Get<BHGrid>(form, "bhGridSettle");
+            Edit(grid, "RefundQuantity", Enumerable.Range(0, grid.MaxRows).First(r => grid.Cell("Itemid", r).Text == "150001"), "0");
+            int printed = Ui.Printed("门诊收费票据");
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
+
+            string again = Invoices(serial).Last();
+            Assert.NotEqual(invoice, again);
+            Assert.Equal("20.00", Db.Value("Select TotAmount From BOW04070 Where InvoiceID=@p0", again));
+            //新发票上的血常规仍待执行
+            Assert.Equal("150001,1.0000,0.0000,0", Db.Value("Select Concat_WS(',',A.ItemID,A.UnitQuantity,A.ExecQuantity,A.FinishFlag) From BOW04041 A Inner Join BOW04052 B On B.BillID=A.BillID Where B.SettleID=@p0", SettleOf(again)));
+            Assert.Equal("01:2|05:1", Db.Value("Select Group_Concat(Concat(OrdTypeID,':',OrdStatusID_Bill) Order By OrdTypeID Separator '|') From BOW02010 Where SerialNumber=@p0", serial));
+            Assert.Equal(printed + 1, Ui.Printed("门诊收费票据"));
+            form.Close();
+        }
+
+        [Fact]
         public void RefundIsRefusedForAnOldOrPartlyExecutedReceiptWhenSoConfigured()
         {
             string serial = VisitWithTwoOrders("1");
@@ -308,6 +339,13 @@ namespace Tests
             Ui.GridClick(form, "bhGridInvoiceManage_CellClick", row);
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsbtnRecall")));
             Assert.Equal(printed + 1, Ui.Printed("门诊收费票据"));
+            //双击看票据明细
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.GridClick(form, "bhGridInvoiceManage_CellDoubleClick", row)));
+            frmInvoiceItemMingXi lines = Application.OpenForms.OfType<frmInvoiceItemMingXi>().Single();
+            BHGrid items = Ui.Get<BHGrid>(lines, "bhGrid1");
+            Assert.Equal("王小明|有效|阿莫西林胶囊|24.00|血常规|20.00|44.00", Ui.Get<BText>(lines, "txtPatiName").Text + "|" + Ui.Get<BText>(lines, "txtInvState").Text + "|" +
+                         items.Cell("ItemName", 0).Text + "|" + items.Cell("TotAmount", 0).Text + "|" + items.Cell("ItemName", 1).Text + "|" + items.Cell("TotAmount", 1).Text + "|" + items.Cell("TotAmount", items.MaxRows - 1).Text);
+            lines.Close();
 
             //退了费的票据不能重打
             frmOutPatientSettle cashier = OpenCashier();
