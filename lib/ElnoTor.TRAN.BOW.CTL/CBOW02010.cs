@@ -91,7 +91,7 @@ namespace ElnoTor.TRAN.BOW.CTL
 
         /// <summary>
         /// 在一个事务中保存医嘱：主表；有项目时先删去该医嘱原有的项目，再写入未标记删除的项目；
-        /// 有申请单号时保存医嘱与申请单的对应、检查检验申请单及其内容、手术申请单及其明细。失败时回滚，错误在 DBPub 中
+        /// 有申请单号时保存医嘱与申请单的对应、检查检验申请单及其内容，手术医嘱（07）保存手术申请单及其明细。失败时回滚，错误在 DBPub 中
         /// </summary>
         public bool SaveOrder()
         {
@@ -117,7 +117,7 @@ namespace ElnoTor.TRAN.BOW.CTL
             {
                 ok = risOrLisApply.Save() && risOrLisApply.ContenObj.Save();
             }
-            if (ok && !string.IsNullOrEmpty(operApply.objEnBOW03010.APPLYID))
+            if (ok && ORDTYPEID == "07" && !string.IsNullOrEmpty(operApply.objEnBOW03010.APPLYID))
             {
                 ok = operApply.Save();
             }
