@@ -413,6 +413,14 @@ namespace Tests
             });
             Assert.Empty(Save(form));
             string drug = LastOrder(serial);
+            //第二张处方
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "toolStripBtnNew")));
+            Drugs(form, d =>
+            {
+                Drug(d, "BLF", null, null);
+                Ui.Click(d, "btnSaveAndExit");
+            });
+            Assert.Empty(Save(form));
             Ui.Get<BCombo>(form, "bCboOrdTypeID").SetCboListIndex("05", true);
             Items(form, d =>
             {
@@ -422,13 +430,14 @@ namespace Tests
             string lab = LastOrder(serial);
             int prescriptions = Ui.Printed("门诊处方"), slips = Ui.Printed("非处方打印");
             Ui.Raise(form, "FrmOutPatiSvrAdvise_KeyDown", new KeyEventArgs(Keys.F9));
-            Assert.Equal(prescriptions + 1, Ui.Printed("门诊处方"));
+            //每张处方各打一页
+            Assert.Equal(prescriptions + 2, Ui.Printed("门诊处方"));
             Assert.Equal(slips + 1, Ui.Printed("非处方打印"));
             Assert.Equal("1|1", Order(drug, "PrintTimes,OrdStatusID_Create"));
             Assert.Equal("1|1", Order(lab, "PrintTimes,OrdStatusID_Create"));
             //已打印的不再打印
             Ui.Raise(form, "FrmOutPatiSvrAdvise_KeyDown", new KeyEventArgs(Keys.F9));
-            Assert.Equal(prescriptions + 1, Ui.Printed("门诊处方"));
+            Assert.Equal(prescriptions + 2, Ui.Printed("门诊处方"));
             //删除已打印的医嘱时提醒收回打印单
             BDataGrid list = Ui.Get<BDataGrid>(form, "bDataGridOrdList");
             Ui.Raise(form, "bDataGridOrdList_CellClick", new DataGridViewCellEventArgs(0, DoctorTests.RowOf(list, "OrdID", drug)));

@@ -191,8 +191,8 @@ namespace ElnoTor.TRAN.BOW.UI
             }
 
 
-            // This runs after the cells are filled but before anything is printed, which only
-            // happens once PrintDrug has looped over all orders.
+            // This runs after the cells are filled but before the sheet is printed, which
+            // PrintDrug does for each order after its status is updated.
             string strSql = "Update BOW02010 Set PrintTimes = (PrintTimes + 1)  Where  OrdID='" + EscapeSql(tOutOrd.ORDID) + "'";
             if (!DBPub.DataObj.Exec(strSql)) return false;
 
@@ -312,26 +312,24 @@ namespace ElnoTor.TRAN.BOW.UI
         public bool PrintDrug()
         {
             TempFilePath = Global.AppPath + "\\Template\\Print\\Out\\门诊处方.xml";
-            // The template is loaded once here and never reloaded in the loop, so every order
-            // writes into the same cells and the last one filled is the one that shows.
-            bhGrid1.LoadFromFile(TempFilePath);
 
             if (objCBOW02010s == null)
             {
                 return false;
             }
-            //医师姓名
-            string strEmpName = Global.GetEmpName(objCBOW02010s[0].EMPID_DOCT);
-            bhGrid1.FillCellByID("EmpName_Doc", strEmpName);
-            string strOrdIDs = this.GetOrdIDs();
-            //总金额
-            bhGrid1.FillCellByID("TotAmount", this.GetTolAmount(strOrdIDs));
 
 
             for (int i = 0; i < objCBOW02010s.Count; i++)
             {
-                // Once any order in the set has been printed before, the whole sheet is marked as
-                // a reprint.
+                // The template is loaded again for every order, so each prescription is printed on
+                // its own sheet with only its own lines.
+                bhGrid1.LoadFromFile(TempFilePath);
+                //医师姓名
+                string strEmpName = Global.GetEmpName(objCBOW02010s[i].EMPID_DOCT);
+                bhGrid1.FillCellByID("EmpName_Doc", strEmpName);
+                //总金额
+                bhGrid1.FillCellByID("TotAmount", this.GetTolAmount("'" + EscapeSql(objCBOW02010s[i].ORDID) + "'"));
+                // An order printed before is marked as a reprint.
                 if (objCBOW02010s[i].PRINTTIMES >= 1)
                 {
                     bhGrid1.FillCellByID("PrintNote", "《补》医师盖章有效");
@@ -347,10 +345,10 @@ namespace ElnoTor.TRAN.BOW.UI
                     Global.MsgInfo(objCBOW02010s[i].ORDDES + " 打印失败！", Global.EnumMsgType.Error);
                     return false;
                 }
+                // Each order's sheet is printed once its count and status have been updated, and
+                // the result of Print is ignored.
+                bhGrid1.Print();
             }
-            // Nothing is printed until the counts and statuses of every order have been updated,
-            // and the result of Print is ignored.
-            bhGrid1.Print();
 
 
             return true;
