@@ -385,6 +385,8 @@ namespace Tests
             }, () => Ui.Click(form, "btnApply"));
             Assert.Empty(Save(form));
             Assert.Equal("腹痛", Db.Value("Select C.ContentValue From BOW03021 C Inner Join BOW02020 L On L.ApplyID=C.ApplyID Where L.OrdID=@p0 And C.AppContID='000003'", exam));
+            //检查医嘱没有手术申请单
+            Assert.Equal("0", Db.Value("Select Count(*) From BOW03010 A Inner Join BOW02020 L On L.ApplyID=A.ApplyID Where L.OrdID=@p0", exam));
             form.Close();
         }
 
@@ -411,6 +413,14 @@ namespace Tests
             });
             Assert.Empty(Save(form));
             string drug = LastOrder(serial);
+            //第二张处方
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "toolStripBtnNew")));
+            Drugs(form, d =>
+            {
+                Drug(d, "BLF", null, null);
+                Ui.Click(d, "btnSaveAndExit");
+            });
+            Assert.Empty(Save(form));
             Ui.Get<BCombo>(form, "bCboOrdTypeID").SetCboListIndex("05", true);
             Items(form, d =>
             {
@@ -420,13 +430,14 @@ namespace Tests
             string lab = LastOrder(serial);
             int prescriptions = Ui.Printed("门诊处方"), slips = Ui.Printed("非处方打印");
             Ui.Raise(form, "FrmOutPatiSvrAdvise_KeyDown", new KeyEventArgs(Keys.F9));
-            Assert.Equal(prescriptions + 1, Ui.Printed("门诊处方"));
+            //每张处方各打一页
+            Assert.Equal(prescriptions + 2, Ui.Printed("门诊处方"));
             Assert.Equal(slips + 1, Ui.Printed("非处方打印"));
             Assert.Equal("1|1", Order(drug, "PrintTimes,OrdStatusID_Create"));
             Assert.Equal("1|1", Order(lab, "PrintTimes,OrdStatusID_Create"));
             //已打印的不再打印
             Ui.Raise(form, "FrmOutPatiSvrAdvise_KeyDown", new KeyEventArgs(Keys.F9));
-            Assert.Equal(prescriptions + 1, Ui.Printed("门诊处方"));
+            Assert.Equal(prescriptions + 2, Ui.Printed("门诊处方"));
             //删除已打印的医嘱时提醒收回打印单
             BDataGrid list = Ui.Get<BDataGrid>(form, "bDataGridOrdList");
             Ui.Raise(form, "bDataGridOrdList_CellClick", new DataGridViewCellEventArgs(0, DoctorTests.RowOf(list, "OrdID", drug)));
