@@ -62,7 +62,7 @@ namespace Tests
             FrmRegister reg = Ui.Open(() => new FrmRegister());
             Ui.Dialog<FrmQryRes>(d => Pick(d, "预约号", group), () => Ui.Click(reg, "tsQry"));
             Assert.Equal("30", Ui.Get<BText>(reg, "bTextPrice").Text.Split('.')[0]);
-            foreach (string card in new[] { "00000001", "00000002" })
+            foreach (string card in new[] { "00000005", "00000006" })
             {
                 BHText cardBox = Ui.Get<BHText>(reg, "bhTextCardID");
                 cardBox.Text = card;
