@@ -385,8 +385,8 @@ namespace Tests
             }, () => Ui.Click(form, "btnApply"));
             Assert.Empty(Save(form));
             Assert.Equal("腹痛", Db.Value("Select C.ContentValue From BOW03021 C Inner Join BOW02020 L On L.ApplyID=C.ApplyID Where L.OrdID=@p0 And C.AppContID='000003'", exam));
-            //检查医嘱没有手术申请单
-            Assert.Equal("0", Db.Value("Select Count(*) From BOW03010 A Inner Join BOW02020 L On L.ApplyID=A.ApplyID Where L.OrdID=@p0", exam));
+            //检查医嘱不写只有申请单号的手术申请单（手术申请单另行编号，可与检查申请单同号）
+            Assert.Equal("0", Db.Value("Select Count(*) From BOW03010 A Inner Join BOW02020 L On L.ApplyID=A.ApplyID Where L.OrdID=@p0 And IfNull(A.OpID,'')=''", exam));
             form.Close();
         }
 
