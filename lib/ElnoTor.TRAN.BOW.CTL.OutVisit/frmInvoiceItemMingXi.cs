@@ -21,24 +21,25 @@ namespace ElnoTor.TRAN.BOW.CTL.OutVisit
         /// </summary>
         public void ShowFrm(string InvoiceID)
         {
+            const string headCols = "Select C.PatiName,Date_Format(D.InvDate,'%Y-%m-%d %H:%i:%s') InvDate," +
+                                    "(Case When D.CancDate Is Null Then '有效' Else '作废' End) InvState ";
+            const string itemCols = "Select D.ItemID,B.ItemName,Trim(Trailing '.' From Trim(Trailing '0' From D.Quantity)) Quantity,D.Price,D.TotAmount,D.RcvAmount ";
             ResultDataSet head = new ResultDataSet();
             ResultDataSet items = new ResultDataSet();
-            if (!DBPub.DataObj.GetRs("Select C.PatiName,Date_Format(D.InvDate,'%Y-%m-%d %H:%i:%s') InvDate," +
-                                     "(Case When D.CancDate Is Null Then '有效' Else '作废' End) InvState " +
-                                     "From BOW01050 A Inner Join BOW01020 B On B.SettleID=A.SettleID " +
-                                     "Inner Join BOW01010 E On E.SerialNumber=B.SerialNumber Inner Join BPI01010 C On C.PatiID=E.PatiID " +
-                                     "Inner Join BOW01040 D On D.InvoiceID=A.InvoiceID And D.InvType=A.InvType Where A.InvoiceID=@p0", ref head, InvoiceID)
-                || !DBPub.DataObj.GetRs("Select D.ItemID,B.ItemName,Trim(Trailing '.' From Trim(Trailing '0' From D.Quantity)) Quantity,D.Price,D.TotAmount,D.RcvAmount " +
-                                        "From BOW01050 A Inner Join BOW01022 D On D.SettleID=A.SettleID Inner Join BHD04010 B On B.ItemID=D.ItemID " +
-                                        "Where A.InvoiceID=@p0 Order By D.RowNo", ref items, InvoiceID)
-                || head.RowCount == 0 && (!DBPub.DataObj.GetRs("Select C.PatiName,Date_Format(D.InvDate,'%Y-%m-%d %H:%i:%s') InvDate," +
-                                                               "(Case When D.CancDate Is Null Then '有效' Else '作废' End) InvState " +
-                                                               "From BOW04080 A Inner Join BOW04050 B On B.SettleID=A.SettleID Inner Join BPI01010 C On C.PatiID=B.PatiID " +
-                                                               "Inner Join BOW04070 D On D.InvoiceID=A.InvoiceID And D.InvType=@p1 Where A.InvoiceID=@p0", ref head, InvoiceID, CBOW04050.InvType)
-                                          || !DBPub.DataObj.GetRs("Select D.ItemID,B.ItemName,Trim(Trailing '.' From Trim(Trailing '0' From D.Quantity)) Quantity,D.Price,D.TotAmount,D.RcvAmount " +
-                                                                  "From BOW04080 A Inner Join BOW04052 W On W.SettleID=A.SettleID Inner Join BOW04041 D On D.BillID=W.BillID " +
-                                                                  "Inner Join BHD04010 B On B.ItemID=D.ItemID Where A.InvoiceID=@p0 Order By D.BillID,D.RowNo", ref items, InvoiceID))
-                || head.RowCount == 0 || items.RowCount == 0)
+            bool ok = DBPub.DataObj.GetRs(headCols + "From BOW01050 A Inner Join BOW01020 B On B.SettleID=A.SettleID " +
+                                          "Inner Join BOW01010 E On E.SerialNumber=B.SerialNumber Inner Join BPI01010 C On C.PatiID=E.PatiID " +
+                                          "Inner Join BOW01040 D On D.InvoiceID=A.InvoiceID And D.InvType=A.InvType Where A.InvoiceID=@p0", ref head, InvoiceID)
+                      && DBPub.DataObj.GetRs(itemCols + "From BOW01050 A Inner Join BOW01022 D On D.SettleID=A.SettleID Inner Join BHD04010 B On B.ItemID=D.ItemID " +
+                                             "Where A.InvoiceID=@p0 Order By D.RowNo", ref items, InvoiceID);
+            //不是挂号票据时为收费票据
+            if (ok && head.RowCount == 0)
+            {
+                ok = DBPub.DataObj.GetRs(headCols + "From BOW04080 A Inner Join BOW04050 B On B.SettleID=A.SettleID Inner Join BPI01010 C On C.PatiID=B.PatiID " +
+                                         "Inner Join BOW04070 D On D.InvoiceID=A.InvoiceID And D.InvType=@p1 Where A.InvoiceID=@p0", ref head, InvoiceID, CBOW04050.InvType)
+                     && DBPub.DataObj.GetRs(itemCols + "From BOW04080 A Inner Join BOW04052 W On W.SettleID=A.SettleID Inner Join BOW04041 D On D.BillID=W.BillID " +
+                                            "Inner Join BHD04010 B On B.ItemID=D.ItemID Where A.InvoiceID=@p0 Order By D.BillID,D.RowNo", ref items, InvoiceID);
+            }
+            if (!ok || head.RowCount == 0 || items.RowCount == 0)
             {
                 Global.MsgInfo("没有票据 " + InvoiceID + " 的明细！");
                 return;
