@@ -178,9 +178,14 @@ namespace ElnoTor.TRAN.BOW.UI
             // number never starts one. The begin, commit and rollback calls must all use the same
             // name.
             DBPub.DataObj.BeginTrans("SaveTempAddResource");
-            // The result of Save is not checked here. Success or failure is decided only by
-            // whether CommitTrans succeeds.
-            Resource_TempObj.Save();
+            // If Save fails the transaction is rolled back. Otherwise success or failure is
+            // decided by whether CommitTrans succeeds.
+            if (!Resource_TempObj.Save())
+            {
+                DBPub.DataObj.RollBack("SaveTempAddResource");
+                DBPub.SetErr("诊间加号失败！" + DBPub.DataObj.ErrDes);
+                return false;
+            }
 
             if (DBPub.DataObj.CommitTrans("SaveTempAddResource"))
             {
