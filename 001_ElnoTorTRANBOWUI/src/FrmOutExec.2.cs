@@ -395,6 +395,15 @@ namespace ElnoTor.TRAN.BOW.UI
             {
                 bTxtExecingQuanME.Text = "0.00";
             }
+            decimal decQuanME;
+            if (!decimal.TryParse(bTxtTotQuanME.Text.Trim(), out decQuanME)
+                || !decimal.TryParse(bTxtExecedQuanME.Text.Trim(), out decQuanME)
+                || !decimal.TryParse(bTxtExecingQuanME.Text.Trim(), out decQuanME))
+            {
+                Global.MsgInfo("数量格式不正确！", Global.EnumMsgType.Warn);
+                bTxtExecingQuanME.Focus();
+                return;
+            }
             //已执行数量大于总数量的时候不允许执行   InPutQuan  已执行数量 
             if (decimal.Parse(bTxtTotQuanME.Text.Trim()) - decimal.Parse(bTxtExecedQuanME.Text.Trim())
                 >= decimal.Parse(bTxtExecingQuanME.Text.Trim()))
@@ -660,6 +669,14 @@ namespace ElnoTor.TRAN.BOW.UI
             }
             int intRow = bGridOrdItemCanc.CurrentRow.Index;
 
+            decimal decQuanMC;
+            if (!decimal.TryParse(bTxtExecingQuanMC.Text.Trim(), out decQuanMC)
+                || !decimal.TryParse(bTxtExecedQuanMC.Text.Trim(), out decQuanMC))
+            {
+                Global.MsgInfo("数量格式不正确！", Global.EnumMsgType.Warn);
+                bTxtExecingQuanMC.Focus();
+                return;
+            }
             //已退药数量大于总执行数量的时候不允许退  InPutQuan4  退药数量	
             if (decimal.Parse(bTxtExecingQuanMC.Text.Trim()) <= decimal.Parse(bTxtExecedQuanMC.Text.Trim()))
             {
