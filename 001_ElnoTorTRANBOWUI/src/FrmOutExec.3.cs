@@ -521,6 +521,10 @@ namespace ElnoTor.TRAN.BOW.UI
             decimal allTotAmount = 0;
 
             ResultDataSet rs = objCBOW02030.GetRsExecOrdData(tOrdDate, tPatiID, tInvoiceID, -1);
+            if (rs == null)
+            {
+                return;
+            }
             rs.MoveFirst();
             for (int i = 0; i < rs.RowCount; i++)
             {
