@@ -7,6 +7,7 @@ using Bright.Data;
 using Bright.His.Login;
 using Bright.Library.UI.Controls;
 using ElnoTor.TRAN.BOW.CTL;
+using ElnoTor.TRAN.BOW.ENT;
 using ElnoTor.TRAN.BOW.UI;
 using Xunit;
 using Global = ElnoTor.Global.Global;
@@ -334,6 +335,26 @@ namespace Tests
             Dispense(form, ordID);
             Assert.Equal("2.0000|1|0401|2", ExecState(ordID));
             Assert.Equal("3,4", Db.Value("Select Group_Concat(StepNo Order By StepNo) From BOW02030 Where OrdID=@p0 And ExecQuantity=1 And StepNo>2", ordID));
+
+            //一次发两张两行的处方，后一张的第二行不发：前一张已执行，后一张仍是部分执行
+            string serial = DoctorTests.RegisterNK("2");
+            string first = CashierTests.Order(serial, "01", "阿莫西林胶囊 2盒", 2, "110001", "盒", 1, 24, 0.5m, "0401");
+            string second = CashierTests.Order(serial, "01", "阿莫西林胶囊 2盒", 1, "110001", "盒", 1, 24, 0.5m, "0401");
+            foreach (string ord in new[] { first, second })
+            {
+                EnBOW02011 line = new EnBOW02011 { ORDID = ord, ROWNO = 1 };
+                Assert.True(line.SelectData());
+                line.ROWNO = 2;
+                Assert.True(line.Save());
+            }
+            CashierTests.Settle("2", serial);
+            FindInvoice(Ui.Get<BNavigator>(form, "bNavExec"), first);
+            int held = items.Rows.Cast<DataGridViewRow>().First(r => r.Cells["OrdID2"].Value + "" == second && r.Cells["OrdRowNo2"].Value + "" == "2").Index;
+            ClickCell(form, items, "bGridOrdItemExec_CellClick", "ExecingQuan2", held);
+            Ui.Get<BText>(form, "bTxtExecingQuanME").Text = "0";
+            Ui.Click(form, "btnME");
+            Assert.Equal(new[] { "是否打印处方？", "处方打印是否成功？" }, Save(form, DialogResult.Yes));
+            Assert.Equal("2|1", Db.Value("Select Group_Concat(OrdStatusID_Exec Order By OrdID Separator '|') From BOW02010 Where OrdID In (@p0,@p1)", first, second));
             form.Close();
 
             //发完的明细不再待发而可退；药房不接受 B 超室的项目

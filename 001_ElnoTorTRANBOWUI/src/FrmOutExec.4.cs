@@ -288,6 +288,7 @@ namespace ElnoTor.TRAN.BOW.UI
 
                                         j++;
                                         tOrdStatus = "";
+                                        tOrdRowNos = "";
                                     }
                                     objCBOW02010s.Add();
                                     tOrdIDNow = tOrdCount;
@@ -493,6 +494,7 @@ namespace ElnoTor.TRAN.BOW.UI
                                             objCBOW02010s[j].ORDSTATUSID_EXEC = tOrdStatus;
                                             j++;
                                             tOrdStatus = "";
+                                            tOrdRowNos = "";
                                         }
                                         objCBOW02010s.Add();
                                         tOrdIDNow = tOrdCount;
