@@ -250,6 +250,7 @@ namespace ElnoTor.TRAN.BOW.UI
 
                     // Every item row of the prescription is visited, but only the categories let
                     // through by the hospital switch below are printed.
+                    bool skinShown = false;
                     for (int j = 0; j < objItem.RowCount; j++)
                     {
                         //只打印药品类处方
@@ -368,11 +369,12 @@ namespace ElnoTor.TRAN.BOW.UI
                         bhGrid1.Cell("UsageID", intRow).Value = objItem[j, "UsageID"] + "";//批注中的相数
                         bhGrid1.Cell("ItemNote", intRow).Value = objItem[j, "ItemNote"] + "";
                         bhGrid1.Cell("TotAmount", intRow).Value = objItem[j, "TotAmount"];
-                        // The skin-test name and result are shown only on the first item row,
+                        // The skin-test name and result are shown only on the first printed item row,
                         // because they come from the prescription header and are the same for
                         // every row.
-                        if(j==0)
+                        if(!skinShown)
                         {
+                            skinShown = true;
                             string skinName=objItem[j, "SkinTypeName"]+"";
                             string result = objItem[j, "SkinResult"] + "";
                             if(!string.IsNullOrEmpty(skinName))
