@@ -1171,7 +1171,14 @@ namespace ElnoTor.TRAN.BOW.UI
             {
                 // The list row is removed locally instead of requerying, so the list matches the
                 // server only for the row that was voided.
-                bGridOPList.Rows.RemoveAt(bGridOPList.CurrentRow.Index);
+                string applyID = objCBOW03010.objEnBOW03010.APPLYID;
+                for (int i = bGridOPList.Rows.Count - 1; i >= 0; i--)
+                {
+                    if (applyID == Convert.ToString(bGridOPList["ApplyID", i].Value))
+                    {
+                        bGridOPList.Rows.RemoveAt(i);
+                    }
+                }
             }
         }
 
