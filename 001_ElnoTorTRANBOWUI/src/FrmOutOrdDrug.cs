@@ -761,10 +761,9 @@ namespace ElnoTor.TRAN.BOW.UI
                 }
             }
 
-            // ROWNO is set from the RowNo field, not from the row number text used to build the
-            // key.
+            // ROWNO is set from the row number text used to build the key.
             TransOutMainObj.TransItemObj[key].ORDID = CurOrdID;
-            TransOutMainObj.TransItemObj[key].ROWNO = this.RowNo;
+            TransOutMainObj.TransItemObj[key].ROWNO = Convert.ToInt32(RowNo);
 
             if (!bdPropertyOutItem.FillUIToBO())
             {
@@ -1341,7 +1340,7 @@ namespace ElnoTor.TRAN.BOW.UI
             }
 
             TransOutMainObj.TransItemObj[key].ORDID = CurOrdID;
-            TransOutMainObj.TransItemObj[key].ROWNO = this.RowNo;
+            TransOutMainObj.TransItemObj[key].ROWNO = Convert.ToInt32(RowNo);
 
             if (!bdPropertyOutItem.FillUIToBO())
             {
@@ -1430,11 +1429,6 @@ namespace ElnoTor.TRAN.BOW.UI
                     TransOutMainObj.TransItemObj[key].UNITQUANTITY = Convert.ToDecimal(ds[i, "UnitQuantity"].ToString());
                     TransOutMainObj.TransItemObj[key].PRICEFACTOR = Convert.ToDecimal(ds[i, "PriceFactor"].ToString());
                     TransOutMainObj.TransItemObj[key].PDFactor = Convert.ToDecimal(ds[i, "PDFactor"].ToString());
-                    // QUANTITY reads FACTOR and UNITQUANTITY by position i, not by key. FACTOR is
-                    // assigned further down, so this line sees whatever FACTOR the row at index i
-                    // holds before this pass sets it.
-                    TransOutMainObj.TransItemObj[key].QUANTITY = TransOutMainObj.TransItemObj[i].FACTOR *
-                        TransOutMainObj.TransItemObj[i].UNITQUANTITY;
 
                     TransOutMainObj.TransItemObj[key].DOSAGEUNIT = ds[i, "DosageUnit"] + "";
 
@@ -1481,6 +1475,10 @@ namespace ElnoTor.TRAN.BOW.UI
                         TransOutMainObj.TransItemObj[key].UNITNAME = ds[i, "UnitName"] + "";
 
                     }
+
+                    // QUANTITY is computed once FACTOR has been assigned above.
+                    TransOutMainObj.TransItemObj[key].QUANTITY = TransOutMainObj.TransItemObj[key].FACTOR *
+                        TransOutMainObj.TransItemObj[key].UNITQUANTITY;
 
                     TransOutMainObj.TransItemObj[key].FREQID = ds[i, "FreqID"] + "";
                     TransOutMainObj.TransItemObj[key].FreqName = DBPub.DataObj.GetSingleValue(
