@@ -207,7 +207,7 @@ namespace ElnoTor.TRAN.BOW.UI
                 }
             }
             // This restores the last clicked row's selection after the grid is refilled.
-            if (!ItemIndex.Equals(-1))
+            if (!ItemIndex.Equals(-1) && ItemIndex < bDataGridItemExam.Rows.Count)
             {
                 bDataGridItemExam.Rows[ItemIndex].Selected = true;
             }
@@ -222,6 +222,22 @@ namespace ElnoTor.TRAN.BOW.UI
             // This doubles single quotes so a value can sit inside a '...' SQL literal built by
             // string concatenation. A null value stays null.
             return value == null ? null : value.Replace("'", "''");
+        }
+        /// <summary>
+        /// 未删除的医嘱条目数
+        /// </summary>
+        ///<returns>int</returns>
+        private int GetActiveItemCount()
+        {
+            int count = 0;
+            for (int i = 0; i < TransMainObj.TransItemObj.Count; i++)
+            {
+                if (!TransMainObj.TransItemObj[i].IsDeleted)
+                {
+                    count++;
+                }
+            }
+            return count;
         }
         /// <summary>
         /// 根据组套Id增加医嘱项目列表
@@ -363,11 +379,16 @@ namespace ElnoTor.TRAN.BOW.UI
         {
             string Cate = Convert.ToString(DBPub.DataObj.GetSingleValue("Select CateTypeID From BHD04010  Where ItemID='" + SqlText(strItemID) + "'"));
             // Items whose category begins with "1000", or that have no category, skip the check.
-            // Any other item is refused if an existing line has the same category.
+            // Any other item is refused if another existing line has the same category. The line
+            // at the current row number is not compared with itself.
             if (!String.IsNullOrEmpty(Cate) && !Cate.StartsWith("1000"))
             {
                 for (int i = 0; i < TransMainObj.TransItemObj.Count; i++)
                 {
+                    if (object.ReferenceEquals(TransMainObj.TransItemObj[i], TransMainObj.TransItemObj[CurrOrdID + "_" + bTxtRowNo.Text]))
+                    {
+                        continue;
+                    }
                     // This issues one lookup query per existing line.
                     string strItem = Convert.ToString(DBPub.DataObj.GetSingleValue("Select CateTypeID From BHD04010  Where ItemID='" + SqlText(TransMainObj.TransItemObj[i].ITEMID) + "'"));
                     if (Cate.Equals(strItem))
@@ -810,9 +831,9 @@ namespace ElnoTor.TRAN.BOW.UI
 
         private void bTxtUnitQuantity_TextChanged(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(bTxtUnitQuantity.Text))
+            if (string.IsNullOrEmpty(bTxtUnitQuantity.Text) || string.IsNullOrEmpty(bTxtPrice.Text))
             {
-                // An empty case count shows an amount of 0 instead of failing to convert.
+                // An empty case count or price shows an amount of 0 instead of failing to convert.
                 bTxtTotMount.Text = "0";
                 return;
             }
@@ -952,7 +973,7 @@ namespace ElnoTor.TRAN.BOW.UI
                 return;
             }
             // The last remaining line cannot be deleted, so an order always has at least one line.
-            if (TransMainObj.TransItemObj.Count == 1)
+            if (GetActiveItemCount() == 1)
             {
                 Global.MsgInfo("医嘱条目不能为空！", Global.EnumMsgType.Error);
                 return;
