@@ -607,8 +607,11 @@ namespace ElnoTor.TRAN.BOW.UI
             // The status reset and the diagnosis delete run in one transaction. If the commit
             // fails, both are rolled back.
             DBPub.DataObj.BeginTrans("UpdateOutStatus");
-            DBPub.DataObj.Exec(strSql2);
-            DBPub.DataObj.Exec(StrSql3);
+            if (!DBPub.DataObj.Exec(strSql2) || !DBPub.DataObj.Exec(StrSql3))
+            {
+                DBPub.DataObj.RollBack("UpdateOutStatus");
+                return false;
+            }
             if (DBPub.DataObj.CommitTrans("UpdateOutStatus") == true)
             {
                 return true;
@@ -635,6 +638,7 @@ namespace ElnoTor.TRAN.BOW.UI
             DBPub.DataObj.BeginTrans("UpdateOutStatusEndTake");
             if (DBPub.DataObj.Exec(strSql0) == false)
             {
+                DBPub.DataObj.RollBack("UpdateOutStatusEndTake");
                 return false;
             }
             else
