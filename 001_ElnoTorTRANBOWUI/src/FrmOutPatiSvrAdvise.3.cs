@@ -282,9 +282,9 @@ namespace ElnoTor.TRAN.BOW.UI
                     TransMainObj.TransItemObj[NewItemID].PRICEFACTOR=Convert.ToDecimal(objRsItem[IM,"PriceFactor"].ToString()) ; 
                     // QUANTITY is the conversion factor times the unit quantity. For example, a
                     // factor of 10 and a unit quantity of 2 give a quantity of 20.
-                    TransMainObj.TransItemObj[NewItemID].QUANTITY = TransMainObj.TransItemObj[IM].FACTOR * TransMainObj.TransItemObj[IM].UNITQUANTITY;
+                    TransMainObj.TransItemObj[NewItemID].QUANTITY = TransMainObj.TransItemObj[NewItemID].FACTOR * TransMainObj.TransItemObj[NewItemID].UNITQUANTITY;
                     TransMainObj.TransItemObj[NewItemID].TOTAMOUNT = TransMainObj.TransItemObj[NewItemID].PRICE * TransMainObj.TransItemObj[NewItemID].QUANTITY;
-                    TransMainObj.TransItemObj[NewItemID].RCVAMOUNT = ElnoTor.BurdenPort.Global.getRcvAmount(PatiOutInfo.PATIPAYTYPEID, TransMainObj.TransItemObj[IM].ITEMID, TransMainObj.TransItemObj[IM].TOTAMOUNT);
+                    TransMainObj.TransItemObj[NewItemID].RCVAMOUNT = ElnoTor.BurdenPort.Global.getRcvAmount(PatiOutInfo.PATIPAYTYPEID, TransMainObj.TransItemObj[NewItemID].ITEMID, TransMainObj.TransItemObj[NewItemID].TOTAMOUNT);
                     TransMainObj.TransItemObj[NewItemID].BILLFLAG = Convert.ToInt32(objRsItem[IM, "BillFlag"].ToString());
                     TransMainObj.TransItemObj[NewItemID].NODISPFLAG = Convert.ToInt32(objRsItem[IM, "NoDispFlag"].ToString());
                     TransMainObj.TransItemObj[NewItemID].FREQID = objRsItem[IM, "FreqID"] + "";
@@ -475,7 +475,7 @@ namespace ElnoTor.TRAN.BOW.UI
                     }
                     else
                     {
-                        return "";
+                        return objRs["OrgID"] + "";
                     }
                 }
                 else
