@@ -140,25 +140,26 @@ namespace ElnoTor.TRAN.BOW.UI
                 if (ItemObj.SelectData(RsRet[Row, "ItemID"].ToString()))
                 {
                     TransMainObj.TransItemObj.Add();
-                    TransMainObj.TransItemObj[Row].ORDID = TransMainObj.ORDID;
-                    TransMainObj.TransItemObj[Row].ROWNO = Convert.ToInt32(RsRet[Row, "RowNo"].ToString());
-                    TransMainObj.TransItemObj[Row].ITEMID = ItemObj.ItemID;
-                    TransMainObj.TransItemObj[Row].ItemName = ItemObj.ItemName;
-                    TransMainObj.TransItemObj[Row].UnitTypeID = RsRet[Row, "UnitTypeID"] + "";
-                    TransMainObj.TransItemObj[Row].UNITNAME = RsRet[Row, "UnitName"] + "";
-                    TransMainObj.TransItemObj[Row].UNITQUANTITY = Convert.ToDecimal(RsRet[Row, "UnitQuantity"].ToString());
-                    TransMainObj.TransItemObj[Row].QUANTITY = Convert.ToDecimal(RsRet[Row, "Quantity"].ToString());
-                    TransMainObj.TransItemObj[Row].PRICE = ItemObj.SalesPrice;
-                    TransMainObj.TransItemObj[Row].FACTOR = Convert.ToDecimal(RsRet[Row, "Factor"].ToString());
+                    int ItemRow = TransMainObj.TransItemObj.Count - 1;
+                    TransMainObj.TransItemObj[ItemRow].ORDID = TransMainObj.ORDID;
+                    TransMainObj.TransItemObj[ItemRow].ROWNO = Convert.ToInt32(RsRet[Row, "RowNo"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].ITEMID = ItemObj.ItemID;
+                    TransMainObj.TransItemObj[ItemRow].ItemName = ItemObj.ItemName;
+                    TransMainObj.TransItemObj[ItemRow].UnitTypeID = RsRet[Row, "UnitTypeID"] + "";
+                    TransMainObj.TransItemObj[ItemRow].UNITNAME = RsRet[Row, "UnitName"] + "";
+                    TransMainObj.TransItemObj[ItemRow].UNITQUANTITY = Convert.ToDecimal(RsRet[Row, "UnitQuantity"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].QUANTITY = Convert.ToDecimal(RsRet[Row, "Quantity"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].PRICE = ItemObj.SalesPrice;
+                    TransMainObj.TransItemObj[ItemRow].FACTOR = Convert.ToDecimal(RsRet[Row, "Factor"].ToString());
                     // Line total is sale price times quantity, for example 2.5 × 4 = 10. PRICE
                     // comes from the item master, not from the template.
-                    TransMainObj.TransItemObj[Row].TOTAMOUNT = TransMainObj.TransItemObj[Row].PRICE * TransMainObj.TransItemObj[Row].QUANTITY;
+                    TransMainObj.TransItemObj[ItemRow].TOTAMOUNT = TransMainObj.TransItemObj[ItemRow].PRICE * TransMainObj.TransItemObj[ItemRow].QUANTITY;
 
                     //医保医院自付金额 需要根据医嘱项目的医保医院自负比例配置档自动计算
                     decimal RcvAmountScale = BurdenPort.Global.getRcvAmount(PatiOutInfo.PATIPAYTYPEID, ItemObj.ItemID);
                     // The patient's payable part is the per-unit amount from the pay-type config
                     // times quantity, for example 1.2 × 4 = 4.8.
-                    TransMainObj.TransItemObj[Row].RCVAMOUNT = RcvAmountScale * TransMainObj.TransItemObj[Row].QUANTITY;
+                    TransMainObj.TransItemObj[ItemRow].RCVAMOUNT = RcvAmountScale * TransMainObj.TransItemObj[ItemRow].QUANTITY;
 
                     //---第二步、获取医嘱执行科室；
                     string OrgID_Exec = RsRet[Row, "OrgID_Exec"] + "";
@@ -179,25 +180,25 @@ namespace ElnoTor.TRAN.BOW.UI
                     // already added before it stay in TransItemObj.
                     if (string.IsNullOrEmpty(OrgID_Exec))
                     {
-                        DBPub.SetErr("获取" + TransMainObj.TransItemObj[Row].ItemName + "流向科室错误！请与信息中心联系");
+                        DBPub.SetErr("获取" + TransMainObj.TransItemObj[ItemRow].ItemName + "流向科室错误！请与信息中心联系");
                         return false;
                     }
-                    TransMainObj.TransItemObj[Row].ORGID_EXEC = OrgID_Exec;
-                    TransMainObj.TransItemObj[Row].OrgID_ExecName = Global.GetOrgName(OrgID_Exec);
+                    TransMainObj.TransItemObj[ItemRow].ORGID_EXEC = OrgID_Exec;
+                    TransMainObj.TransItemObj[ItemRow].OrgID_ExecName = Global.GetOrgName(OrgID_Exec);
 
-                    TransMainObj.TransItemObj[Row].BILLFLAG = Convert.ToInt32(RsRet[Row, "BillFlag"].ToString());
-                    TransMainObj.TransItemObj[Row].ITEMGROUP = Convert.ToInt32(RsRet[Row, "ItemGroup"].ToString());
-                    TransMainObj.TransItemObj[Row].USAGEID = RsRet[Row, "UsageID"].ToString();
-                    TransMainObj.TransItemObj[Row].PRICEFACTOR = Convert.ToDecimal(RsRet[Row, "PriceFactor"].ToString());
-                    TransMainObj.TransItemObj[Row].NODISPFLAG = Convert.ToInt32(RsRet[Row, "NODispFlag"].ToString());
-                    TransMainObj.TransItemObj[Row].FIXFLAG = Convert.ToInt32(RsRet[Row, "FixFlag"].ToString());
-                    TransMainObj.TransItemObj[Row].DOSAGEUNIT = RsRet[Row, "DosageUnit"].ToString();
-                    TransMainObj.TransItemObj[Row].DOSAGEQUANTITY = Convert.ToDecimal(RsRet[Row, "DosageQuantity"].ToString());
-                    TransMainObj.TransItemObj[Row].FREQID = RsRet[Row, "FreqID"].ToString();
-                    TransMainObj.TransItemObj[Row].FREQQUANTITY = Convert.ToInt32(RsRet[Row, "FreqQuantity"].ToString());
-                    TransMainObj.TransItemObj[Row].PERQUANTITY = Convert.ToDecimal(RsRet[Row, "PerQuantity"].ToString());
-                    TransMainObj.TransItemObj[Row].PERDOSAGEQUANTITY = Convert.ToDecimal(RsRet[Row, "PerDosageQuantity"].ToString());
-                    TransMainObj.TransItemObj[Row].PAYVALUE = Global.GetItemPayValue(ItemObj.ItemID, PatiOutInfo.PATIPAYTYPEID);
+                    TransMainObj.TransItemObj[ItemRow].BILLFLAG = Convert.ToInt32(RsRet[Row, "BillFlag"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].ITEMGROUP = Convert.ToInt32(RsRet[Row, "ItemGroup"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].USAGEID = RsRet[Row, "UsageID"].ToString();
+                    TransMainObj.TransItemObj[ItemRow].PRICEFACTOR = Convert.ToDecimal(RsRet[Row, "PriceFactor"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].NODISPFLAG = Convert.ToInt32(RsRet[Row, "NODispFlag"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].FIXFLAG = Convert.ToInt32(RsRet[Row, "FixFlag"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].DOSAGEUNIT = RsRet[Row, "DosageUnit"].ToString();
+                    TransMainObj.TransItemObj[ItemRow].DOSAGEQUANTITY = Convert.ToDecimal(RsRet[Row, "DosageQuantity"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].FREQID = RsRet[Row, "FreqID"].ToString();
+                    TransMainObj.TransItemObj[ItemRow].FREQQUANTITY = Convert.ToInt32(RsRet[Row, "FreqQuantity"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].PERQUANTITY = Convert.ToDecimal(RsRet[Row, "PerQuantity"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].PERDOSAGEQUANTITY = Convert.ToDecimal(RsRet[Row, "PerDosageQuantity"].ToString());
+                    TransMainObj.TransItemObj[ItemRow].PAYVALUE = Global.GetItemPayValue(ItemObj.ItemID, PatiOutInfo.PATIPAYTYPEID);
                 }
             }
             return true;
