@@ -205,12 +205,12 @@ namespace ElnoTor.TRAN.BOW.UI
 
 
         /// <summary>
-        /// Enter behaves like a click followed by a double-click on the selected row. It needs at
-        /// least one selected row, or SelectedRows[0] throws.
+        /// Enter behaves like a click followed by a double-click on the selected row. It does
+        /// nothing when no row is selected.
         /// </summary>
         private void bDataGridWaitList_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.Equals(Keys.Enter))
+            if (e.KeyCode.Equals(Keys.Enter) && this.bDataGridWaitList.SelectedRows.Count > 0)
             {
                 int selectrowindex = (this.bDataGridWaitList.SelectedRows[0]).Index;
                 this.bDataGridWaitList_CellClick(sender, new DataGridViewCellEventArgs(0, selectrowindex));
@@ -311,9 +311,17 @@ namespace ElnoTor.TRAN.BOW.UI
 
             if (string.IsNullOrEmpty(bTxtDiagRowNo.Text))
             {
-                // The next row number is count + 1, so with rows 1, 2 and 4 it gives 4 and
-                // overwrites the existing row 4.
-                RowNo = TranDiagObj.Count + 1;
+                // The next row number is one past the highest row number in use (or count + 1),
+                // so with rows 1, 2 and 4 it gives 5.
+                RowNo = TranDiagObj.Count;
+                for (int i = 0; i < TranDiagObj.Count; i++)
+                {
+                    if (Convert.ToInt32(TranDiagObj[i].ROWNO) > RowNo)
+                    {
+                        RowNo = Convert.ToInt32(TranDiagObj[i].ROWNO);
+                    }
+                }
+                RowNo = RowNo + 1;
             }
             else
             {
