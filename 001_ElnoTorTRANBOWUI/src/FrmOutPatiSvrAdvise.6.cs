@@ -48,7 +48,10 @@ namespace ElnoTor.TRAN.BOW.UI
                 {
                     tt.EnsureVisible();
                     tt.Checked = true;
-                    tt.Parent.Expand();
+                    if (tt.Parent != null)
+                    {
+                        tt.Parent.Expand();
+                    }
                     bTreeViewDiag.SelectedNode = tt;
                     bTreeViewDiag.Focus();
                     break;
@@ -152,7 +155,10 @@ namespace ElnoTor.TRAN.BOW.UI
                 {
                     tt.EnsureVisible();
                     tt.Checked = true;
-                    tt.Parent.Expand();
+                    if (tt.Parent != null)
+                    {
+                        tt.Parent.Expand();
+                    }
                     bTreeViewOrdGr.SelectedNode = tt;
                     bTreeViewOrdGr.Focus();
                     break;
