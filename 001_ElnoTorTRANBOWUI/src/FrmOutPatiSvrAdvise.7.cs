@@ -300,7 +300,7 @@ namespace ElnoTor.TRAN.BOW.UI
                         objFrmOut1.objCBOW02010s = this.PrintObj;
                         if (!objFrmOut1.PrintDrug())
                         {
-                            continue;
+                            break;
                         }
                         break;
                     default:
@@ -309,6 +309,7 @@ namespace ElnoTor.TRAN.BOW.UI
                         objFrmOut2.PrintExec();
                         break;
                 }
+                break;
             }
             // The grid is refilled after printing so any state changed by printing shows up.
             this.FillOrderBOToDataGrid(this.TransMainObj.ORDID);
