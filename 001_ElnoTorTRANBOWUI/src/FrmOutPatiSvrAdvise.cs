@@ -790,7 +790,7 @@ namespace ElnoTor.TRAN.BOW.UI
 
             // An order that has never been saved has nothing in the database to delete, so it is
             // rejected before any rights or status checks run.
-            if (TransMainObj.IsNew || this.bDataGridOrdList.Rows[OrdIndex].IsNewRow)
+            if (TransMainObj.IsNew || (OrdIndex < this.bDataGridOrdList.Rows.Count && this.bDataGridOrdList.Rows[OrdIndex].IsNewRow))
             {
                 Global.MsgInfo("当前医嘱未保存，无需删除！", Global.EnumMsgType.Warring);
                 return;
