@@ -379,7 +379,7 @@ namespace ElnoTor.TRAN.BOW.UI
             // bhTxtOrgID_Used
             // 
             this.bhTxtOrgID_Used.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.bhTxtOrgID_Used.HelpSQL = "select OrgID,OrgName from BHD03010 where BHD03010.OrgID=BHD03080.OrgID_Used ";
+            this.bhTxtOrgID_Used.HelpSQL = "select OrgID,OrgName from BHD03010 where BHD03010.OrgID in (select BHD03080.OrgID_Used from BHD03080) ";
             this.bhTxtOrgID_Used.LabelText = "专家出诊科别：";
             this.bhTxtOrgID_Used.Location = new System.Drawing.Point(480, 18);
             this.bhTxtOrgID_Used.Margin = new System.Windows.Forms.Padding(5);
