@@ -38,6 +38,7 @@ namespace ElnoTor.TRAN.BOW.UI
         ElnoTor.BurdenPort.CMainBurden mainBurObj = new CMainBurden(); //门诊结算
 
         ElnoTor.TRAN.BOW.CTR.UCBillItem ucBillItem1;
+        private bool fillRetrying = false; // 表格重新填充中
         public frmOutPatientSettle()
         {
             InitializeComponent();
@@ -323,9 +324,20 @@ namespace ElnoTor.TRAN.BOW.UI
                 }
             }
             // If the grid holds more than the data rows plus the two trailing rows, the method
-            // runs again from a reloaded template. This continues until the row count matches.
-            if (bhGridSettle.MaxRows > tab.RowCount + 2)
-                fillSettleDataToGrid(serialnumber);
+            // runs once more from a reloaded template.
+            if (bhGridSettle.MaxRows > tab.RowCount + 2 && !fillRetrying)
+            {
+                fillRetrying = true;
+                try
+                {
+                    fillSettleDataToGrid(serialnumber);
+                }
+                finally
+                {
+                    fillRetrying = false;
+                }
+                return;
+            }
             this.bhGridSettle.RecalculateAll();
             // Row MaxRows-2 is not part of the charge list and is hidden. The row below it,
             // MaxRows-1, is the totals row.
@@ -667,6 +679,12 @@ namespace ElnoTor.TRAN.BOW.UI
             }
             if (!Bright.Data.DBPub.DataObj.CommitTrans("RcvSettle"))
             {
+                if (!mainBurObj.CommitForPati_Out_Settle_Cancel(ref returnXML))
+                {
+                    Bright.Data.DBPub.DataObj.RollBack("RcvSettle");
+                    Global.MsgInfo("医保退费失败！" + Bright.Data.DBPub.DataObj.ErrDes, Global.EnumMsgType.FailResult);
+                    return;
+                }
                 Bright.Data.DBPub.DataObj.RollBack("RcvSettle");
                 Global.MsgInfo(Bright.Data.DBPub.DataObj.ErrDes + "门诊发票存盘失败！", Global.EnumMsgType.FailResult);
                 return;
