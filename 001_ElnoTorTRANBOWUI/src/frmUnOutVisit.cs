@@ -230,6 +230,10 @@ namespace ElnoTor.TRAN.BOW.UI
                     this.isRefund = false;
                 }
             }
+            else
+            {
+                this.isRefund = false;
+            }
         }
         /// <summary>
         /// 取得总计价费用表信息
@@ -241,6 +245,7 @@ namespace ElnoTor.TRAN.BOW.UI
                          " FROM BOW01022 INNER JOIN  BOW01050 ON BOW01050.SETTLEID = BOW01022.SETTLEID " + 
                          " inner JOIN BOW01020 ON BOW01020.SettleID = BOW01022.SettleID " +
                          " WHERE BOW01050.INVOICEID = '" + (this.txtInvoiceID.ReturnKey ?? "").Replace("'", "''") + "'";
+            SettleID = "";
             ResultDataSet ds = new ResultDataSet();
             if (DBPub.DataObj.GetRs(sql, ref ds)
                 && ds.RowCount > 0)
