@@ -203,6 +203,12 @@ namespace ElnoTor.TRAN.BPE.UI
                 Global.ErrHandle.SetErr("建议内容不能为空!");
                 return false;
             }
+            //检查科室
+            if (string.IsNullOrEmpty(this.bhTextOrg.ReturnKey))
+            {
+                Global.ErrHandle.SetErr("科室不能为空!");
+                return false;
+            }
             return true;
         }
         private void ShowDataGrid(string t_OrgID)
