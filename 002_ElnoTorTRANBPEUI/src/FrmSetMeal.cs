@@ -125,6 +125,7 @@ namespace ElnoTor.TRAN.BPE.UI
             this.bTextSealName.Clear();
             this.bTextInputStr.Clear();
             this.bTextPrice.Clear();
+            this.bTextIndex.Clear();
             this.chBoxStop.Checked = false; 
             // Clearing reloads every item into the available list, because nothing is chosen yet.
             this.GetAllSelectItem();
@@ -203,11 +204,15 @@ namespace ElnoTor.TRAN.BPE.UI
             this.SealMainObj.SelectData();
             this.SealMainObj.SEALNAME = this.bTextSealName.Text;
             this.SealMainObj.INPUTSTR = this.bTextInputStr.Text;
-            // The price and order boxes are parsed as they stand. The price box is kept filled by
-            // every move between the lists.
+            // The price box is parsed as it stands; an empty order box keeps the loaded order. The
+            // price box is kept filled by every move between the lists.
             this.SealMainObj.PRICE = decimal.Parse(this.bTextPrice.Text);
             this.SealMainObj.STOPFLAG = this.chBoxStop.Checked ? 1 : 0;
-            this.SealMainObj.ROWNO = int.Parse(this.bTextIndex.Text);
+            int rowNo;
+            if (int.TryParse(this.bTextIndex.Text, out rowNo))
+            {
+                this.SealMainObj.ROWNO = rowNo;
+            }
 
             for (int i = 0; i < listViewSelect.Items.Count; i++)
             {
