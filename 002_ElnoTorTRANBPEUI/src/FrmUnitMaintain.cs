@@ -150,7 +150,13 @@ namespace ElnoTor.TRAN.BPE.UI
             enUnit.HEADOFUNIT = bTextHeadOfUnit.Text;
             enUnit.TELENUM = bTextTeleNum.Text;
             enUnit.ADDR = bTextAddr.Text;
-            enUnit.PERSONS=int.Parse(bTextPersons.Text);
+            int persons;
+            if (!int.TryParse(bTextPersons.Text, out persons))
+            {
+                DBPub.SetErr("单位人数必须为整数！");
+                return false;
+            }
+            enUnit.PERSONS = persons;
             enUnit.UNITNATURE = bComboUnitNature.ReturnKey;
             enUnit.NOTS = bTextNots.Text;
             return true;
