@@ -65,6 +65,11 @@ namespace Tests
             Assert.Equal("010004=72,010005=未触及", Db.Value("Select Group_Concat(Concat(ItemID,'=',DiagValue) Order By ItemID) From BPE05020 Where SerialNumber=@p0 And DictOrdID='0002'", serial));
             Assert.Equal("0101|内科未见异常", Db.Value("Select Concat(Orgid_Diag,'|',Convert(Notes Using utf8mb4)) From BPE05030 Where SerialNumber=@p0", serial));
             Assert.Equal("身体健康", Db.Value("Select Convert(Notes Using utf8mb4) From BPE05040 Where SerialNumber=@p0", serial));
+            //刷新后再存盘，不给刚才那人写科室小结
+            Ui.Click(form, "tsBtnRefursh");
+            Ui.Click(form, "tsBtnSave");
+            Assert.Equal("0101|内科未见异常", Db.Value("Select Group_Concat(Concat(Orgid_Diag,'|',Convert(Notes Using utf8mb4))) From BPE05030 Where SerialNumber=@p0", serial));
+            PickExaminee(form, "00000001");
 
             Ui.GridClick(form, "bhGridPersonItem_CellClick", 0);
             Assert.False(Ui.Get<ToolStripButton>(form, "tsBtnSave").Visible);

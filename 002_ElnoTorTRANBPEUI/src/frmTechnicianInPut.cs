@@ -281,6 +281,7 @@ namespace ElnoTor.TRAN.BPE.UI
             // Clearing CardID here means ClearAll's following FillGridList call always shows the
             // unfiltered seven-day list.
             CardID = "";
+            Serialnumber = "";
             bhGridPersonItem.LoadFromFile(this.PersonHistory);
             this.txtCardID.Clear();
             this.txtAge.Clear();
