@@ -145,6 +145,10 @@ namespace Tests
                 r.Close();
             }, () => Ui.Click(form, "toolStripBtnToPrint")));
             Assert.True(Directory.GetFiles(printed).Length > before);
+            //刷新后再存盘，不改刚才那人的结论
+            Ui.Click(form, "tsBtnRefursh");
+            Assert.Equal(new[] { "保存成功！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
+            Assert.Equal(anaemia, Db.Value("Select Convert(Notes Using utf8mb4) From BPE05040 Where SerialNumber=@p0", serial));
             form.Close();
         }
     }

@@ -150,6 +150,7 @@ namespace ElnoTor.TRAN.BPE.UI {
 
         private void ClearPerson() {
             CardID = "";
+            Serialnumber = "";
             txtCardID.Clear();
             txtAge.Clear();
             txtSex.Clear();          
