@@ -763,7 +763,13 @@ namespace ElnoTor.TRAN.BOW.UI
             {
                 returnXML.itemInfo[i].BillID = bhGridSettle.Cell("Billid", i).Text;
                 returnXML.itemInfo[i].RowNo = int.Parse(bhGridSettle.Cell("Rowno", i).Text);
-                returnXML.itemInfo[i].UnitQuantity = decimal.Parse(bhGridSettle.Cell("RefundQuantity", i).Text);
+                decimal refundQty;
+                if (!decimal.TryParse(bhGridSettle.Cell("RefundQuantity", i).Text, out refundQty))
+                {
+                    Global.MsgInfo("退数量格式不正确！", Global.EnumMsgType.FailResult);
+                    return;
+                }
+                returnXML.itemInfo[i].UnitQuantity = refundQty;
             }
             ElnoTor.BurdenPort.CTL.CBOW04060 burdTab = new BurdenPort.CTL.CBOW04060();
             burdTab.BURDENSERIAL = chMainTran.BURDENTRANID;
