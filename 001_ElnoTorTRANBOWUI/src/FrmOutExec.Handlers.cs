@@ -729,7 +729,7 @@ namespace ElnoTor.TRAN.BOW.UI
         #endregion
 
         #region 初始化配药人 发药人窗体参数
-        private void ShowApp1()
+        private void ShowPreparerLogin()
         {
             Bright.His.Login.FrmLoginAll objFrm = new Bright.His.Login.FrmLoginAll();
             objFrm.ShowForm("OutReadDrug");//"请输入配药人信息！"
@@ -805,7 +805,7 @@ namespace ElnoTor.TRAN.BOW.UI
             if (enumDrugOrMedi == EnumExecType.Drug)
             {
                 //配药发药人设置
-                ShowApp1();
+                ShowPreparerLogin();
                 //取消配药人登录时窗体已关闭
                 if (this.IsDisposed) return;
             }

@@ -32,9 +32,9 @@ namespace ElnoTor.TRAN.BOW.UI
                 return;
             }
 
-            this.FindNode(bTreeViewDiag.Nodes, e.RetRow["DiagID"].ToString());
+            this.FindDiagNode(bTreeViewDiag.Nodes, e.RetRow["DiagID"].ToString());
         }
-        private void FindNode(TreeNodeCollection treelist, string value)
+        private void FindDiagNode(TreeNodeCollection treelist, string value)
         {
             if (treelist == null)
             {
@@ -58,7 +58,7 @@ namespace ElnoTor.TRAN.BOW.UI
                 }
 
                 // Every child level is searched as well, so nodes at any depth are reached.
-                this.FindNode(tt.Nodes, value);
+                this.FindDiagNode(tt.Nodes, value);
             }
         }
 
@@ -141,9 +141,9 @@ namespace ElnoTor.TRAN.BOW.UI
                 return;
             }
 
-            this.FindNode1(bTreeViewOrdGr.Nodes, e.RetRow["DICTORDID"].ToString());
+            this.FindOrdGrNode(bTreeViewOrdGr.Nodes, e.RetRow["DICTORDID"].ToString());
         }
-        private void FindNode1(TreeNodeCollection treelist, string value)
+        private void FindOrdGrNode(TreeNodeCollection treelist, string value)
         {
             if (treelist == null)
             {
@@ -164,7 +164,7 @@ namespace ElnoTor.TRAN.BOW.UI
                     break;
                 }
 
-                this.FindNode1(tt.Nodes, value);
+                this.FindOrdGrNode(tt.Nodes, value);
             }
         }
 
