@@ -224,22 +224,6 @@ namespace ElnoTor.TRAN.BOW.UI
             return value == null ? null : value.Replace("'", "''");
         }
         /// <summary>
-        /// 未删除的医嘱条目数
-        /// </summary>
-        ///<returns>int</returns>
-        private int GetActiveItemCount()
-        {
-            int count = 0;
-            for (int i = 0; i < TransMainObj.TransItemObj.Count; i++)
-            {
-                if (!TransMainObj.TransItemObj[i].IsDeleted)
-                {
-                    count++;
-                }
-            }
-            return count;
-        }
-        /// <summary>
         /// 根据组套Id增加医嘱项目列表
         /// </summary>
         ///<param name="DictOrdID">医嘱组套id</param>
@@ -973,7 +957,7 @@ namespace ElnoTor.TRAN.BOW.UI
                 return;
             }
             // The last remaining line cannot be deleted, so an order always has at least one line.
-            if (GetActiveItemCount() == 1)
+            if (TransMainObj.TransItemObj.RealCount == 1)
             {
                 Global.MsgInfo("医嘱条目不能为空！", Global.EnumMsgType.Error);
                 return;

@@ -26,6 +26,22 @@ namespace Bright.Library.BO.Pub.EntityData
             get { return items.Count; }
         }
 
+        /// <summary>
+        /// 未标记删除的实体数
+        /// </summary>
+        public int RealCount
+        {
+            get
+            {
+                int count = 0;
+                for (int i = 0; i < Count; i++)
+                {
+                    if (!this[i].IsDeleted) count++;
+                }
+                return count;
+            }
+        }
+
         public T this[int index]
         {
             get { return items[index]; }

@@ -30,22 +30,6 @@ namespace ElnoTor.TRAN.BOW.CTL
         }
 
         /// <summary>
-        /// 未标记删除的诊断数
-        /// </summary>
-        public int RealCount
-        {
-            get
-            {
-                int count = 0;
-                for (int i = 0; i < Count; i++)
-                {
-                    if (!this[i].IsDeleted) count++;
-                }
-                return count;
-            }
-        }
-
-        /// <summary>
         /// 最近一次失败的原因
         /// </summary>
         public string ErrDes
