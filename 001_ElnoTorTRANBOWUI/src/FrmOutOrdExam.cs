@@ -367,9 +367,10 @@ namespace ElnoTor.TRAN.BOW.UI
             // at the current row number is not compared with itself.
             if (!String.IsNullOrEmpty(Cate) && !Cate.StartsWith("1000"))
             {
+                EnBOW02011 current = TransMainObj.TransItemObj[CurrOrdID + "_" + bTxtRowNo.Text];
                 for (int i = 0; i < TransMainObj.TransItemObj.Count; i++)
                 {
-                    if (object.ReferenceEquals(TransMainObj.TransItemObj[i], TransMainObj.TransItemObj[CurrOrdID + "_" + bTxtRowNo.Text]))
+                    if (TransMainObj.TransItemObj[i] == current)
                     {
                         continue;
                     }
