@@ -316,9 +316,9 @@ namespace ElnoTor.TRAN.BOW.UI
                 RowNo = TranDiagObj.Count;
                 for (int i = 0; i < TranDiagObj.Count; i++)
                 {
-                    if (Convert.ToInt32(TranDiagObj[i].ROWNO) > RowNo)
+                    if (TranDiagObj[i].ROWNO > RowNo)
                     {
-                        RowNo = Convert.ToInt32(TranDiagObj[i].ROWNO);
+                        RowNo = TranDiagObj[i].ROWNO;
                     }
                 }
                 RowNo = RowNo + 1;
