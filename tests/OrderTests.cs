@@ -120,6 +120,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AddsADrugOrderSetThroughTheDrugHelp()
+        {
+            string serial;
+            FrmOutPatiSvrAdvise form = Ready("5", "01", out serial);
+            Drugs(form, d =>
+            {
+                Drug(d, "/SG", null, null);
+                Ui.Click(d, "btnSaveAndExit");
+            });
+            Assert.Empty(Save(form));
+            Assert.Equal("110001,0101,盒,24.0000,1.0000,24.0000,12.0000|110002,0101,盒,20.0000,1.0000,20.0000,16.0000",
+                         Lines(LastOrder(serial), "ItemID,UnitTypeID,UnitName,Factor,UnitQuantity,Quantity,TotAmount"));
+            form.Close();
+        }
+
+        [Fact]
         public void WritesAHerbalOrderForSeveralDoses()
         {
             string serial;
@@ -179,6 +195,24 @@ namespace Tests
             Assert.Equal("06|雾化吸入|,0101,", Order(treat, "OrdTypeID,OrdDes,OrgID_Execs"));
             Assert.Equal("160002,2.0000,24.0000,0101", Lines(treat, "ItemID,UnitQuantity,TotAmount,OrgID_Exec"));
             Assert.Equal("84.00", Ui.Get<BText>(form, "bTxtTotalFee").Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void AnEditedExamCountIsTheOrderedQuantity()
+        {
+            string serial;
+            FrmOutPatiSvrAdvise form = Ready("6", "03", out serial);
+            Items(form, d =>
+            {
+                Item(d, "胸部正位片");
+                Ui.Click(d, "btnSaveAndNew");
+                Ui.Raise(d, "bDataGridItemExam_CellClick", new DataGridViewCellEventArgs(0, 0));
+                Ui.Get<BText>(d, "bTxtUnitQuantity").Text = "2";
+                Ui.Click(d, "btnModifyOK");
+                Ui.Click(d, "btnSave");
+            });
+            Assert.Equal("130001,2.0000,2.0000,120.0000", Lines(LastOrder(serial), "ItemID,UnitQuantity,Quantity,TotAmount"));
             form.Close();
         }
 

@@ -1439,18 +1439,17 @@ namespace ElnoTor.TRAN.BOW.UI
                             GetOutDrugExecOrgID(ds[i, "ItemID"].ToString(), OrgID,
                             System.Convert.ToDateTime(CurTime), Org_FlowType);
 
-                        // For drugs the set's UnitName column is used as a UnitTypeID and as the
-                        // key into BHD04040.
-                        TransOutMainObj.TransItemObj[key].UnitTypeID = ds[i, "UnitName"].ToString();
+                        // For drugs the set line's own UnitTypeID is the key into BHD04040.
+                        TransOutMainObj.TransItemObj[key].UnitTypeID = ds[i, "UnitTypeID"].ToString();
                         TransOutMainObj.TransItemObj[key].UNITNAME = DBPub.DataObj.GetSingleValue(
                             "Select UnitName From BHD04040 " +
                             " Where ItemID='" + EscapeSql(ds[i, "ItemID"].ToString()) +
-                            "' And UnitTypeID='" + EscapeSql(ds[i, "UnitName"].ToString()) + "'").ToString();
+                            "' And UnitTypeID='" + EscapeSql(ds[i, "UnitTypeID"].ToString()) + "'").ToString();
 
                         TransOutMainObj.TransItemObj[key].FACTOR = Convert.ToDecimal(DBPub.DataObj.GetSingleValue(
                             "Select Factor From BHD04040 " +
                             " Where ItemID='" + EscapeSql(ds[i, "ItemID"].ToString()) +
-                            "' And UnitTypeID='" + EscapeSql(ds[i, "UnitName"].ToString()) + "'").ToString());
+                            "' And UnitTypeID='" + EscapeSql(ds[i, "UnitTypeID"].ToString()) + "'").ToString());
 
                         TransOutMainObj.TransItemObj[key].PERDOSAGEQUANTITY = Convert.ToDecimal(ds[i, "PerDosageQuantity"] + "");
                         // Total dose is seeded with the per-dose value, so it corresponds to one
@@ -1499,10 +1498,10 @@ namespace ElnoTor.TRAN.BOW.UI
                     TransOutMainObj.TransItemObj[key].FIXFLAG = Convert.ToInt32(ds[i, "FixFlag"].ToString());
 
 
-                    // TOTAMOUNT also reads PRICE and UNITQUANTITY by position i, which is the row
+                    // TOTAMOUNT also reads PRICE and QUANTITY by position i, which is the row
                     // just added, since the collection was cleared and rows are added in order.
                     TransOutMainObj.TransItemObj[key].TOTAMOUNT = TransOutMainObj.TransItemObj[i].PRICE *
-                        TransOutMainObj.TransItemObj[i].UNITQUANTITY;
+                        TransOutMainObj.TransItemObj[i].QUANTITY;
 
                     // The patient's share comes from the TOTAMOUNT just set on this row. It
                     // depends on the two statements above running in this order.

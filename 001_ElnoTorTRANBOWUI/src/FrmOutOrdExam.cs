@@ -593,6 +593,7 @@ namespace ElnoTor.TRAN.BOW.UI
             TransMainObj.TransItemObj[strIndex].ItemName = bTxtName.Text;
             TransMainObj.TransItemObj[strIndex].BILLFLAG = checkBoxBillFlag.Checked == true ? 1 : 0;
             TransMainObj.TransItemObj[strIndex].NODISPFLAG = checkBoxNpDispFlag.Checked == true ? 0 : 1;
+            TransMainObj.TransItemObj[strIndex].QUANTITY = TransMainObj.TransItemObj[strIndex].FACTOR * TransMainObj.TransItemObj[strIndex].UNITQUANTITY;
             TransMainObj.TransItemObj[strIndex].RCVAMOUNT = ElnoTor.BurdenPort.Global.getRcvAmount(bTxtPatiPayType.ReturnKey, TransMainObj.TransItemObj[strIndex].ITEMID, TransMainObj.TransItemObj[strIndex].TOTAMOUNT);
             TransMainObj.TransItemObj[strIndex].PERQUANTITY = 1;
         }
