@@ -53,7 +53,16 @@ namespace Tests
             Ui.Get<BText>(form, "bTextResult").Text = "未闻及啰音";
             Ui.Click(form, "btnSaveResult");
             Ui.Get<BText>(form, "bTextResult").Text = "可闻及湿啰音";
+            //序号、显示序号只键入了负号
+            BText resultNo = Ui.Get<BText>(form, "bTextResultNo"), index = Ui.Get<BText>(form, "bTextIndex");
+            resultNo.Text = "-";
+            Assert.Equal(new[] { "序号必须为整数!" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "btnSaveResult")));
+            resultNo.Text = "2";
             Ui.Click(form, "btnSaveResult");
+            string order = index.Text;
+            index.Text = "-";
+            Assert.Equal(new[] { "显示序号必须为整数!" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
+            index.Text = order;
             Assert.Equal(new[] { "保存成功!" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
             Assert.Equal("肺部听诊|0101|2|02", Db.Value("Select Concat(ItemName,'|',OrgID,'|',Sex,'|',ValueType) From BPE01040 Where ItemID=@p0", itemID));
             Assert.Equal("2", Db.Value("Select Count(*) From BPE01041 Where ItemID=@p0", itemID));

@@ -117,11 +117,16 @@ namespace Tests
             Ui.Get<BText>(form, "bTextPatiName").Text = "孙八";
             Ui.Get<BCombo>(form, "bComboSex").SetCboListIndex("1", true);
             Ui.Answer(DialogResult.Yes, () => Ui.Dialog<FrmPrice>(price => Ui.Click(price, "btnTeamBill"), () => Ui.Click(form, "tsBtnSave")));
+            //同一单位同一天的另一个没有卡的人
+            Ui.Get<BText>(form, "bTextPatiName").Text = "周九";
+            Ui.Get<BCombo>(form, "bComboSex").SetCboListIndex("0", true);
+            Ui.Answer(DialogResult.Yes, () => Ui.Dialog<FrmPrice>(price => Ui.Click(price, "btnTeamBill"), () => Ui.Click(form, "tsBtnSave")));
+            Assert.Equal("R0001", Db.Value("Select A.ResID From BPE02020 A Inner Join BPE01050 B On B.PatiID=A.PatiID Where B.PatiName='周九'"));
 
             string serial = Db.Value("Select A.SerialNumber From BPE02020 A Inner Join BPE01050 B On B.PatiID=A.PatiID Where B.PatiName='孙八'");
             Assert.Equal("R0001|U0001|1", Db.Value("Select Concat(ResID,'|',UnitID,'|',PhyPropID) From BPE02020 Where SerialNumber=@p0", serial));
             Assert.Equal("1|U0001|0", Db.Value("Select Concat(PayTypeID,'|',UnitID,'|',IsFinish) From BPE03010 Where SerialNumber=@p0", serial));
-            Assert.Equal("1|0", Db.Value("Select Concat(ReportNum,'|',FinishFalg) From BPE02010 Where ResID='R0001'"));
+            Assert.Equal("2|0", Db.Value("Select Concat(ReportNum,'|',FinishFalg) From BPE02010 Where ResID='R0001'"));
             form.Close();
         }
 
@@ -147,6 +152,22 @@ namespace Tests
             Assert.Equal("010006,010007,010009", Db.Value("Select Group_Concat(ItemID Order By ItemID) From BPE02021 Where SerialNumber=@p0", serial));
             Assert.Equal("李梅", Db.Value("Select PatiName From BPE01050 Where PatiID='P000000003'"));
             Assert.Equal("0", Db.Value("Select Count(*) From BPE02010 Where ResID=''"));
+
+            //没有卡的散客吴十：体检号计数已被用过时取下一个；李梅的登记仍是最近一次
+            string used = Db.Value("Select PhyID From BPE01051 Where PatiID='P000000003'");
+            Bright.Data.DBPub.DataObj.Exec("Update BHD01010 Set Ctr1=@p0 Where CodeTypeID='070309' And CodeID='00'", used);
+            Ui.Get<BText>(form, "bTextPatiName").Text = "吴十";
+            Ui.Get<BCombo>(form, "bComboSex").SetCboListIndex("1", true);
+            Ui.Answer(DialogResult.Yes, () => Ui.Dialog<FrmPrice>(price => Ui.Click(price, "btnPayPrice"), () => Ui.Click(form, "tsBtnSave")));
+            string wu = Db.Value("Select PatiID From BPE01050 Where PatiName='吴十'");
+            string phyID = Db.Value("Select PhyID From BPE01051 Where PatiID=@p0", wu);
+            Assert.Equal(Bright.Library.BO.Pub.BString.StrGetNextID(used), phyID);
+            Assert.Equal("1", Db.Value("Select RecentFlag From BPE02020 Where SerialNumber=@p0", serial));
+            //吴十（昨天登记过）按人员查询再登记：登记用他的体检号，以前的登记不再是最近一次
+            Bright.Data.DBPub.DataObj.Exec("Update BPE02020 Set RegDate=RegDate - Interval 1 Day Where PatiID=@p0", wu);
+            Ui.Dialog<FrmPatiQry>(d => Pick(d, "编码", wu), () => Ui.Click(form, "btnQryPati"));
+            Ui.Answer(DialogResult.Yes, () => Ui.Dialog<FrmPrice>(price => Ui.Click(price, "btnPayPrice"), () => Ui.Click(form, "tsBtnSave")));
+            Assert.Equal(phyID + "," + phyID + "|0,1", Db.Value("Select Concat(Group_Concat(PhyID Order By RegDate),'|',Group_Concat(RecentFlag Order By RegDate)) From BPE02020 Where PatiID=@p0", wu));
             form.Close();
         }
     }

@@ -382,9 +382,15 @@ namespace Tests
             Assert.Equal("李梅|内科|内科", Ui.Get<BText>(form, "btxtPatiName").Text + "|" + Ui.Get<BHText>(form, "btxtOrgID_Loc").Text + "|" + Ui.Get<BHText>(form, "btxtOrgID_Diag").Text);
             Ui.Enter(Ui.Get<BHText>(form, "btxtEmpID_Doct"), "LH");
             Assert.Equal("血常规|20.00|检验科", grid.Cell("ItemName", 0).Text + "|" + grid.Cell("Price", 0).Text + "|" + grid.Cell("ExecOrgID", 0).Text);
-            //填了项目的末行之后加出新的录入行：阿莫西林胶囊，包装选盒，2 盒
+            //清空数量：没有金额，记帐时提示
+            Edit(grid, "Quanty", 0, "");
+            Assert.Equal("", grid.Cell("Amount", 0).Text);
+            Assert.Equal(new[] { "数量必须为数字！" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));
+            Edit(grid, "Quanty", 0, "1");
+            //填了项目的末行之后加出新的录入行：阿莫西林胶囊，数量空着先选包装盒，再填 2 盒
             Assert.Equal(2, grid.MaxRows);
             Edit(grid, "ItemID", 1, "AMXLJN");
+            Edit(grid, "Quanty", 1, "");
             BHCell unit = grid.Cell("Unit", 1);
             unit.Value = "0101";
             Ui.Raise(form, "BHGridItem_ComboSelChange", (EventArgs)Activator.CreateInstance(typeof(FarPoint.Win.Spread.EditorNotifyEventArgs),

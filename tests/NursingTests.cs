@@ -133,6 +133,10 @@ namespace Tests
             Assert.Equal("01|002|", Db.Value("Select Concat_WS('|',SkinTestResult,SkinType,SkinNote) From BOW02010 Where OrdID=@p0", ceftriaxone));
             Assert.Equal("1|1", Db.Value("Select Concat((Select Count(*) From BOW02050 Where OrdID=@p0),'|',(Select Count(*) From BOW02050 Where OrdID=@p1))", penicillin, ceftriaxone));
             Assert.Equal("阴性", orders["SkinResult", second].Value);
+            //每次数量为空的项目：该格空着
+            DBPub.DataObj.Exec("Update BOW02011 Set PerQuantity=Null Where OrdID=@p0", ceftriaxone);
+            ClickCell(form, "bGridOrdExec", "bGridOrdExec_CellMouseClick", second, 5);
+            Assert.Equal("注射用头孢曲松钠||2.00g", items["ItemName2", 0].Value + "|" + items["FreqQuantity2", 0].Value + "|" + items["PerDosageQuantity2", 0].Value);
             form.Close();
         }
 
@@ -195,6 +199,9 @@ namespace Tests
 
             //核对单：不打每日一次的那张（点它的勾选框取消，下方列出它的项目）
             tabs.SelectedIndex = 0;
+            //点行头不改勾选
+            ClickCell(form, "bGridOrdExec", "bGridOrdExec_CellMouseClick", 2, -1);
+            Assert.True((bool)orders["CheckBox", 2].FormattedValue);
             ClickCell(form, "bGridOrdExec", "bGridOrdExec_CellMouseClick", 2, 0);
             Assert.False((bool)orders["CheckBox", 2].FormattedValue);
             BDataGrid items = Ui.Get<BDataGrid>(form, "bGridOrdItemExec");
@@ -215,6 +222,10 @@ namespace Tests
             BHGrid patrol = Ui.Get<BHGrid>(form, "bhGrid3");
             row = patrol.Cell("BegRow").Row1;
             Assert.Equal("0.9%氯化钠注射液|注射用头孢曲松钠|", string.Join("|", Enumerable.Range(row, 3).Select(r => patrol.Cell("ItemName", r).Text)));
+            //查询按钮查另一个病人：上一个病人的医嘱与各单清空
+            card.Text = "5";
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnPutOut")));
+            Assert.Equal("赵敏|0|0", Ui.Get<BText>(form, "btxtPatiName").Text + "|" + orders.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow) + "|" + tabs.SelectedIndex);
             form.Close();
         }
 

@@ -377,6 +377,14 @@ namespace Tests
             Assert.Equal("000003,发热三天|000004,高血压", Db.Value("Select Group_Concat(Concat_WS(',',C.AppContID,C.ContentValue) Order By C.AppContID Separator '|') From BOW03021 C " +
                                                                    "Inner Join BOW02020 L On L.ApplyID=C.ApplyID Where L.OrdID=@p0", lab));
 
+            //次要诊断排在主要诊断之前（删去主要诊断再下）：术前诊断仍是主要诊断
+            TabControl tabs = Ui.Get<TabControl>(form, "tabCtrlPatiCare");
+            tabs.SelectedTab = Ui.Get<TabPage>(form, "tabPageDiag");
+            DoctorTests.AddDiag(form, "01", null, "11", "JXYY");
+            Ui.Raise(form, "bDataGridDiagList_CellClick", new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal(new[] { "是否删除当前诊断?(Y/N)", "删除成功！" }, Ui.Answer(DialogResult.Yes, () => Ui.Click(form, "toolStripBtnDelDiag")));
+            DoctorTests.AddDiag(form, "01", null, "10", "GXY");
+            tabs.SelectedIndex = 2;
             //手术：申请单必须填麻醉方法才能关闭
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "toolStripBtnNew")));
             Ui.Get<BCombo>(form, "bCboOrdTypeID").SetCboListIndex("07", true);
@@ -400,6 +408,33 @@ namespace Tests
             Assert.Equal("0|170001|01|1001|I10.x00|0102", Db.Value("Select Concat_WS('|',ApplyStatusID,OpID,AisthID,EmpID_OP,DiagID_Befor,OrgID_Dest) From BOW03010 Where ApplyID=@p0", apply));
             Assert.Equal("22,2002", Db.Value("Select Group_Concat(Concat_WS(',',OpEmpRoleID,EmpID_OpRole)) From BOW03012 Where ApplyID=@p0", apply));
             Assert.Equal("170001|01", Db.Value("Select OpID From BOW03013 Where ApplyID=@p0", apply) + "|" + Db.Value("Select AisthID From BOW03014 Where ApplyID=@p0", apply));
+            //手术申请单模板缺失：提示后申请单关闭
+            Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "toolStripBtnNew")));
+            Ui.Get<BCombo>(form, "bCboOrdTypeID").SetCboListIndex("07", true);
+            Bright.Data.DBPub.DataObj.Exec("Update BHD08010 Set FilePath=Concat(FilePath,'.missing') Where AppTypeID='07'");
+            try
+            {
+                //提示关掉后仍开着的申请单由测试关掉
+                bool open = false;
+                Timer rescue = new Timer { Interval = 500 };
+                rescue.Tick += (s, e) =>
+                {
+                    FrmApplyReport a = Application.OpenForms.OfType<FrmApplyReport>().FirstOrDefault();
+                    if (a == null || Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")) return;
+                    open = true;
+                    typeof(FrmApplyReport).GetField("OpClose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(a, true);
+                    a.Close();
+                };
+                rescue.Start();
+                Items(form, d =>
+                {
+                    Item(d, "清创缝合术");
+                    Assert.Contains("申请单模板维护错误，无法找到模板文件!", Ui.Answer(DialogResult.OK, () => Ui.Click(d, "btnSave")));
+                });
+                rescue.Dispose();
+                Assert.False(open);
+            }
+            finally { Bright.Data.DBPub.DataObj.Exec("Update BHD08010 Set FilePath=Replace(FilePath,'.missing','') Where AppTypeID='07'"); }
 
             //检查：已保存的医嘱点“申请单”补填病史，再保存
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "toolStripBtnNew")));

@@ -24,9 +24,9 @@ namespace ElnoTor.TRAN.BOW.UI
             InitializeComponent();
         }
         /// <summary>
-        /// Set only after an operation sheet passes CheckOperRule and its fields are copied back;
-        /// FormClosing cancels every close of an operation sheet while this is false, so OK is the
-        /// only way out of that screen.
+        /// Set after an operation sheet passes CheckOperRule and its fields are copied back, or when
+        /// Load finds no template; FormClosing cancels every close of an operation sheet while this
+        /// is false, so OK is the only way out of a loaded sheet.
         /// </summary>
         private bool OpClose = false;
         /// <summary>
@@ -70,6 +70,7 @@ namespace ElnoTor.TRAN.BOW.UI
             if (!File.Exists(FilePath))
             {
                 Global.MsgInfo("申请单模板维护错误，无法找到模板文件!", Global.EnumMsgType.Error);
+                OpClose = true;
                 this.Close();
                 return;
             }
@@ -143,16 +144,14 @@ namespace ElnoTor.TRAN.BOW.UI
                                 {
                                     if ((rdObj[i, "DiagRoleID"]+"").Equals("10"))//主诊断（只有一个主诊断）
                                     {
-                                        // The loop index i is not used here; the value is read
-                                        // through the result set's unindexed accessor.
-                                        DiagName = rdObj["DiagName"] + "";
-                                        DiagID = rdObj["DiagID"] + "";
+                                        DiagName = rdObj[i, "DiagName"] + "";
+                                        DiagID = rdObj[i, "DiagID"] + "";
                                         break;
                                     }
                                     else if ((rdObj[i, "ChinseDiagTypeID"]+"") != "")//中医诊断（可能有多个，默认显示第一个中医诊断）
                                     { 
-                                       DiagName = rdObj["DiagName"] + "";
-                                       DiagID = rdObj["DiagID"] + "";
+                                       DiagName = rdObj[i, "DiagName"] + "";
+                                       DiagID = rdObj[i, "DiagID"] + "";
                                        break;
                                     }
                                 }
@@ -162,8 +161,8 @@ namespace ElnoTor.TRAN.BOW.UI
                                 {
                                     if ((rdObj[i, "DiagRoleID"] + "").Equals("10"))//主诊断（只有一个主诊断）
                                     {
-                                        DiagName = rdObj["DiagName"] + "";
-                                        DiagID = rdObj["DiagID"] + "";
+                                        DiagName = rdObj[i, "DiagName"] + "";
+                                        DiagID = rdObj[i, "DiagID"] + "";
                                         break;
                                     }
                                 }
@@ -638,13 +637,11 @@ namespace ElnoTor.TRAN.BOW.UI
                     this.Close();
                     break;
                 case Global.EnumOrderType.MGExam:
+                case Global.EnumOrderType.MGInspect:
                 case Global.EnumOrderType.MGCure:
                 case Global.EnumOrderType.Either:
                     FillRisOrLisOtherClass();
                     this.Close();
-                    break;
-                // An MGInspect sheet is neither saved nor closed by OK.
-                case Global.EnumOrderType.MGInspect:
                     break;
             }
         }
@@ -690,7 +687,7 @@ namespace ElnoTor.TRAN.BOW.UI
                     break;
                 case Global.EnumOrderType.Operation://手术
                     // Blocks every close, including Esc and the window's own close, until OK has
-                    // succeeded.
+                    // succeeded (or Load has found no template).
                     if (!OpClose)
                     {
                         e.Cancel = true;

@@ -434,12 +434,11 @@ namespace ElnoTor.TRAN.BOW.UI
                 bGridOrdItemExec["TotAmount2", i].Value = rs[i, "TotAmount"];
                 bGridOrdItemExec["UsageID2", i].Value = rs[i, "UsageID"];
                 bGridOrdItemExec["FreqID2", i].Value = rs[i, "FreqID"];
-                // decimal.Parse throws on an empty quantity, so a null PERQUANTITY or
-                // PerDosageQuantity stops the grid fill. For example, 1.005 with unit ml is shown
-                // as "1ml", because decimal.Round rounds to even and 1.005 becomes 1.00; trailing
-                // zeros then drop depending on the stored scale.
-                bGridOrdItemExec["FreqQuantity2", i].Value = Convert.ToString(decimal.Round(decimal.Parse(rs[i, "PERQUANTITY"] + ""), 2)) + rs[i, "PERQUANTITYUNIT"];
-                bGridOrdItemExec["PerDosageQuantity2", i].Value = Convert.ToString(decimal.Round(decimal.Parse(rs[i, "PerDosageQuantity"] + ""), 2)) + rs[i, "DosageUnit"];
+                // A null PERQUANTITY or PerDosageQuantity leaves its cell empty. For example, 1.005
+                // with unit ml is shown as "1ml", because decimal.Round rounds to even and 1.005
+                // becomes 1.00; trailing zeros then drop depending on the stored scale.
+                bGridOrdItemExec["FreqQuantity2", i].Value = (rs[i, "PERQUANTITY"] + "") == "" ? "" : Convert.ToString(decimal.Round(decimal.Parse(rs[i, "PERQUANTITY"] + ""), 2)) + rs[i, "PERQUANTITYUNIT"];
+                bGridOrdItemExec["PerDosageQuantity2", i].Value = (rs[i, "PerDosageQuantity"] + "") == "" ? "" : Convert.ToString(decimal.Round(decimal.Parse(rs[i, "PerDosageQuantity"] + ""), 2)) + rs[i, "DosageUnit"];
                 bGridOrdItemExec["ExecDate", i].Value = rs[i, "ExecDate"];  
             }
         }

@@ -114,6 +114,20 @@ namespace ElnoTor.TRAN.BOW.UI
 					return;
 				}
 			}
+			// As after Enter in the card box, the previous patient's sheets, grids and
+			// execution-type choice are reset.
+			bhGrid1.LoadFromFile(Global.Global.EmptyTemplateFilePath);
+			bhGrid3.LoadFromFile(Global.Global.EmptyTemplateFilePath);
+			bhGrid2.LoadFromFile(Global.Global.EmptyTemplateFilePath);
+			bGridOrdExec.Clear();
+			bGridOrdItemExec.Clear();
+			ArrDictCodeCtr = null;
+			TempPathCheckList = "";
+			TempPathTransfusion = "";
+			TempPathPatrolList = "";
+			bTreeViewExec.RefreshAll(true);
+			bTreeViewExec.ExpandAll();
+			tabControl1.SelectedIndex = 0;
 		}
 
 		private void tBtnSelectAll_Click(object sender, EventArgs e)
@@ -216,7 +230,7 @@ namespace ElnoTor.TRAN.BOW.UI
 
 				// The CheckBox column is read-only, so toggling is done here by inverting the
 				// displayed value.
-				if (bGridOrdExec.Columns[e.ColumnIndex].Name.Equals("CheckBox"))   //选择
+				if (e.ColumnIndex >= 0 && bGridOrdExec.Columns[e.ColumnIndex].Name.Equals("CheckBox"))   //选择
 					bGridOrdExec["CheckBox", e.RowIndex].Value = !(bool)bGridOrdExec["CheckBox", e.RowIndex].FormattedValue;                  
 
 				string sUsageID = Convert.ToString(bGridOrdExec["UsageID", e.RowIndex].Value);

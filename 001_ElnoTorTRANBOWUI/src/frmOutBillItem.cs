@@ -260,7 +260,11 @@ namespace ElnoTor.TRAN.BOW.UI
                 item.OrdRowNo = -1;
                 item.ItemID = BHGridItem.Cell("ItemID", i).Text;
                 item.UnitName = BHGridItem.Cell("UNITNAME", i).Text;
-                item.UnitQuantity = decimal.Parse(BHGridItem.Cell("Quantity", i).Text);
+                if (!decimal.TryParse(BHGridItem.Cell("Quantity", i).Text, out item.UnitQuantity))
+                {
+                    Global.MsgInfo("数量必须为数字！", Global.EnumMsgType.FailResult);
+                    return;
+                }
                 item.Factor = decimal.Parse(BHGridItem.Cell("Factor", i).Text);
                 item.Quanty = item.UnitQuantity * item.Factor;
                 item.OrgID_Diag = btxtOrgID_Diag.ReturnKey;
@@ -293,10 +297,6 @@ namespace ElnoTor.TRAN.BOW.UI
                     {
                         try
                         {
-                            // Rewrites the quantity in decimal form. If it does not parse, or the
-                            // price or factor parse fails, the catch sets quantity to 1 and leaves
-                            // the price as it was.
-                            BHGridItem.Cell("Quanty", e.Row).Text = decimal.Parse(BHGridItem.Cell("Quanty", e.Row).Text).ToString();
                             string sql = "select Factor from BHD04040 where ItemID = '" + SqlText(this.BHGridItem.Cell("ItemID", e.Row).Text) + "' AND UnitTypeID = '" + SqlText(this.BHGridItem.Cell("Unit", e.Row).Value) + "' ";
                             object objValue = DBPub.DataObj.GetSingleValue(sql);
                             // DBNull means no unit row matches this item and unit, so the price
@@ -312,14 +312,26 @@ namespace ElnoTor.TRAN.BOW.UI
 
                                 BHGridItem.Cell("Price", e.Row).Text = SalesPrice;
                             }
+                            // Rewrites the quantity in decimal form, after the price is scaled. If
+                            // it does not parse, or the price or factor parse fails, the catch sets
+                            // quantity to 1.
+                            BHGridItem.Cell("Quanty", e.Row).Text = decimal.Parse(BHGridItem.Cell("Quanty", e.Row).Text).ToString();
                         }
                         catch
                         {
                             BHGridItem.Cell("Quanty", e.Row).Text = "1";
                         }
                         //自动计算总金额
-                        string amount = ((decimal.Parse(BHGridItem.Cell("Price", e.Row).Text)) * (decimal.Parse(BHGridItem.Cell("Quanty", e.Row).Text))).ToString();
-                        BHGridItem.Cell("Amount", e.Row).Text = amount;
+                        try
+                        {
+                            string amount = ((decimal.Parse(BHGridItem.Cell("Price", e.Row).Text)) * (decimal.Parse(BHGridItem.Cell("Quanty", e.Row).Text))).ToString();
+                            BHGridItem.Cell("Amount", e.Row).Text = amount;
+                        }
+                        catch
+                        {
+                            // A row with no price yet has no amount.
+                            BHGridItem.Cell("Amount", e.Row).Text = "";
+                        }
                         break;
                     }
                 case "执行科室":
@@ -344,8 +356,16 @@ namespace ElnoTor.TRAN.BOW.UI
             // price text, which already reflects the chosen unit.
             if (e.CurrentAddr.ColID.ToLower() == ("Quanty").ToLower())
             {
-                string amount = ((decimal.Parse(BHGridItem.Cell("Price", e.CurrentAddr.Row).Text)) * (decimal.Parse(BHGridItem.Cell("Quanty", e.CurrentAddr.Row).Text))).ToString();
-                BHGridItem.Cell("Amount", e.CurrentAddr.Row).Text = amount;
+                try
+                {
+                    string amount = ((decimal.Parse(BHGridItem.Cell("Price", e.CurrentAddr.Row).Text)) * (decimal.Parse(BHGridItem.Cell("Quanty", e.CurrentAddr.Row).Text))).ToString();
+                    BHGridItem.Cell("Amount", e.CurrentAddr.Row).Text = amount;
+                }
+                catch
+                {
+                    // A quantity that is not a number, or a row with no price yet, has no amount.
+                    BHGridItem.Cell("Amount", e.CurrentAddr.Row).Text = "";
+                }
             }
         }
         private void ShowHelp(string value)

@@ -748,9 +748,12 @@ namespace ElnoTor.TRAN.BOW.UI
             for (int i = 0; i < bhGrid1.MaxRows - 1; i++)
             {
                 dt.itemInfo[i].ItemID = bhGrid1.Cell("ItemID", i).Text;
-                // An empty quantity cell counts as 1. Any other text that is not a decimal makes
-                // decimal.Parse throw here.
-                dt.itemInfo[i].Quanty = decimal.Parse(bhGrid1.Cell("QUANTITY", i).Text == "" ? "1" : bhGrid1.Cell("QUANTITY", i).Text);
+                // An empty quantity cell counts as 1. Any other text that is not a decimal fails
+                // the save, and the caller rolls the transaction back.
+                if (!decimal.TryParse(bhGrid1.Cell("QUANTITY", i).Text == "" ? "1" : bhGrid1.Cell("QUANTITY", i).Text, out dt.itemInfo[i].Quanty))
+                {
+                    return false;
+                }
             }
 
             // Prepare, calculate and commit run in this order on the same dt, which is passed by

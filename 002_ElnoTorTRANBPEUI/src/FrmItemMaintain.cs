@@ -214,6 +214,12 @@ namespace ElnoTor.TRAN.BPE.UI
                 DBPub.SetErr("适用性别不能为空!");
                 return false;
             }
+            int rowNo;
+            if (!int.TryParse(bTextIndex.Text, out rowNo))
+            {
+                DBPub.SetErr("显示序号必须为整数!");
+                return false;
+            }
             return true;
         }
 
@@ -239,8 +245,7 @@ namespace ElnoTor.TRAN.BPE.UI
             ItemObj[strKey].DOWNNOTE = bComboDownNote.Text;
             ItemObj[strKey].NORMALVALUE = bTextNormal.Text;
             ItemObj[strKey].NORMAL = bComboNorMal.Text;
-            // int.Parse throws when the display order box is empty or not a number. CheckSaveRule
-            // does not look at this field.
+            // CheckSaveRule has made sure the display order box holds a whole number.
             ItemObj[strKey].ROWNO = int.Parse(bTextIndex.Text);
             ItemObj[strKey].NOTE = bTextNote.Text;
             ItemObj[strKey].VALUETYPE = bComboValueType.ReturnKey;
@@ -495,6 +500,12 @@ namespace ElnoTor.TRAN.BPE.UI
                 Global.MsgInfo("结果编码不能为空!");
                 return;
             }
+            int resultNo;
+            if (!int.TryParse(bTextResultNo.Text, out resultNo))
+            {
+                Global.MsgInfo("序号必须为整数!");
+                return;
+            }
             string strResultID = bTextResultID.Text;
             string strKey = bTextItemID.Text + "_" + strResultID;
             // Reusing an existing code updates that staged result instead of adding a duplicate.
@@ -503,7 +514,6 @@ namespace ElnoTor.TRAN.BPE.UI
             ResultObj[strKey].RESULTID = strResultID;
             // Loads any stored row for this code before the form values overwrite it.
             ResultObj[strKey].SelectData();
-            // int.Parse throws when the number box is empty or not numeric.
             ResultObj[strKey].ROWNO = int.Parse(bTextResultNo.Text);
             ResultObj[strKey].RESULTVALUE = bTextResult.Text;
             ShowResultDataGrid();

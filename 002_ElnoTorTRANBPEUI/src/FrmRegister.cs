@@ -163,8 +163,7 @@ namespace ElnoTor.TRAN.BPE.UI
 
             // 个人信息表
             PatiInfoObj = new EnBPE01050();
-            // This local hides the PatiID field. The field is set only by card help and is what
-            // UpdateRecentFlag uses.
+            // This local hides the PatiID field, which is set only by card help.
             string PatiID = bTextPatiID.Text;
 
             if (string.IsNullOrEmpty(PatiID))
@@ -235,9 +234,9 @@ namespace ElnoTor.TRAN.BPE.UI
                 RegisterObj.REGDATE = Global.GetServerDateTime("yyyy-MM-dd HH:mm:ss");
                 RegisterObj.EMPID = Global.gOperID;
                 RegisterObj.SERIALNO = GetRowNo();
-                // The exam ID starts as the daily row number and is replaced later in the save by
-                // the counter value when the person has no exam number.
-                RegisterObj.PHYID = RegisterObj.SERIALNO.ToString();
+                // The exam ID is the person's exam number. Without one it starts as the daily row
+                // number and is replaced later in the save by the counter value.
+                RegisterObj.PHYID = string.IsNullOrEmpty(bhTextPhyID.Text) ? RegisterObj.SERIALNO.ToString() : bhTextPhyID.Text;
             }
             RegisterObj.UNITID = bhTextUnitID.ReturnKey;
             RegisterObj.UNITNAME = bhTextUnitID.Text;
@@ -752,7 +751,7 @@ namespace ElnoTor.TRAN.BPE.UI
         private bool IsCheckSReg()
         {
             string oDate = Global.GetServerDateTime().ToString("yyyy-MM-dd");
-            int n = Convert.ToInt32(DBPub.DataObj.GetSingleValue("SELECT COUNT(*) FROM BPE02020 WHERE CARDID = '" + SqlStr(bhTextCardID.ReturnKey) + "' AND UnitID = '" + SqlStr(bhTextUnitID.ReturnKey) + "' AND REGDATE between '" + oDate + " 00:00:00' and  '" + oDate + " 23:59:59'"));
+            int n = Convert.ToInt32(DBPub.DataObj.GetSingleValue("SELECT COUNT(*) FROM BPE02020 WHERE " + (string.IsNullOrEmpty(bhTextCardID.ReturnKey) ? "PATIID = '" + SqlStr(bTextPatiID.Text) : "CARDID = '" + SqlStr(bhTextCardID.ReturnKey)) + "' AND UnitID = '" + SqlStr(bhTextUnitID.ReturnKey) + "' AND REGDATE between '" + oDate + " 00:00:00' and  '" + oDate + " 23:59:59'"));
             if (n > 0)
             {
                 Global.MsgInfo("该体检人员已经登记！", Global.EnumMsgType.Info_Stop);
@@ -769,8 +768,8 @@ namespace ElnoTor.TRAN.BPE.UI
         /// <param name="e"></param>
         private void tsBtnSave_Click(object sender, EventArgs e)
         {
-            // The duplicate check runs before the other rules. It matches card and unit on today's
-            // server date, so a person with no card is matched on an empty card ID.
+            // The duplicate check runs before the other rules. It matches card (or, for a person
+            // with no card, the person's code) and unit on today's server date.
             if (!IsCheckSReg())
             {
                 return;
@@ -874,8 +873,8 @@ namespace ElnoTor.TRAN.BPE.UI
             DBPub.DataObj.BeginTrans("SaveRegister");
 
             // Clears RecentFlag on this person's earlier registrations before the new row is saved
-            // with RecentFlag = 1. It uses the PatiID field, which is set only when a card is
-            // chosen from help. Its result is not checked.
+            // with RecentFlag = 1. It uses the registration's patient code. Its result is not
+            // checked.
             UpdateRecentFlag();
 
             //个人体检编码处理
@@ -883,8 +882,9 @@ namespace ElnoTor.TRAN.BPE.UI
             {
                 string t_PhyID = "";
                 // Tries up to 10 times to find a number not yet used in BPE01051. GetPhyID only
-                // reads the counter and never moves it, so each pass reads the same value again,
-                // and the check after the loop decides the outcome.
+                // reads the counter, so a number in use moves the counter on (inside the
+                // transaction) before the next pass, and the check after the loop decides the
+                // outcome.
                 for (int i = 0; i < 10; i++)//获取体检编码
                 {
                     t_PhyID = GetPhyID();
@@ -898,6 +898,7 @@ namespace ElnoTor.TRAN.BPE.UI
                     {
                         break;
                     }
+                    SetUsePhyID();
                 }
                 // If the loop ends with a number that is still in use, the save is aborted rather
                 // than saving a duplicate exam number.
@@ -1023,7 +1024,7 @@ namespace ElnoTor.TRAN.BPE.UI
 
         private bool UpdateRecentFlag()
         {
-            string strSQL = "UPDATE BPE02020  SET RecentFlag = 0 WHERE PatiID = '" + SqlStr(this.PatiID) + "' ";
+            string strSQL = "UPDATE BPE02020  SET RecentFlag = 0 WHERE PatiID = '" + SqlStr(RegisterObj.PATIID) + "' ";
             return DBPub.DataObj.Exec(strSQL);
         }
 
@@ -1082,8 +1083,6 @@ namespace ElnoTor.TRAN.BPE.UI
             // DateTime.Parse throws on an empty or unparseable birth date.
             this.bDateBirthDate.Value = DateTime.Parse(e.RetRow["BirthDate"].ToString()); //生日
 
-            // Storing the patient code here is what lets UpdateRecentFlag find this person's
-            // earlier registrations.
             this.PatiID = e.RetRow["PatiID"].ToString();
             string strSql = "Select * from BPE01051 where PatiID = '" + SqlStr(this.bTextPatiID.Text) + "'";
             ResultDataSet ds = new ResultDataSet();
