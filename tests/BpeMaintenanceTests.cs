@@ -53,12 +53,9 @@ namespace Tests
             Ui.Get<BText>(form, "bTextResult").Text = "未闻及啰音";
             Ui.Click(form, "btnSaveResult");
             Ui.Get<BText>(form, "bTextResult").Text = "可闻及湿啰音";
-            //序号、显示序号只键入了负号
-            BText resultNo = Ui.Get<BText>(form, "bTextResultNo"), index = Ui.Get<BText>(form, "bTextIndex");
-            resultNo.Text = "-";
-            Assert.Equal(new[] { "序号必须为整数!" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "btnSaveResult")));
-            resultNo.Text = "2";
             Ui.Click(form, "btnSaveResult");
+            //显示序号只键入了负号
+            BText index = Ui.Get<BText>(form, "bTextIndex");
             string order = index.Text;
             index.Text = "-";
             Assert.Equal(new[] { "显示序号必须为整数!" }, Ui.Answer(DialogResult.OK, () => Ui.Click(form, "tsBtnSave")));

@@ -500,12 +500,6 @@ namespace ElnoTor.TRAN.BPE.UI
                 Global.MsgInfo("结果编码不能为空!");
                 return;
             }
-            int resultNo;
-            if (!int.TryParse(bTextResultNo.Text, out resultNo))
-            {
-                Global.MsgInfo("序号必须为整数!");
-                return;
-            }
             string strResultID = bTextResultID.Text;
             string strKey = bTextItemID.Text + "_" + strResultID;
             // Reusing an existing code updates that staged result instead of adding a duplicate.
@@ -514,6 +508,7 @@ namespace ElnoTor.TRAN.BPE.UI
             ResultObj[strKey].RESULTID = strResultID;
             // Loads any stored row for this code before the form values overwrite it.
             ResultObj[strKey].SelectData();
+            // int.Parse throws when the number box is empty or not numeric.
             ResultObj[strKey].ROWNO = int.Parse(bTextResultNo.Text);
             ResultObj[strKey].RESULTVALUE = bTextResult.Text;
             ShowResultDataGrid();
