@@ -411,30 +411,33 @@ namespace Tests
             //手术申请单模板缺失：提示后申请单关闭
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "toolStripBtnNew")));
             Ui.Get<BCombo>(form, "bCboOrdTypeID").SetCboListIndex("07", true);
+            //提示关掉后仍开着的申请单由测试关掉
+            bool open = false;
+            Timer rescue = new Timer { Interval = 500 };
+            rescue.Tick += (s, e) =>
+            {
+                FrmApplyReport a = Application.OpenForms.OfType<FrmApplyReport>().FirstOrDefault();
+                if (a == null || Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")) return;
+                open = true;
+                typeof(FrmApplyReport).GetField("OpClose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(a, true);
+                a.Close();
+            };
             Bright.Data.DBPub.DataObj.Exec("Update BHD08010 Set FilePath=Concat(FilePath,'.missing') Where AppTypeID='07'");
+            rescue.Start();
             try
             {
-                //提示关掉后仍开着的申请单由测试关掉
-                bool open = false;
-                Timer rescue = new Timer { Interval = 500 };
-                rescue.Tick += (s, e) =>
-                {
-                    FrmApplyReport a = Application.OpenForms.OfType<FrmApplyReport>().FirstOrDefault();
-                    if (a == null || Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")) return;
-                    open = true;
-                    typeof(FrmApplyReport).GetField("OpClose", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(a, true);
-                    a.Close();
-                };
-                rescue.Start();
                 Items(form, d =>
                 {
                     Item(d, "清创缝合术");
                     Assert.Contains("申请单模板维护错误，无法找到模板文件!", Ui.Answer(DialogResult.OK, () => Ui.Click(d, "btnSave")));
                 });
-                rescue.Dispose();
-                Assert.False(open);
             }
-            finally { Bright.Data.DBPub.DataObj.Exec("Update BHD08010 Set FilePath=Replace(FilePath,'.missing','') Where AppTypeID='07'"); }
+            finally
+            {
+                rescue.Dispose();
+                Bright.Data.DBPub.DataObj.Exec("Update BHD08010 Set FilePath=Replace(FilePath,'.missing','') Where AppTypeID='07'");
+            }
+            Assert.False(open);
 
             //检查：已保存的医嘱点“申请单”补填病史，再保存
             Assert.Empty(Ui.Answer(DialogResult.OK, () => Ui.Click(form, "toolStripBtnNew")));
